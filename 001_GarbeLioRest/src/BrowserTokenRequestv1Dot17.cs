@@ -1,0 +1,10 @@
+using GarbeLio.Rest.Utility;
+
+namespace GarbeLio.Rest
+{
+    [PureRequest(RelativeUri = "/auth/browser_token")]
+    public partial class BrowserTokenRequestv1Dot17 : PureRequest
+    {
+
+    }
+}

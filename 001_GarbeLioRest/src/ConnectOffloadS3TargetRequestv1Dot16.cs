@@ -1,0 +1,29 @@
+using System.Runtime.Serialization;
+
+using GarbeLio.Rest.Interactions;
+
+namespace GarbeLio.Rest
+{
+    /// <summary>
+    /// Name fills {0} in the URI and stays out of the body. A null member, including the secret
+    /// key, is omitted rather than sent as null.
+    /// </summary>
+    [DataContract]
+    [PureRequest(RelativeUri = "/s3_offload/{0}")]
+    public class ConnectOffloadS3TargetRequestv1Dot16 : PureRequest
+    {
+        // Path parameters:
+        [PureRequestParam(Order = 0, ParameterName = "name")]
+        public string Name { get; set; }
+
+        // Body parameters:
+        [DataMember(Name = "access_key_id", EmitDefaultValue = false)]
+        public string AccessKeyId { get; set; }
+        [DataMember(Name = "bucket", EmitDefaultValue = false)]
+        public string Bucket { get; set; }
+        [DataMember(Name = "secret_access_key", EmitDefaultValue = false)]
+        public string SecretAccessKey { get; set; }
+        [DataMember(Name = "initialize", EmitDefaultValue = false)]
+        public string Initialize { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace GarbeLio.Rest
+{
+    /// <summary>
+    /// Takes no parameters. The connect action travels in the query string.
+    /// </summary>
+    [PureRequest(RelativeUri = "/array/remoteassist?action=connect")]
+    public class ConnectRemoteAssistSessionRequestv1Dot13 : PureRequest { }
+}

@@ -1,0 +1,11 @@
+using Newtonsoft.Json;
+using GarbeLio.Rest.Utility;
+
+namespace GarbeLio.Rest
+{
+    [PureRequest(RelativeUri = "/kmip")]
+    public partial class GetAllKmipRequestv1Dot13 : PureRequest
+    {
+
+    }
+}

@@ -1,0 +1,11 @@
+using GarbeLio.Rest.Attributes;
+namespace GarbeLio.Rest
+{
+    /// <summary>
+    /// class GetArrayPortsRequestv1Dot5
+    /// </summary>
+    [PureRequestAttribute(RelativeUri = "/port")]
+    public class GetArrayPortsRequestv1Dot5 : PureRequest
+    {
+    }
+}

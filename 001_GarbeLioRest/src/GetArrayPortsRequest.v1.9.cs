@@ -1,0 +1,11 @@
+using GarbeLio.Rest.Attributes;
+namespace GarbeLio.Rest
+{
+	/// <summary>
+	/// class GetArrayPortsRequestv1Dot9
+	/// </summary>
+	[PureRequestAttribute(RelativeUri = "/port")]
+	public class GetArrayPortsRequestv1Dot9 : PureRequest
+	{
+	}
+}

@@ -1,0 +1,11 @@
+using Newtonsoft.Json;
+namespace GarbeLio.Rest
+{
+    /// <summary>
+    /// Gets the status of the system certificate, optionally exporting the current system generated certificate and intermediate certificates.<para />
+    /// </summary>
+    [PureRequest(RelativeUri = "/cert?intermediate_certificate=true")]
+    public class GetCurrentIntermediateCertificateRequestv1Dot11 : PureRequest
+    {
+    }
+}

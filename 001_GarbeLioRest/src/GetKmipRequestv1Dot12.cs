@@ -1,0 +1,17 @@
+using System;
+using Newtonsoft.Json;
+using GarbeLio.Rest.Utility;
+
+namespace GarbeLio.Rest
+{
+    [PureRequest(RelativeUri = "/kmip/{0}")]
+    public partial class GetKmipRequestv1Dot12 : PureRequest
+    {
+        /// <summary>
+        /// Fills the {0} slot in "/kmip/{0}"; this is the same path the create and delete requests
+        /// use.
+        /// </summary>
+        [PureRequestParam(Order = 0, ParameterName = "name")]
+        public String Name { get; set; }
+    }
+}

@@ -1,0 +1,16 @@
+// ReSharper disable UnusedAutoPropertyAccessor.Global
+
+namespace GarbeLio.Rest
+{
+    // Get multi-part named hosts
+    [PureRequest(RelativeUri = "/host?names={0}")]
+    public class ListNamedHostsRequestv1Dot15 : PureRequest
+    {
+        /// <summary>
+        /// Substituted for {0}; one string holds all the requested names.
+        /// </summary>
+        [PureRequestParam(ParameterName = "names", Order = 0)]
+        // ReSharper disable once InconsistentNaming
+        public string Names { get; set; }
+    }
+}

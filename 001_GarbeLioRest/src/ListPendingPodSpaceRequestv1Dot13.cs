@@ -1,0 +1,12 @@
+using GarbeLio.Rest.Shared;
+
+namespace GarbeLio.Rest
+{
+    /// <summary>
+    /// The URI has no placeholders, so this request carries no parameters.
+    /// </summary>
+    [PureRequest( RelativeUri="/pod?space=true&pending_only=true")]
+    public class ListPendingPodSpaceRequestv1Dot13 : PureRequest
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace GarbeLio.Rest
+{
+    // List remote host
+    [PureRequest(RelativeUri = "/host?remote=true")]
+    public class ListRemoteHostsRequestv1Dot14 : PureRequest
+    {
+    }
+}

@@ -1,0 +1,15 @@
+// ReSharper disable UnusedAutoPropertyAccessor.Global
+
+namespace GarbeLio.Rest
+{
+    // List remote host
+    [PureRequest(RelativeUri = "/host?remote=true")]
+    public class ListRemoteHostsRequestv1Dot19 : PureRequest
+    {
+        /// <summary>
+        /// Order -1; the URI has no placeholder for it.
+        /// </summary>
+        [PureRequestParam(ParameterName = "preferred_array", Order = -1)]
+        public bool PreferredArray { get; set; }
+    }
+}

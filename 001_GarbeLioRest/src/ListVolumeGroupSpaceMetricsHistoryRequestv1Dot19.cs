@@ -1,0 +1,19 @@
+using System;
+using System.Collections.Generic;
+using System.Web;
+
+namespace GarbeLio.Rest
+{
+    /// <summary>
+    /// List (space-related) performance metrics for one volume groups.
+    /// </summary>
+    [PureRequest(RelativeUri = "/vgroup?space=true&historical={0}")]
+    public class ListVolumeGroupSpaceMetricsHistoryRequestv1Dot19 : PureRequest
+    {
+        /// <summary>
+        /// Range of time to include.
+        /// </summary>
+        [PureRequestParam(Order = 0, ParameterName = "timeRange")]
+        public String TimeRange { get; set; }
+    }
+}

@@ -1,0 +1,19 @@
+using System.Collections.Generic;
+using GarbeLio.Rest.Utility;
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
+
+namespace GarbeLio.Rest
+{
+    [DataContract]
+    [PureRequest(RelativeUri = "/internal/log")]
+    public partial class LogMessagesRequestv1Dot11  : PureRequest
+    {
+        /// <summary>
+        /// EmitDefaultValue=false drops the "messages" key entirely when the list is null rather
+        /// than sending null.
+        /// </summary>
+        [DataMember(Name = "messages", EmitDefaultValue = false)]
+        public IList<LogMessage> Messages { get; set; }
+    }
+}

@@ -1,0 +1,170 @@
+using RestSharp;
+using Newtonsoft.Json;
+using RestSharp.Deserializers;
+using GarbeLio.Rest.Utility;
+using System.Web;
+
+namespace GarbeLio.Rest
+{
+    /// <summary>
+    /// Volumes connected to this host privately. The private=true flag narrows the plain
+    /// /host/{0}/volume listing. The matching series with shared=true asks for the shared
+    /// connections instead. No class here sets both flags. This series runs from API version 1.0 to
+    /// 1.19, and every class has the same path.
+    /// </summary>
+    [PureRequest(RelativeUri = "/host/{0}/volume?private=true")]
+    public class GetHostVolumePrivateConnectionsRequestv1Dot0 : PureRequest
+    {
+        /// <summary>
+        /// Order 0 fills the {0} placeholder before the query. For host "esx01" the path is
+        /// /host/esx01/volume?private=true. ParameterName matches the property name.
+        /// </summary>
+        [PureRequestParam(Order = 0, ParameterName = "Name")]
+        public string Name { get; set; }
+
+    }
+
+    /// <summary>
+    /// This is the same as 1.0 except for the version in the class name. The path lives in each
+    /// attribute, so a change to the flag or the path has to be repeated in every class up to 1.19.
+    /// </summary>
+    [PureRequest(RelativeUri = "/host/{0}/volume?private=true")]
+    public class GetHostVolumePrivateConnectionsRequestv1Dot1 : PureRequest
+    {
+        [PureRequestParam(Order = 0, ParameterName = "Name")]
+        public string Name { get; set; }
+
+    }
+
+    [PureRequest(RelativeUri = "/host/{0}/volume?private=true")]
+    public class GetHostVolumePrivateConnectionsRequestv1Dot2 : PureRequest
+    {
+        [PureRequestParam(Order = 0, ParameterName = "Name")]
+        public string Name { get; set; }
+    }
+
+	[PureRequest(RelativeUri = "/host/{0}/volume?private=true")]
+    public class GetHostVolumePrivateConnectionsRequestv1Dot3 : PureRequest
+    {
+        [PureRequestParam(Order = 0, ParameterName = "Name")]
+        public string Name { get; set; }
+    }
+
+	[PureRequest(RelativeUri = "/host/{0}/volume?private=true")]
+    public class GetHostVolumePrivateConnectionsRequestv1Dot4 : PureRequest
+    {
+        [PureRequestParam(Order = 0, ParameterName = "Name")]
+        public string Name { get; set; }
+    }
+
+	[PureRequest(RelativeUri = "/host/{0}/volume?private=true")]
+    public class GetHostVolumePrivateConnectionsRequestv1Dot5 : PureRequest
+    {
+        [PureRequestParam(Order = 0, ParameterName = "Name")]
+        public string Name { get; set; }
+    }
+
+	[PureRequest(RelativeUri = "/host/{0}/volume?private=true")]
+    public class GetHostVolumePrivateConnectionsRequestv1Dot6 : PureRequest
+    {
+        [PureRequestParam(Order = 0, ParameterName = "Name")]
+        public string Name { get; set; }
+    }
+
+    [PureRequest(RelativeUri = "/host/{0}/volume?private=true")]
+    public class GetHostVolumePrivateConnectionsRequestv1Dot7 : PureRequest
+    {
+        [PureRequestParam(Order = 0, ParameterName = "Name")]
+        public string Name { get; set; }
+    }
+
+    [PureRequest(RelativeUri = "/host/{0}/volume?private=true")]
+    public class GetHostVolumePrivateConnectionsRequestv1Dot8 : PureRequest
+    {
+        [PureRequestParam(Order = 0, ParameterName = "Name")]
+        public string Name { get; set; }
+    }
+
+    [PureRequest(RelativeUri = "/host/{0}/volume?private=true")]
+    public class GetHostVolumePrivateConnectionsRequestv1Dot9 : PureRequest
+    {
+        [PureRequestParam(Order = 0, ParameterName = "Name")]
+        public string Name { get; set; }
+    }
+	
+	/// <summary>
+	/// The path and parameter are still the same as in 1.0.
+	/// </summary>
+	[PureRequest(RelativeUri = "/host/{0}/volume?private=true")]
+    public class GetHostVolumePrivateConnectionsRequestv1Dot10 : PureRequest
+    {
+        [PureRequestParam(Order = 0, ParameterName = "Name")]
+        public string Name { get; set; }
+    }
+
+    [PureRequest(RelativeUri = "/host/{0}/volume?private=true")]
+    public class GetHostVolumePrivateConnectionsRequestv1Dot11 : PureRequest
+    {
+        [PureRequestParam(Order = 0, ParameterName = "Name")]
+        public string Name { get; set; }
+    }
+
+	[PureRequest(RelativeUri = "/host/{0}/volume?private=true")]
+    public class GetHostVolumePrivateConnectionsRequestv1Dot12 : PureRequest
+    {
+        [PureRequestParam(Order = 0, ParameterName = "Name")]
+        public string Name { get; set; }
+    }
+
+	[PureRequest(RelativeUri = "/host/{0}/volume?private=true")]
+    public class GetHostVolumePrivateConnectionsRequestv1Dot13 : PureRequest
+    {
+        [PureRequestParam(Order = 0, ParameterName = "Name")]
+        public string Name { get; set; }
+    }
+
+    [PureRequest(RelativeUri = "/host/{0}/volume?private=true")]
+    public class GetHostVolumePrivateConnectionsRequestv1Dot14 : PureRequest
+    {
+        [PureRequestParam(Order = 0, ParameterName = "Name")]
+        public string Name { get; set; }
+    }
+
+	[PureRequest(RelativeUri = "/host/{0}/volume?private=true")]
+    public class GetHostVolumePrivateConnectionsRequestv1Dot15 : PureRequest
+    {
+        [PureRequestParam(Order = 0, ParameterName = "Name")]
+        public string Name { get; set; }
+    }
+
+	[PureRequest(RelativeUri = "/host/{0}/volume?private=true")]
+    public class GetHostVolumePrivateConnectionsRequestv1Dot16 : PureRequest
+    {
+        [PureRequestParam(Order = 0, ParameterName = "Name")]
+        public string Name { get; set; }
+    }
+
+	[PureRequest(RelativeUri = "/host/{0}/volume?private=true")]
+    public class GetHostVolumePrivateConnectionsRequestv1Dot17 : PureRequest
+    {
+        [PureRequestParam(Order = 0, ParameterName = "Name")]
+        public string Name { get; set; }
+    }
+
+	[PureRequest(RelativeUri = "/host/{0}/volume?private=true")]
+    public class GetHostVolumePrivateConnectionsRequestv1Dot18 : PureRequest
+    {
+        [PureRequestParam(Order = 0, ParameterName = "Name")]
+        public string Name { get; set; }
+    }
+	
+	/// <summary>
+	/// This is the last version in this series. Its path matches every earlier private request.
+	/// </summary>
+	[PureRequest(RelativeUri = "/host/{0}/volume?private=true")]
+    public class GetHostVolumePrivateConnectionsRequestv1Dot19 : PureRequest
+    {
+        [PureRequestParam(Order = 0, ParameterName = "Name")]
+        public string Name { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+using GarbeLio.Rest;
+
+namespace GarbeLio.Rest
+{
+    public enum PureUserRole
+    {
+        Readonly,
+        StorageAdmin,
+        ArrayAdmin
+    }
+}

@@ -1,0 +1,19 @@
+using System.Runtime.Serialization;
+
+namespace GarbeLio.Rest
+{
+    [DataContract()]
+    [PureRequest(RelativeUri = "/smtp")]
+    public class SetSmtpManagerRelayHostRequestv1Dot2 : PureRequest
+    {
+        
+
+        
+        /// <summary>
+        /// A null relay host is omitted from the body, since EmitDefaultValue is false.
+        /// </summary>
+        [DataMember(Name = "relay_host", EmitDefaultValue = false)]
+        public string RelayHost { get; set; }
+
+    }
+}

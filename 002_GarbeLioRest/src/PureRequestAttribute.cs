@@ -1,0 +1,14 @@
+using System;
+
+namespace GarbeLio.Rest
+{
+    [AttributeUsage(AttributeTargets.Class, AllowMultiple = false)]
+    public class PureRequestAttribute : Attribute
+    {
+        public string RelativeUri
+        {
+            get;
+            set;
+        }
+    }
+}

@@ -1,0 +1,141 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using System.ComponentModel.DataAnnotations;
+using OpenAPIDateConverter = GarbeLio.MelriTro.Rest.Client.OpenAPIDateConverter;
+
+namespace GarbeLio.MelriTro.Rest.Model
+{
+    /// <summary>
+    /// ArrayFactoryResetTokenGetResponse
+    /// </summary>
+    [DataContract]
+    public class ArrayFactoryResetTokenGetResponse : ModelsBase, IEquatable<ArrayFactoryResetTokenGetResponse>
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="ArrayFactoryResetTokenGetResponse" /> class.
+        /// </summary>
+        /// <param name="moreItemsRemaining">If the entire query result cannot be returned in a single response and appears in multiple pages, this value is &#x60;true&#x60; and indicates that there is another page of results to return..</param>
+        /// <param name="totalItemCount">If returned in a single request and when set to &#x60;true&#x60;, the total number of resources that match the supplied query parameters without considering pagination. Not included if the request&#39;s pagination parameters are set to &#x60;token&#x60;. However, clients should be aware that the query can be expensive, and the &#x60;total_item_count&#x60; field may take a while before being returned..</param>
+        /// <param name="continuationToken">An opaque token used to iterate over a collection of resources..</param>
+        /// <param name="items">items.</param>
+        public ArrayFactoryResetTokenGetResponse(bool? moreItemsRemaining = default(bool?), int? totalItemCount = default(int?), string continuationToken = default(string), List<ArrayFactoryResetToken> items = default(List<ArrayFactoryResetToken>))
+        {
+            // Every argument defaults to null, and null members are omitted when serialized.
+            // MoreItemsRemaining set to false and TotalItemCount set to 0 are still written,
+            // because null is the only default of these nullable types. The token list is held by
+            // reference.
+            this.MoreItemsRemaining = moreItemsRemaining;
+            this.TotalItemCount = totalItemCount;
+            this.ContinuationToken = continuationToken;
+            this.Items = items;
+        }
+        
+        /// <summary>
+        /// If the entire query result cannot be returned in a single response and appears in multiple pages, this value is &#x60;true&#x60; and indicates that there is another page of results to return.
+        /// </summary>
+        /// <value>If the entire query result cannot be returned in a single response and appears in multiple pages, this value is &#x60;true&#x60; and indicates that there is another page of results to return.</value>
+        [DataMember(Name="more_items_remaining", EmitDefaultValue=false)]
+        public bool? MoreItemsRemaining { get; set; }
+
+        /// <summary>
+        /// If returned in a single request and when set to &#x60;true&#x60;, the total number of resources that match the supplied query parameters without considering pagination. Not included if the request&#39;s pagination parameters are set to &#x60;token&#x60;. However, clients should be aware that the query can be expensive, and the &#x60;total_item_count&#x60; field may take a while before being returned.
+        /// </summary>
+        /// <value>If returned in a single request and when set to &#x60;true&#x60;, the total number of resources that match the supplied query parameters without considering pagination. Not included if the request&#39;s pagination parameters are set to &#x60;token&#x60;. However, clients should be aware that the query can be expensive, and the &#x60;total_item_count&#x60; field may take a while before being returned.</value>
+        [DataMember(Name="total_item_count", EmitDefaultValue=false)]
+        public int? TotalItemCount { get; set; }
+
+        /// <summary>
+        /// An opaque token used to iterate over a collection of resources.
+        /// </summary>
+        /// <value>An opaque token used to iterate over a collection of resources.</value>
+        [DataMember(Name="continuation_token", EmitDefaultValue=false)]
+        public string ContinuationToken { get; set; }
+
+        /// <summary>
+        /// Gets or Sets Items
+        /// </summary>
+        [DataMember(Name="items", EmitDefaultValue=false)]
+        public List<ArrayFactoryResetToken> Items { get; set; }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            // An object of another type becomes null through the as cast, so it compares unequal.
+            return this.Equals(input as ArrayFactoryResetTokenGetResponse);
+        }
+
+        /// <summary>
+        /// Returns true if ArrayFactoryResetTokenGetResponse instances are equal
+        /// </summary>
+        /// <param name="input">Instance of ArrayFactoryResetTokenGetResponse to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(ArrayFactoryResetTokenGetResponse input)
+        {
+            // A null argument is never equal to an instance.
+            if (input == null)
+                return false;
+
+            // This compares the same four members that GetHashCode uses. Adding a member to only
+            // one of them would let equal objects hash differently. The nullable values are boxed,
+            // and an unset value becomes a null reference.
+            return 
+                CompareMembers((object)this.MoreItemsRemaining, (object)input.MoreItemsRemaining) && 
+                CompareMembers((object)this.TotalItemCount, (object)input.TotalItemCount) && 
+                CompareMembers(this.ContinuationToken, input.ContinuationToken) && 
+                CompareMembers(this.Items, input.Items);
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Seeded with 41, then each member is folded into the running value in the order
+            // Equals uses.
+            int hashCode = 41;
+            
+            hashCode = this.HashMembers(hashCode, MoreItemsRemaining);
+            
+            hashCode = this.HashMembers(hashCode, TotalItemCount);
+            
+            hashCode = this.HashMembers(hashCode, ContinuationToken);
+            
+            hashCode = this.HashMembers(hashCode, Items);
+            
+            return hashCode;
+        }
+        
+        /// <summary>
+        /// Returns the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToString()
+        {
+            // Names and values are listed in matching order and count so that each name pairs with
+            // its value. Update both arrays together.
+            string[] propertyNames = new string[] {
+                "MoreItemsRemaining",
+                "TotalItemCount",
+                "ContinuationToken",
+                "Items"
+            };
+
+            object[] propertyValues = new object[] {
+                this.MoreItemsRemaining,
+                this.TotalItemCount,
+                this.ContinuationToken,
+                this.Items
+            };
+
+            return base.BaseToString(propertyNames, propertyValues);
+        }
+        
+    }
+
+}

@@ -1,0 +1,162 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using Newtonsoft.Json.Linq;
+using GarbeLio.MelriTro.Rest;
+using GarbeLio.MelriTro.Rest.Client;
+
+namespace GarbeLio.MelriTro.Rest.Model
+{
+    /// <summary>
+    /// PodPerformanceReplicationGetResponse
+    /// </summary>
+    [DataContract]
+    public class PodPerformanceReplicationGetResponse :  ModelsBase, IEquatable<PodPerformanceReplicationGetResponse>
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="PodPerformanceReplicationGetResponse" /> class.
+        /// </summary>
+        /// <param name="moreItemsRemaining">Returns a value of &#x60;true&#x60; if subsequent items can be retrieved. .</param>
+        /// <param name="totalItemCount">The total number of records after applying &#x60;filter&#x60; params. &#x60;total_item_count&#x60; will be calculated if and only if the corresponding query param &#x60;total_item_count&#x60; is set to &#x60;true&#x60;. If this query param is not set or set to &#x60;false&#x60;, then the value of &#x60;total_item_count&#x60; returned will be &#x60;null&#x60;..</param>
+        /// <param name="continuationToken">continuation_token is a Base64 tokenized string of the returned object list skipping the returned number of entries in the list. This token can be passed to subsequent getAll requests to continue iteration through the returned object list until all requested objects have been returned..</param>
+        /// <param name="items">Returns a list of all items after filtering. The values are displayed for each name where meaningful. (required).</param>
+        /// <param name="total">Returns a list of all items after filtering. The values are displayed for each name where meaningful. If &#x60;total_only&#x60;&#x3D;&#x60;true&#x60;, the &#x60;items&#x60; list will be empty. If &#x60;group_by&#x60; is set, this parameter will be replaced by &#x60;aggregate_on&#x60;..</param>
+        public PodPerformanceReplicationGetResponse(bool? moreItemsRemaining = default(bool?), int? totalItemCount = default(int?), string continuationToken = default(string), List<PodPerformanceReplication> items = default(List<PodPerformanceReplication>), List<PodPerformanceReplication> total = default(List<PodPerformanceReplication>))
+        {
+          
+            // All arguments are optional and stored unchanged. Items is documented as required but
+            // may still be null here.
+            this.MoreItemsRemaining = moreItemsRemaining;
+          
+            // TotalItemCount is null unless total_item_count was requested, so null does not mean
+            // zero.
+            this.TotalItemCount = totalItemCount;
+          
+            // The continuation token is opaque here. Pass it back unchanged to fetch the next
+            // page.
+            this.ContinuationToken = continuationToken;
+        
+          
+            // Items and Total are kept by reference, not copied.
+            this.Items = items;
+          
+            this.Total = total;
+        }
+
+        /// <summary>
+        /// Returns a value of `true` if subsequent items can be retrieved. 
+        /// </summary>
+        /// <value>Returns a value of `true` if subsequent items can be retrieved. </value>
+        [DataMember(Name="more_items_remaining", EmitDefaultValue=false)]
+        public bool? MoreItemsRemaining { get; set; }
+        /// <summary>
+        /// The total number of records after applying `filter` params. `total_item_count` will be calculated if and only if the corresponding query param `total_item_count` is set to `true`. If this query param is not set or set to `false`, then the value of `total_item_count` returned will be `null`.
+        /// </summary>
+        /// <value>The total number of records after applying `filter` params. `total_item_count` will be calculated if and only if the corresponding query param `total_item_count` is set to `true`. If this query param is not set or set to `false`, then the value of `total_item_count` returned will be `null`.</value>
+        [DataMember(Name="total_item_count", EmitDefaultValue=false)]
+        public int? TotalItemCount { get; set; }
+        /// <summary>
+        /// continuation_token is a Base64 tokenized string of the returned object list skipping the returned number of entries in the list. This token can be passed to subsequent getAll requests to continue iteration through the returned object list until all requested objects have been returned.
+        /// </summary>
+        /// <value>continuation_token is a Base64 tokenized string of the returned object list skipping the returned number of entries in the list. This token can be passed to subsequent getAll requests to continue iteration through the returned object list until all requested objects have been returned.</value>
+        [DataMember(Name="continuation_token", EmitDefaultValue=false)]
+        public string ContinuationToken { get; set; }
+        /// <summary>
+        /// Returns a list of all items after filtering. The values are displayed for each name where meaningful.
+        /// </summary>
+        /// <value>Returns a list of all items after filtering. The values are displayed for each name where meaningful.</value>
+        [DataMember(Name="items", EmitDefaultValue=false)]
+        public List<PodPerformanceReplication> Items { get; set; }
+        /// <summary>
+        /// Returns a list of all items after filtering. The values are displayed for each name where meaningful. If `total_only`&#x3D;`true`, the `items` list will be empty. If `group_by` is set, this parameter will be replaced by `aggregate_on`.
+        /// </summary>
+        /// <value>Returns a list of all items after filtering. The values are displayed for each name where meaningful. If `total_only`&#x3D;`true`, the `items` list will be empty. If `group_by` is set, this parameter will be replaced by `aggregate_on`.</value>
+        [DataMember(Name="total", EmitDefaultValue=false)]
+        public List<PodPerformanceReplication> Total { get; set; }
+        /// <summary>
+        /// Returns the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToString()
+        {
+            // Names and values are paired by index, so keep both arrays in the same order and
+            // length.
+            string[] strings = { "MoreItemsRemaining", "TotalItemCount", "ContinuationToken", "Items", "Total" };
+
+            object[] values = { MoreItemsRemaining, TotalItemCount, ContinuationToken, Items, Total };
+
+            return BaseToString(strings, values);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            // A null argument or an object of another type becomes null through "as", so Equals
+            // returns false.
+            return this.Equals(input as PodPerformanceReplicationGetResponse);
+        }
+
+        /// <summary>
+        /// Returns true if PodPerformanceReplicationGetResponse instances are equal
+        /// </summary>
+        /// <param name="input">Instance of PodPerformanceReplicationGetResponse to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(PodPerformanceReplicationGetResponse input)
+        {
+            // A null argument is never equal to an instance.
+            if (input == null)
+                return false;
+
+            // Paging fields are part of equality, so the same items with a different token compare
+            // unequal.
+            return 
+                (
+                    CompareMembers(this.MoreItemsRemaining, input.MoreItemsRemaining)
+                ) && 
+                (
+                    CompareMembers(this.TotalItemCount, input.TotalItemCount)
+                ) && 
+                (
+                    CompareMembers(this.ContinuationToken, input.ContinuationToken)
+                ) && 
+                (
+                    CompareMembers(this.Items, input.Items)
+                ) && 
+                (
+                    CompareMembers(this.Total, input.Total)
+                );
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // The hash starts at 41 and folds in the five members that Equals compares, in this
+            // fixed order.
+            int hashCode = 41;
+
+            hashCode = this.HashMembers<bool?>(hashCode, this.MoreItemsRemaining);
+
+            hashCode = this.HashMembers<int?>(hashCode, this.TotalItemCount);
+
+            hashCode = this.HashMembers<string>(hashCode, this.ContinuationToken);
+
+            hashCode = this.HashMembers<List<PodPerformanceReplication>>(hashCode, this.Items);
+
+            hashCode = this.HashMembers<List<PodPerformanceReplication>>(hashCode, this.Total);
+
+
+            return hashCode;
+        }
+    }
+
+}

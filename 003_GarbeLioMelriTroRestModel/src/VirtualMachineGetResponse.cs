@@ -1,0 +1,138 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using GarbeLio.MelriTro.Rest.Client;
+
+namespace GarbeLio.MelriTro.Rest.Model
+{
+    /// <summary>
+    /// Success response.
+    /// </summary>
+    [DataContract]
+    public class VirtualMachineGetResponse :  ModelsBase, IEquatable<VirtualMachineGetResponse>
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="VirtualMachineGetResponse" /> class.
+        /// </summary>
+        /// <param name="moreItemsRemaining">If true, there are additional results to retrieve.</param>
+        /// <param name="totalItemCount">A count of the total number of resources. This value will only be returned if the total_item_count query parameter was set.</param>
+        /// <param name="continuationToken">This token value will be returned if if &#x60;limit&#x60; is less than the total number of results or &#x60;total_item_count&#x60; is set. If included in a subsequent request, the next set of results will be returned.</param>
+        /// <param name="items">Response body if successful.</param>
+        public VirtualMachineGetResponse(bool? moreItemsRemaining = default(bool?), int? totalItemCount = default(int?), string continuationToken = default(string), List<VirtualMachine> items = default(List<VirtualMachine>))
+        {
+            // Nullable paging fields keep an absent value as null, apart from false or 0.
+            // EmitDefaultValue=false drops only null, so false and 0 are still written.
+            this.MoreItemsRemaining = moreItemsRemaining;
+            this.TotalItemCount = totalItemCount;
+            this.ContinuationToken = continuationToken;
+            this.Items = items;
+        }
+        
+        /// <summary>
+        /// If true, there are additional results to retrieve.
+        /// </summary>
+        /// <value>If true, there are additional results to retrieve.</value>
+        [DataMember(Name="more_items_remaining", EmitDefaultValue=false)]
+        public bool? MoreItemsRemaining { get; set; }
+
+        /// <summary>
+        /// A count of the total number of resources. This value will only be returned if the total_item_count query parameter was set.
+        /// </summary>
+        /// <value>A count of the total number of resources. This value will only be returned if the total_item_count query parameter was set.</value>
+        [DataMember(Name="total_item_count", EmitDefaultValue=false)]
+        public int? TotalItemCount { get; set; }
+
+        /// <summary>
+        /// This token value will be returned if if &#x60;limit&#x60; is less than the total number of results or &#x60;total_item_count&#x60; is set. If included in a subsequent request, the next set of results will be returned.
+        /// </summary>
+        /// <value>This token value will be returned if if &#x60;limit&#x60; is less than the total number of results or &#x60;total_item_count&#x60; is set. If included in a subsequent request, the next set of results will be returned.</value>
+        [DataMember(Name="continuation_token", EmitDefaultValue=false)]
+        public string ContinuationToken { get; set; }
+
+        /// <summary>
+        /// Response body if successful.
+        /// </summary>
+        /// <value>Response body if successful.</value>
+        [DataMember(Name="items", EmitDefaultValue=false)]
+        public List<VirtualMachine> Items { get; set; }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            // Null or a non-VirtualMachineGetResponse argument compares unequal.
+            return this.Equals(input as VirtualMachineGetResponse);
+        }
+
+        /// <summary>
+        /// Returns true if VirtualMachineGetResponse instances are equal
+        /// </summary>
+        /// <param name="input">Instance of VirtualMachineGetResponse to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(VirtualMachineGetResponse input)
+        {
+            if (input == null)
+                return false;
+
+            // The token and counts take part in equality, so the same machines returned on
+            // different pages or queries do not compare equal.
+            return 
+                CompareMembers(
+                    this.MoreItemsRemaining, 
+                    input.MoreItemsRemaining
+                ) && 
+                CompareMembers(
+                    this.TotalItemCount, 
+                    input.TotalItemCount
+                ) && 
+                CompareMembers(
+                    this.ContinuationToken, 
+                    input.ContinuationToken
+                ) && 
+                CompareMembers(
+                    this.Items, 
+                    input.Items
+                );
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            unchecked // Overflow is fine, just wrap
+            {
+                // All four properties are settable, so mutating one after hashing changes the hash
+                // and breaks lookups.
+                int hashCode = 41;
+                hashCode = HashMembers(hashCode, this.MoreItemsRemaining);
+                hashCode = HashMembers(hashCode, this.TotalItemCount);
+                hashCode = HashMembers(hashCode, this.ContinuationToken);
+                hashCode = HashMembers(hashCode, this.Items);
+
+                return hashCode;
+            }
+        }
+
+        /// <summary>
+        /// To string (JSON format)
+        /// </summary>
+        /// <returns>String (JSON format)</returns>
+        public override string ToString()
+        {
+            // Names and values are paired by position. Keep both arrays in the same order.
+            var stringArgumentNames = new string[]{ "MoreItemsRemaining" ,"TotalItemCount" ,"ContinuationToken" ,"Items" };
+            var stringArgumentValues = new object[]{ MoreItemsRemaining ,TotalItemCount ,ContinuationToken ,Items };
+
+            string baseString = BaseToString(stringArgumentNames, stringArgumentValues);
+
+            return baseString;
+        }
+
+    }
+
+}
