@@ -91,7 +91,7 @@ namespace ArrayStandIn
             if (s.Length == 2 && s[1] == "connection")
                 return r.List(a.ArrayConnections.Select(n => a.World.Arrays.First(x => Cmp.Equals(x.Name, n))).Select(o => (JsonNode)O(
                     "id", o.Id, "array_name", o.Name, "version", o.Version, "connected", true, "status", "connected",
-                    "management_address", o.Address, "replication_address", new[] { o.Address }, "type", new[] { "async-replication" }, "throttled", false)));
+                    "management_address", o.Address, "replication_address", new[] { o.Address }, "type", r.Minor >= 16 ? (object)"async-replication" : new[] { "async-replication" }, "throttled", false)));
             throw new ArrayError(404, "Not found.", "array");
         }
 
@@ -185,7 +185,7 @@ namespace ArrayStandIn
                         {
                             if (a.Snapshots.TryGetValue(name, out var one) && (r.Flag("pending") || !one.Destroyed)) return r.List(new[] { SnapJson(a, one) });
                             if (!a.Volumes.ContainsKey(name) && !a.Snapshots.Values.Any(x => Cmp.Equals(x.Source, name)))
-                                throw new ArrayError(400, "No such volume or snapshot.", name);
+                                throw new ArrayError(400, "Snapshot does not exist.", name);
                             return r.List(Snaps(a, r).Where(x => Cmp.Equals(x.Source, name)).Select(x => SnapJson(a, x)));
                         }
                         return VolJson(a, a.GetVolume(name), r.Flag("qos"));

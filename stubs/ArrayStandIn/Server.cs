@@ -15,6 +15,7 @@ using System.Threading.Tasks;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Hosting;
 using Microsoft.AspNetCore.Http;
+using Microsoft.Extensions.Hosting;
 using Microsoft.Extensions.Logging;
 
 namespace ArrayStandIn
@@ -61,6 +62,8 @@ namespace ArrayStandIn
     public class Req
     {
         public string Method;
+        /// <summary>The minor number of the REST version in the path (1.19 gives 19).</summary>
+        public int Minor;
         public string[] Seg;
         public IQueryCollection Query;
         public IHeaderDictionary Headers;
@@ -145,6 +148,9 @@ namespace ArrayStandIn
         }
 
         public async Task StopAsync() => await app.StopAsync();
+
+        /// <summary>Completes when the host stops (Ctrl+C or SIGTERM, or StopAsync).</summary>
+        public Task WaitForShutdownAsync() => app.WaitForShutdownAsync();
 
         public async ValueTask DisposeAsync() { await app.StopAsync(); await app.DisposeAsync(); }
 
@@ -239,6 +245,7 @@ namespace ArrayStandIn
                 else
                 {
                     req.Seg = seg.Skip(2).ToArray();
+                    req.Minor = int.Parse(seg[1].Substring(2), CultureInfo.InvariantCulture);
                     lock (world.Lock) result = v2 ? Rest2.Handle(a, req) : Rest1.Handle(a, req);
                 }
             }
@@ -295,11 +302,8 @@ namespace ArrayStandIn
             if (transfer.HasValue) settings.TransferSeconds = transfer.Value;
 
             var standIn = StandIn.Start(settings);
-            var done = new System.Threading.ManualResetEventSlim();
-            Console.CancelKeyPress += (_, e) => { e.Cancel = true; done.Set(); };
-            AppDomain.CurrentDomain.ProcessExit += (_, __) => done.Set();
             Console.WriteLine("array stand-in running; Ctrl+C stops it");
-            done.Wait();
+            standIn.WaitForShutdownAsync().GetAwaiter().GetResult();
             standIn.DisposeAsync().AsTask().GetAwaiter().GetResult();
             return 0;
         }

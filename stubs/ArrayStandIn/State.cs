@@ -380,7 +380,7 @@ namespace ArrayStandIn
             long use;
             if (lun.HasValue)
             {
-                if (seen.Any(c => c.Lun == lun.Value)) throw new ArrayError(400, "The specified LUN is in use.", lun.Value.ToString(CultureInfo.InvariantCulture));
+                if (seen.Any(c => c.Lun == lun.Value)) throw new ArrayError(400, "LUN already in use.", lun.Value.ToString(CultureInfo.InvariantCulture));
                 use = lun.Value;
             }
             else
