@@ -2,22 +2,16 @@ namespace GarbeLio.Rest
 {
 	#region .GetAllUserLockoutRequest
 
-#if NET47 || NETSTANDARD2_0
-
 	[PureRequest(RelativeUri = "/admin?lockout=true")]
 	public class GetAllUserLockoutRequestv1Dot12
 		: PureRequest
 	{
 	}
 
-#endif
-
 	#endregion
 
 
 	#region .GetAllUserLockoutRequest
-
-#if NET47 || NETSTANDARD2_0
 
 	[PureRequest(RelativeUri = "/admin?lockout=true")]
 	public class GetAllUserLockoutRequestv1Dot13
@@ -25,14 +19,10 @@ namespace GarbeLio.Rest
 	{
 	}
 
-#endif
-
 	#endregion
 
 
 	#region .GetAllUserLockoutRequest
-
-#if NET47 || NETSTANDARD2_0
 
 	[PureRequest(RelativeUri = "/admin?lockout=true")]
 	public class GetAllUserLockoutRequestv1Dot14
@@ -40,14 +30,10 @@ namespace GarbeLio.Rest
 	{
 	}
 
-#endif
-
 	#endregion
 
 
 	#region .GetAllUserLockoutRequest
-
-#if NET47 || NETSTANDARD2_0
 
 	[PureRequest(RelativeUri = "/admin?lockout=true")]
 	public class GetAllUserLockoutRequestv1Dot15
@@ -55,14 +41,10 @@ namespace GarbeLio.Rest
 	{
 	}
 
-#endif
-
 	#endregion
 
 
 	#region .GetAllUserLockoutRequest
-
-#if NET47 || NETSTANDARD2_0
 
 	[PureRequest(RelativeUri = "/admin?lockout=true")]
 	public class GetAllUserLockoutRequestv1Dot16
@@ -70,14 +52,10 @@ namespace GarbeLio.Rest
 	{
 	}
 
-#endif
-
 	#endregion
 
 
 	#region .GetAllUserLockoutRequest
-
-#if NET47 || NETSTANDARD2_0
 
 	[PureRequest(RelativeUri = "/admin?lockout=true")]
 	public class GetAllUserLockoutRequestv1Dot17
@@ -85,14 +63,10 @@ namespace GarbeLio.Rest
 	{
 	}
 
-#endif
-
 	#endregion
 
 
 	#region .GetAllUserLockoutRequest
-
-#if NET47 || NETSTANDARD2_0
 
 	[PureRequest(RelativeUri = "/admin?lockout=true")]
 	public class GetAllUserLockoutRequestv1Dot18
@@ -100,22 +74,16 @@ namespace GarbeLio.Rest
 	{
 	}
 
-#endif
-
 	#endregion
 
 
 	#region .GetAllUserLockoutRequest
-
-#if NET47 || NETSTANDARD2_0
 
 	[PureRequest(RelativeUri = "/admin?lockout=true")]
 	public class GetAllUserLockoutRequestv1Dot19
 		: PureRequest
 	{
 	}
-
-#endif
 
 	#endregion
 

@@ -1,5 +1,4 @@
 using Newtonsoft.Json;
-using GarbeLio.Rest.Datatype;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 

@@ -1,4 +1,3 @@
-using GarbeLio.Rest.Datatype;
 
 namespace GarbeLio.Rest
 {

@@ -1,5 +1,4 @@
 using Newtonsoft.Json;
-using GarbeLio.Rest.Datatype;
 
 namespace GarbeLio.Rest
 {

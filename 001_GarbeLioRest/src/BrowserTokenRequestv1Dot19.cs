@@ -1,4 +1,3 @@
-using GarbeLio.Rest.Utility;
 
 namespace GarbeLio.Rest
 {

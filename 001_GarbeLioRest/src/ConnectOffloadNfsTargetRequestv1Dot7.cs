@@ -1,6 +1,5 @@
 using System.Runtime.Serialization;
 
-using GarbeLio.Rest.Interactions;
 
 namespace GarbeLio.Rest
 {

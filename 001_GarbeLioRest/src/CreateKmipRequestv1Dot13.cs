@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using Newtonsoft.Json;
-using GarbeLio.Rest.Utility;
 
 namespace GarbeLio.Rest
 {

@@ -1,6 +1,5 @@
 using System;
 using Newtonsoft.Json;
-using GarbeLio.Rest.Utility;
 
 namespace GarbeLio.Rest
 {

@@ -1,4 +1,3 @@
-using GarbeLio.Rest.Interactions;
 
 namespace GarbeLio.Rest
 {

@@ -2,7 +2,6 @@ using System;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.Net.Http;
-using GarbeLio.Rest.Shared.Std;
 
 namespace GarbeLio.Rest
 {

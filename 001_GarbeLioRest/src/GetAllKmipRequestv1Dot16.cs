@@ -1,5 +1,4 @@
 using Newtonsoft.Json;
-using GarbeLio.Rest.Utility;
 
 namespace GarbeLio.Rest
 {

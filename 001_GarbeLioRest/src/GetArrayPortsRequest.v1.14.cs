@@ -1,4 +1,3 @@
-using GarbeLio.Rest.Attributes;
 namespace GarbeLio.Rest
 {
 	/// <summary>

@@ -1,4 +1,3 @@
-using GarbeLio.REST.Client;
 
 namespace GarbeLio.Rest
 {

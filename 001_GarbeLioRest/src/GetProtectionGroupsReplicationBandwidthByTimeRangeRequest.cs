@@ -1,5 +1,4 @@
 using System.Linq;
-using GarbeLio.REST.Client;
 
 namespace GarbeLio.Rest
 {

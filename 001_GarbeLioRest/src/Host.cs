@@ -1,4 +1,3 @@
-using GarbeLio.Rest.Shared.Std;
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;

@@ -44,5 +44,17 @@ namespace GarbeLio.Rest
 
       [DataMember(Name = "throttled")]
       public bool Throttled { get; set; }
+
+      /// <summary>
+      /// Arrays that leave status empty only report the connected flag; the status is then taken
+      /// from that flag ("connected" or "disconnected"). A status that arrived is kept.
+      /// </summary>
+      public void FixupConnectionStatus()
+      {
+         if (string.IsNullOrEmpty(ConnectionStatus))
+         {
+            ConnectionStatus = Connected ? "connected" : "disconnected";
+         }
+      }
    }
 }

@@ -2,7 +2,6 @@ namespace GarbeLio.Rest
 {
     using System;
     using System.Collections.Generic;
-    using GarbeLio.Rest.Shared.Storage;
 
     /// <summary>
     /// Array-level operations over the REST API. Every public method takes the API version as a

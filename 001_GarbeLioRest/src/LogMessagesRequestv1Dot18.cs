@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using GarbeLio.Rest.Utility;
 using System.Runtime.Serialization;
 using Newtonsoft.Json;
 

@@ -201,7 +201,7 @@ namespace GarbeLio.Rest
         /// stubImpl receives both this object and the client, so it can reach this instance's state
         /// such as OperationID as well as the client.
         /// </summary>
-        internal PureAuthenticationMVOperations(ZentaToClient client) : base(client)
+        internal PureAuthenticationMVOperations(PureRestClient client) : base(client)
         {
             this.stubImpl = new PureAuthenticationOperationsStubImpl(this, client);
         }

@@ -3,7 +3,6 @@ namespace GarbeLio.Rest
 	using System;
 	using System.Collections.Generic;
 	using System.Runtime.Serialization;
-	using GarbeLio.Rest.Serialization;
 
 	/// <summary>
 	/// Space figures for one protection group, keyed by the group's name.

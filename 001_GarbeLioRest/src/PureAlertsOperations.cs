@@ -30,7 +30,7 @@ namespace GarbeLio.Rest
         public IList<PureAlert> List()
         {
             return PureOperations.GetListResponseFromJson<PureAlert>(
-                mvOperations.List(client.RestApiVersion, multiValue: false, filter: null, sort: null, startElement: null, pageSize: null).WebResponseBody, false);
+                mvOperations.List(client.RestApiVersion, offline: false, filter: null, sort: null, startElement: null, pageSize: null).WebResponseBody, false);
         }
 
         /// <summary>
@@ -39,20 +39,20 @@ namespace GarbeLio.Rest
         /// </summary>
         public PaginatedResponse<PureAlert> StartPaginationList(string filter, string sort,  int? startElement, int? pageSize)
         {
-            var ret = mvOperations.List(client.RestApiVersion, multiValue: false, filter: filter, sort: sort, startElement: startElement, pageSize: pageSize);
+            var ret = mvOperations.List(client.RestApiVersion, offline: false, filter: filter, sort: sort, startElement: startElement, pageSize: pageSize);
             return new PaginatedResponse<PureAlert>(ret.WebResponseBody, ret.nextToken, ret.totalElements);
         }
 
         public PureAlert Get(string name)
         {
             return PureOperations.GetResponseFromJson<PureAlert>(
-                mvOperations.Get(client.RestApiVersion, multiValue: false, name: name, filter: null, sort: null, startElement: null, pageSize: null).WebResponseBody);
+                mvOperations.Get(client.RestApiVersion, offline: false, name: name, filter: null, sort: null, startElement: null, pageSize: null).WebResponseBody);
         }
 
         public PureAlert Add(string name)
         {
             return PureOperations.GetResponseFromJson<PureAlert>(
-                mvOperations.Add(client.RestApiVersion, multiValue: false, name: name, filter: null, sort: null, startElement: null, pageSize: null).WebResponseBody);
+                mvOperations.Add(client.RestApiVersion, offline: false, name: name, filter: null, sort: null, startElement: null, pageSize: null).WebResponseBody);
         }
 
         /// <summary>
@@ -61,7 +61,7 @@ namespace GarbeLio.Rest
         /// </summary>
         public void Remove(string name)
         {
-            mvOperations.Remove(client.RestApiVersion, multiValue: false, name: name, filter: null, sort: null, startElement: null, pageSize: null);
+            mvOperations.Remove(client.RestApiVersion, offline: false, name: name, filter: null, sort: null, startElement: null, pageSize: null);
         }
 
         /// <summary>
@@ -70,7 +70,7 @@ namespace GarbeLio.Rest
         public IList<PureAlertTestResult> Test()
         {
             return PureOperations.GetListResponseFromJson<PureAlertTestResult>(
-                mvOperations.Test(client.RestApiVersion, multiValue: false, filter: null, sort: null, startElement: null, pageSize: null).WebResponseBody, false);
+                mvOperations.Test(client.RestApiVersion, offline: false, filter: null, sort: null, startElement: null, pageSize: null).WebResponseBody, false);
         }
         
         /// <summary>
@@ -79,7 +79,7 @@ namespace GarbeLio.Rest
         /// </summary>
         public PaginatedResponse<PureAlertTestResult> StartPaginationTest(string filter, string sort,  int? startElement, int? pageSize)
         {
-            var ret = mvOperations.Test(client.RestApiVersion, multiValue: false, filter: filter, sort: sort, startElement: startElement, pageSize: pageSize);
+            var ret = mvOperations.Test(client.RestApiVersion, offline: false, filter: filter, sort: sort, startElement: startElement, pageSize: pageSize);
             return new PaginatedResponse<PureAlertTestResult>(ret.WebResponseBody, ret.nextToken, ret.totalElements);
         }
 
@@ -89,19 +89,19 @@ namespace GarbeLio.Rest
         public PureAlertTestResult Test(string name)
         {
             return PureOperations.GetResponseFromJson<PureAlertTestResult>(
-                mvOperations.Test(client.RestApiVersion, multiValue: false, name: name, filter: null, sort: null, startElement: null, pageSize: null).WebResponseBody);
+                mvOperations.Test(client.RestApiVersion, offline: false, name: name, filter: null, sort: null, startElement: null, pageSize: null).WebResponseBody);
         }
 
         public PureAlert Enable(string name)
         {
             return PureOperations.GetResponseFromJson<PureAlert>(
-                mvOperations.Enable(client.RestApiVersion, multiValue: false, name: name, filter: null, sort: null, startElement: null, pageSize: null).WebResponseBody);
+                mvOperations.Enable(client.RestApiVersion, offline: false, name: name, filter: null, sort: null, startElement: null, pageSize: null).WebResponseBody);
         }
 
         public PureAlert Disable(string name)
         {
             return PureOperations.GetResponseFromJson<PureAlert>(
-                mvOperations.Disable(client.RestApiVersion, multiValue: false, name: name, filter: null, sort: null, startElement: null, pageSize: null).WebResponseBody);
+                mvOperations.Disable(client.RestApiVersion, offline: false, name: name, filter: null, sort: null, startElement: null, pageSize: null).WebResponseBody);
         }
     }
 }

@@ -29,7 +29,7 @@ namespace GarbeLio.Rest
         {
             return GetResponseFromJson<PureCertificateAttributes>(
                 mvOperations.GetCurrentCertificateAttributes(
-                    client.RestApiVersion
+                    client.RestApiVersion, false
                 ).WebResponseBody
             );
         }
@@ -41,7 +41,7 @@ namespace GarbeLio.Rest
         {
             return GetResponseFromJson<PureCertificate>(
                 mvOperations.GetCertificate(
-                    client.RestApiVersion,
+                    client.RestApiVersion, false,
                     export_current: export_current,
                     export_current_intermediate: export_current_intermediate
                 ).WebResponseBody
@@ -51,7 +51,7 @@ namespace GarbeLio.Rest
         {
             return GetResponseFromJson<PureCertificate>(
                 mvOperations.GetCurrentCertificate(
-                    client.RestApiVersion
+                    client.RestApiVersion, false
                 ).WebResponseBody
             );
         }
@@ -59,7 +59,7 @@ namespace GarbeLio.Rest
         {
             return GetResponseFromJson<PureCertificate>(
                 mvOperations.GetCurrentIntermediateCertificate(
-                    client.RestApiVersion
+                    client.RestApiVersion, false
                 ).WebResponseBody
             );
         }
@@ -75,7 +75,7 @@ namespace GarbeLio.Rest
         {
             return GetResponseFromJson<PureCertificateSigningRequest>(
                 mvOperations.CreateCertificateSigningRequest(
-                    client.RestApiVersion,
+                    client.RestApiVersion, false,
                     commonName: commonName,
                     country: country,
                     email: email,
@@ -99,7 +99,7 @@ namespace GarbeLio.Rest
         {
             return GetResponseFromJson<PureCertificateSigningRequest>(
                 mvOperations.CreateNamedCertificateSigningRequest(
-                    client.RestApiVersion,
+                    client.RestApiVersion, false,
                     certificateName: certificateName,
                     commonName: commonName,
                     country: country,
@@ -124,7 +124,7 @@ namespace GarbeLio.Rest
         {
             return GetResponseFromJson<PureCertificateAttributes>(
                 mvOperations.ImportCertificate(
-                    client.RestApiVersion,
+                    client.RestApiVersion, false,
                     certificate: certificate,
                     intermediateCertificate: intermediateCertificate,
                     key: key,
@@ -151,7 +151,7 @@ namespace GarbeLio.Rest
         {
             return GetResponseFromJson<PureCertificateAttributes>(
                 mvOperations.CreateSelfSignedCertificate(
-                    client.RestApiVersion,
+                    client.RestApiVersion, false,
                     commonName: commonName,
                     country: country,
                     days: days,
@@ -184,7 +184,7 @@ namespace GarbeLio.Rest
         {
             return GetResponseFromJson<PureNamedCertificateAttributes>(
                 mvOperations.CreateNamedSelfSignedCertificate(
-                    client.RestApiVersion,
+                    client.RestApiVersion, false,
                     name: name,
                     commonName: commonName,
                     country: country,
@@ -204,7 +204,7 @@ namespace GarbeLio.Rest
         /// </summary>
         public void DeleteNamedCertificate(string name)
         {
-            mvOperations.DeleteNamedCertificate(client.RestApiVersion, name: name);
+            mvOperations.DeleteNamedCertificate(client.RestApiVersion, false, name: name);
         }
         /// <summary>
         /// Returns every named certificate in one response with no paging; use the pagination
@@ -214,7 +214,7 @@ namespace GarbeLio.Rest
         {
             return GetListResponseFromJson<PureNamedCertificateAttributes>(
                 mvOperations.ListNamedCertificateAttributes(
-                    client.RestApiVersion
+                    client.RestApiVersion, false
                 ).WebResponseBody
             );
         }
@@ -245,7 +245,7 @@ namespace GarbeLio.Rest
         {
             return GetResponseFromJson<PureNamedCertificateAttributes>(
                 mvOperations.GetNamedCertificateAttribute(
-                    client.RestApiVersion,
+                    client.RestApiVersion, false,
                     name: name
                 ).WebResponseBody
             );
@@ -263,7 +263,7 @@ namespace GarbeLio.Rest
         {
             return GetResponseFromJson<PureNamedCertificateAttributes>(
                 mvOperations.ImportNamedCertificate(
-                    client.RestApiVersion,
+                    client.RestApiVersion, false,
                     name: name,
                     certificate: certificate,
                     intermediate_certificate: intermediate_certificate,
@@ -284,7 +284,7 @@ namespace GarbeLio.Rest
         {
             return GetResponseFromJson<PureCertificate>(
                 mvOperations.GetNamedCertificate(
-                    client.RestApiVersion,
+                    client.RestApiVersion, false,
                     name: name,
                     export_certificate: export_certificate,
                     export_intermediate: export_intermediate,
@@ -305,7 +305,7 @@ namespace GarbeLio.Rest
         {
             return GetResponseFromJson<PureNamedCertificateAttributes>(
                 mvOperations.NewNamedCertificateImport(
-                    client.RestApiVersion,
+                    client.RestApiVersion, false,
                     name: name,
                     key: key,
                     certificate: certificate,

@@ -1,5 +1,4 @@
 using System.Runtime.Serialization;
-using GarbeLio.Rest.Shared.Std;
 // ReSharper disable UnusedAutoPropertyAccessor.Global
 
 namespace GarbeLio.Rest

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Newtonsoft.Json;
-using GarbeLio.Rest.Shared.Std;
 
 namespace GarbeLio.Rest
 {

@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 
 using GarbeLio.Rest.Shared;
-using GarbeLio.Rest.Shared.Objects;
-using GarbeLio.Rest.Shared.Responses;
 
 namespace GarbeLio.Rest
 {

@@ -1,4 +1,3 @@
-using GarbeLio.Rest.Shared.Std;
 using System;
 
 namespace GarbeLio.Rest

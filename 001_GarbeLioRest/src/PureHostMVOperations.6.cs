@@ -6,7 +6,6 @@ using GarbeLio.Rest;
 
 using GarbeLio.Rest.Shared;
 
-using GarbeLio.Rest.Shared.Results;
 
 namespace GarbeLio.Rest
 {

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
-using GarbeLio.Rest.Net;
 using Newtonsoft.Json;
-using GarbeLio.Rest.Utility;
 
 namespace GarbeLio.Rest
 {

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using GarbeLio.Rest.Utility;
 
 namespace GarbeLio.Rest
 {

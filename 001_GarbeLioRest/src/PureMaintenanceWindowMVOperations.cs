@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using GarbeLio.Rest.Shared.Std;
 
 namespace GarbeLio.Rest {
 	internal class PureMaintenanceWindowMVOperations : PureOperations {

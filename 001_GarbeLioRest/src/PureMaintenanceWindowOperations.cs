@@ -1,5 +1,4 @@
 using System.Runtime.Serialization;
-using GarbeLio.Rest.Shared.Std;
 
 namespace GarbeLio.Rest{
 	/// <summary>

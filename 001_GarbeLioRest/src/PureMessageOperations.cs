@@ -1,4 +1,3 @@
-using GarbeLio.Rest.Shared.Std;
 
 namespace GarbeLio.Rest{
 	/// <summary>

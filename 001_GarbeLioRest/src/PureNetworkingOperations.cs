@@ -317,7 +317,7 @@ namespace GarbeLio.Rest
         public void SetAddress(string name, string address,string netmask)
 		{
 			// The netmask must be dotted X.X.X.X form; CIDR notation is not accepted.
-			this.mvOperations.SetAddress(this.client.RestApiVersion, false, name, address, netmask);
+			this.mvOperations.SetAddress(this.client.RestApiVersion, false, name, address, netmask: netmask);
 		}
 
         /// <summary>

@@ -14,7 +14,7 @@ namespace GarbeLio.Rest
         /// <summary>
         /// The versioned operations object is created once per instance and reused for every call.
         /// </summary>
-        internal PureAuthenticationOperations(ZentaToClient client) : base(client)
+        internal PureAuthenticationOperations(PureRestClient client) : base(client)
         {
             this.mvOperations = new PureAuthenticationMVOperations(client);
         }

@@ -1,6 +1,4 @@
 using System;
-using GarbeLio.Rest.Shared.Http;
-using GarbeLio.Rest.Shared.Json;
 
 #pragma warning disable CS1591
 namespace GarbeLio.Rest

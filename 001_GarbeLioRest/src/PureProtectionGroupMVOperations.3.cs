@@ -1,4 +1,3 @@
-using GarbeLio.Rest.Shared.Std;
 using System.Collections.Generic;
 
 namespace GarbeLio.Rest

@@ -1,8 +1,6 @@
 using System;
 using Newtonsoft.Json;
 using System.Runtime.CompilerServices;
-using GarbeLio.Rest.Model;
-using GarbeLio.Rest.Http;
 
 namespace GarbeLio.Rest
 {

@@ -1,4 +1,3 @@
-using GarbeLio.Rest.Serialization;
 using System;
 using System.Collections.Generic;
 

@@ -9,8 +9,6 @@ namespace GarbeLio.Rest
 {
 	internal partial class PureProtectionGroupMVOperations : PureOperations
 	{
-		private PureProtectionGroupOperationsStubImpl stubImpl;
-
 		public RequestResult Create(string api_version, bool offline, string name, string filter = null, string sort = null, int? startElement = null, int? pageSize = null)
 		{
 if (api_version == "1.2")

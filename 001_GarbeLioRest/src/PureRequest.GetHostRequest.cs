@@ -1,7 +1,6 @@
 using RestSharp;
 using Newtonsoft.Json;
 using RestSharp.Deserializers;
-using GarbeLio.Rest.Utility;
 
 namespace GarbeLio.Rest
 {

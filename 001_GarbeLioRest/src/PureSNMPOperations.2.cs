@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 using System.Runtime.Serialization.Json;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using GarbeLio.Rest.Exceptions;
 
 namespace GarbeLio.Rest
 {

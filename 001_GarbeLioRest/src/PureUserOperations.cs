@@ -31,7 +31,7 @@ namespace GarbeLio.Rest
 		/// needs filtering, sorting or paging.
 		/// </summary>
 		public IList<PurePublicKey> ListPublicKeys() { 
-			RequestResult requestResult = mvOperations.ListPublicKeys(client.RestApiVersion);
+			RequestResult requestResult = mvOperations.ListPublicKeys(client.RestApiVersion, false);
 			return GetListResponseFromJson<PurePublicKey>(requestResult.WebResponseBody); 
 		}
 		
@@ -45,7 +45,7 @@ namespace GarbeLio.Rest
 		}
 		
 		public AdminSetting GetAdminSetting() { 
-			RequestResult requestResult = mvOperations.GetAdminSetting(client.RestApiVersion);
+			RequestResult requestResult = mvOperations.GetAdminSetting(client.RestApiVersion, false);
 			return GetResponseFromJson<AdminSetting>(requestResult.WebResponseBody); 
 		}
 
@@ -63,7 +63,7 @@ namespace GarbeLio.Rest
 		}
 		
 		public IList<PureApiToken> ListApiTokens() { 
-			RequestResult requestResult = mvOperations.ListApiTokens(client.RestApiVersion);
+			RequestResult requestResult = mvOperations.ListApiTokens(client.RestApiVersion, false);
 			return GetListResponseFromJson<PureApiToken>(requestResult.WebResponseBody); 
 		}
 		
@@ -85,7 +85,7 @@ namespace GarbeLio.Rest
 		/// Lists every locked account or API token in a single response with no paging.
 		/// </summary>
 		public IList<LockedUser> GetAllUserLockout() { 
-			RequestResult requestResult = mvOperations.GetAllUserLockout(client.RestApiVersion);
+			RequestResult requestResult = mvOperations.GetAllUserLockout(client.RestApiVersion, false);
 			return GetListResponseFromJson<LockedUser>(requestResult.WebResponseBody); 
 		}
 		
@@ -216,7 +216,7 @@ namespace GarbeLio.Rest
 		}
 		
 		public PureDirectoryServiceConfiguration GetDirectoryServiceConfiguration() { 
-			RequestResult requestResult = mvOperations.GetDirectoryServiceConfiguration(client.RestApiVersion);
+			RequestResult requestResult = mvOperations.GetDirectoryServiceConfiguration(client.RestApiVersion, false);
 			return GetResponseFromJson<PureDirectoryServiceConfiguration>(requestResult.WebResponseBody); 
 		}
 		
@@ -224,12 +224,12 @@ namespace GarbeLio.Rest
 		/// Only the certificate text is returned; the other fields of the response are dropped.
 		/// </summary>
 		public string GetDirectoryServiceCACertificate() { 
-			RequestResult requestResult = mvOperations.GetDirectoryServiceCACertificate(client.RestApiVersion);
+			RequestResult requestResult = mvOperations.GetDirectoryServiceCACertificate(client.RestApiVersion, false);
 			return GetResponseFromJson<PureDirectoryServiceCertificate>(requestResult.WebResponseBody).Certificate; 
 		}
 		
 		public IList<PureDirectoryServiceRole> GetDirectoryServiceRole() { 
-			RequestResult requestResult = mvOperations.GetDirectoryServiceRole(client.RestApiVersion);
+			RequestResult requestResult = mvOperations.GetDirectoryServiceRole(client.RestApiVersion, false);
 			return GetListResponseFromJson<PureDirectoryServiceRole>(requestResult.WebResponseBody); 
 		}
 		
@@ -257,7 +257,7 @@ namespace GarbeLio.Rest
 		}
 		
 		public PureDirectoryServiceGroups GetDirectoryServiceGroups() { 
-			RequestResult requestResult = mvOperations.GetDirectoryServiceGroups(client.RestApiVersion);
+			RequestResult requestResult = mvOperations.GetDirectoryServiceGroups(client.RestApiVersion, false);
 			return GetResponseFromJson<PureDirectoryServiceGroups>(requestResult.WebResponseBody); 
 		}
 		
@@ -265,7 +265,7 @@ namespace GarbeLio.Rest
 		/// The outcome of the test is not returned; the response body is ignored.
 		/// </summary>
 		public void TestDirectoryService() { 
-			RequestResult requestResult = mvOperations.TestDirectoryService(client.RestApiVersion);
+			RequestResult requestResult = mvOperations.TestDirectoryService(client.RestApiVersion, false);
 		}
 		
 		/// <summary>

@@ -1,5 +1,4 @@
 using GarbeLio.Rest.Shared;
-using GarbeLio.Rest.Shared.Std;
 using System.Collections.Generic;
 
 //**************************************************

@@ -2,7 +2,6 @@ namespace GarbeLio.Rest
 {
     using System;
     using GarbeLio.Rest.Shared;
-    using GarbeLio.Rest.Shared.Std;
 
     /// <summary>
     /// Provides the base-level REST API operations available for PurityFA storage objects having multiple managed volumes

@@ -1,4 +1,3 @@
-using Pure.Rest.Utils;
 using System;
 using System.Collections.Generic;
 

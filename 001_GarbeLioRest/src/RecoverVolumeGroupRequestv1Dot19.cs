@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using GarbeLio.Rest.Shared;
-using GarbeLio.Rest.Shared.Std;
 using Newtonsoft.Json;
 
 //**************************************************

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 
-using GarbeLio.Shared.Std;
 
 namespace GarbeLio.Rest
 {

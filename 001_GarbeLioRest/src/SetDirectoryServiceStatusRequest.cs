@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 
-using GarbeLio.Shared.Std;
 
 namespace GarbeLio.Rest
 {

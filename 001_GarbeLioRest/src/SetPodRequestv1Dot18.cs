@@ -1,4 +1,3 @@
-using GarbeLio.Rest.Attributes;
 using System.Collections.Generic;
 
 namespace GarbeLio.Rest

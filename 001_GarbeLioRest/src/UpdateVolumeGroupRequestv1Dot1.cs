@@ -1,6 +1,5 @@
 using System.Runtime.Serialization;
 using GarbeLio.Rest.Shared;
-using GarbeLio.Rest.Shared.Std;
 using Newtonsoft.Json;
 
 //**************************************************

@@ -115,10 +115,20 @@ namespace GarbeLio.Rest
         /// <summary>
         /// The first key found anywhere in a message wins, so order matters: "invalid credentials"
         /// must be met before the bare "invalid", and a message with both "invalid" and a later key
-        /// maps to InvalidArgument.
+        /// maps to InvalidArgument. The whole-message keys at the top therefore come before the
+        /// general "already exists" and "not exist".
         /// </summary>
         private static Dictionary<String, PureRestErrorCode> errorStrings = new Dictionary<string, PureRestErrorCode>
         {
+            { "Host already exists.", PureRestErrorCode.EntityAlreadyExists },
+            { "Connection already exists.", PureRestErrorCode.EntityAlreadyExists },
+            { "Host does not exist.", PureRestErrorCode.ResourceDoesNotExist },
+            { "Pod does not exist.", PureRestErrorCode.ContainerDoesNotExist },
+            { "Volume does not exist.", PureRestErrorCode.InvalidObject },
+            { "Snapshot does not exist.", PureRestErrorCode.InvalidObject },
+            { "Object not found.", PureRestErrorCode.ObjectNotFound },
+            { "Access denied.", PureRestErrorCode.HttpAccessDenied },
+            { "LUN already in use.", PureRestErrorCode.LUNIsInUse },
             { "already exists", PureRestErrorCode.AlreadyExists },
             { "already includes", PureRestErrorCode.AlreadyExists },
             { "already allow", PureRestErrorCode.AlreadyExists },
@@ -213,6 +223,15 @@ namespace GarbeLio.Rest
         {
             ErrorCode = errorCode;
             HttpStatusCodeFromPurity = statusCode;
+        }
+
+        /// <summary>
+        /// The optional response keeps a call with a null third argument on the constructor that
+        /// takes an inner exception.
+        /// </summary>
+        public PureRestException(HttpStatusCode? statusCode, PureRestErrorCode errorCode, IList<IErrorDetail> details, String response = null)
+            : this(statusCode, errorCode, details, response, null)
+        {
         }
 
         /// <summary>

@@ -44,5 +44,14 @@ namespace GarbeLio.Rest
         BaselineDeletionError = 14,
         NotBaselineError = 15,
         VolumeDestroyed = 16,
+        ContainerDoesNotExist = 17,
+        EntityAlreadyExists = 18,
+        HttpAccessDenied = 19,
+        InvalidObject = 20,
+        LUNIsInUse = 21,
+        ObjectNotFound = 22,
+        ResourceDoesNotExist = 23,
+        Success = 24,
+        Unknown = 25,
     }
 }

@@ -10,11 +10,6 @@ namespace GarbeLio.Rest
     using System.Runtime.Serialization.Json;
     using System.Threading;
 
-    public enum phoneHomeseverityLevel
-    {
-        info, warning, error
-    }
-
     [DataContract]
     public class PhoneHomeMessage
     {

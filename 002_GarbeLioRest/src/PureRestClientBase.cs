@@ -9,16 +9,8 @@ using System.Threading;
 
 using Newtonsoft.Json;
 
-using GarbeLio.Rest.Argument;
-using GarbeLio.Rest.Request;
-using GarbeLio.Rest.Response;
 using GarbeLio.Rest.Shared;
-using GarbeLio.Rest.Shared.Error;
-using GarbeLio.Rest.Shared.Request;
-using GarbeLio.Rest.Shared.Session;
 using GarbeLio.Rest.Shared.Manual.Error;
-using GarbeLio.Rest.Shared.Shared;
-using GarbeLio.Rest.Shared.Users;
 
 namespace GarbeLio.Rest
 {
@@ -123,9 +115,9 @@ namespace GarbeLio.Rest
         /// </summary>
         /// <param name="offline">Indicate if a web request will be made or not</param>
         /// <param name="request">Request object</param>
-        /// <param name="verb">HTTP verb - enum</param>
+        /// <param name="verb">HTTP verb - enum; GET when left out</param>
         /// <returns>Request/Response pair</returns>
-        public RequestResult DoWebRequest(bool offline, PureRequest request, string verb)
+        public RequestResult DoWebRequest(bool offline, PureRequest request, string verb = HttpRequestConstants.Method.GET)
         {
             if (!offline)
             {
@@ -141,6 +133,14 @@ namespace GarbeLio.Rest
         {
             return ReadObject<T>(DoWebRequest(false, request, verb).WebResponseBody, Logger);
 
+        }
+
+        /// <summary>
+        /// Same as DoWebRequest(bool, PureRequest, string), for callers that name the request type.
+        /// </summary>
+        public RequestResult DoWebRequest<T>(bool offline, T request, string verb) where T : PureRequest
+        {
+            return DoWebRequest(offline, (PureRequest)request, verb);
         }
 
         internal RequestResult SendWithRetryAndErrorHandling(string verb, string uri, PureRequest request)

@@ -1,5 +1,4 @@
 using GarbeLio.Rest.Shared;
-using GarbeLio.Rest.Shared.Users;
 using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Reflection;
@@ -24,7 +23,7 @@ namespace GarbeLio.Rest
             };
             IgnoreCertificateError = false;
             BackwardsCompatibility = false;
-            ConfigurationReader.InitializeInstance(classConfigFile, this);
+            ConfigurationReader.InitializeInstance<PureRestClientOptions>(classConfigFile, this);
         }
 
         public PureRestClientOptions()

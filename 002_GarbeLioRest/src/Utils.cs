@@ -6,7 +6,6 @@ using System.Globalization;
 using System.IO;
 using System.Net;
 using System.Text;
-using GarbeLio.Rest.Shared.Error;
 
 namespace GarbeLio.Rest
 {
