@@ -1,0 +1,68 @@
+namespace GarbeLio.Rest
+{
+	/// <summary>
+	/// Lists the I/O metrics history of the named volume groups over a time range.
+	/// </summary>
+	[PureRequest(RelativeUri = "/vgroup?action=monitor&names={0}&historical={1}")]
+	public class ListNamedVolumeGroupsIOMetricsHistoryRequestv1Dot13 : PureRequest
+	{
+		[PureRequestParam(Order = 0, ParameterName = "names")]
+		public string Names { get; set; }
+		[PureRequestParam(Order = 1, ParameterName = "time_range")]
+		public string TimeRange { get; set; }
+	}
+
+	[PureRequest(RelativeUri = "/vgroup?action=monitor&names={0}&historical={1}")]
+	public class ListNamedVolumeGroupsIOMetricsHistoryRequestv1Dot14 : PureRequest
+	{
+		[PureRequestParam(Order = 0, ParameterName = "names")]
+		public string Names { get; set; }
+		[PureRequestParam(Order = 1, ParameterName = "time_range")]
+		public string TimeRange { get; set; }
+	}
+
+	[PureRequest(RelativeUri = "/vgroup?action=monitor&names={0}&historical={1}")]
+	public class ListNamedVolumeGroupsIOMetricsHistoryRequestv1Dot15 : PureRequest
+	{
+		[PureRequestParam(Order = 0, ParameterName = "names")]
+		public string Names { get; set; }
+		[PureRequestParam(Order = 1, ParameterName = "time_range")]
+		public string TimeRange { get; set; }
+	}
+
+	[PureRequest(RelativeUri = "/vgroup?action=monitor&names={0}&historical={1}")]
+	public class ListNamedVolumeGroupsIOMetricsHistoryRequestv1Dot16 : PureRequest
+	{
+		[PureRequestParam(Order = 0, ParameterName = "names")]
+		public string Names { get; set; }
+		[PureRequestParam(Order = 1, ParameterName = "time_range")]
+		public string TimeRange { get; set; }
+	}
+
+	[PureRequest(RelativeUri = "/vgroup?action=monitor&names={0}&historical={1}")]
+	public class ListNamedVolumeGroupsIOMetricsHistoryRequestv1Dot17 : PureRequest
+	{
+		[PureRequestParam(Order = 0, ParameterName = "names")]
+		public string Names { get; set; }
+		[PureRequestParam(Order = 1, ParameterName = "time_range")]
+		public string TimeRange { get; set; }
+	}
+
+	[PureRequest(RelativeUri = "/vgroup?action=monitor&names={0}&historical={1}")]
+	public class ListNamedVolumeGroupsIOMetricsHistoryRequestv1Dot18 : PureRequest
+	{
+		[PureRequestParam(Order = 0, ParameterName = "names")]
+		public string Names { get; set; }
+		[PureRequestParam(Order = 1, ParameterName = "time_range")]
+		public string TimeRange { get; set; }
+	}
+
+	[PureRequest(RelativeUri = "/vgroup?action=monitor&names={0}&historical={1}")]
+	public class ListNamedVolumeGroupsIOMetricsHistoryRequestv1Dot19 : PureRequest
+	{
+		[PureRequestParam(Order = 0, ParameterName = "names")]
+		public string Names { get; set; }
+		[PureRequestParam(Order = 1, ParameterName = "time_range")]
+		public string TimeRange { get; set; }
+	}
+}
