@@ -1,0 +1,87 @@
+using System.Runtime.Serialization;
+
+namespace GarbeLio.Rest
+{
+    /// <summary>
+    /// Eradicates a protection group snapshot on the offload target named by OffloadTargetName (sent
+    /// with DELETE). The eradicate flag is fixed in the URI; Eradicate is carried on the request but
+    /// not sent.
+    /// </summary>
+    [DataContract]
+    [PureRequest(RelativeUri = "/pgroup/{0}?on={1}&eradicate=true")]
+    public class EradicateProtectionGroupOffloadSnapshotRequestv1Dot14 : PureRequest
+    {
+        [PureRequestParam(Order = 0, ParameterName = "name")]
+        public string Name { get; set; }
+
+        [PureRequestParam(Order = 1, ParameterName = "on")]
+        public string OffloadTargetName { get; set; }
+
+        public bool Eradicate { get; set; }
+    }
+
+    [DataContract]
+    [PureRequest(RelativeUri = "/pgroup/{0}?on={1}&eradicate=true")]
+    public class EradicateProtectionGroupOffloadSnapshotRequestv1Dot15 : PureRequest
+    {
+        [PureRequestParam(Order = 0, ParameterName = "name")]
+        public string Name { get; set; }
+
+        [PureRequestParam(Order = 1, ParameterName = "on")]
+        public string OffloadTargetName { get; set; }
+
+        public bool Eradicate { get; set; }
+    }
+
+    [DataContract]
+    [PureRequest(RelativeUri = "/pgroup/{0}?on={1}&eradicate=true")]
+    public class EradicateProtectionGroupOffloadSnapshotRequestv1Dot16 : PureRequest
+    {
+        [PureRequestParam(Order = 0, ParameterName = "name")]
+        public string Name { get; set; }
+
+        [PureRequestParam(Order = 1, ParameterName = "on")]
+        public string OffloadTargetName { get; set; }
+
+        public bool Eradicate { get; set; }
+    }
+
+    [DataContract]
+    [PureRequest(RelativeUri = "/pgroup/{0}?on={1}&eradicate=true")]
+    public class EradicateProtectionGroupOffloadSnapshotRequestv1Dot17 : PureRequest
+    {
+        [PureRequestParam(Order = 0, ParameterName = "name")]
+        public string Name { get; set; }
+
+        [PureRequestParam(Order = 1, ParameterName = "on")]
+        public string OffloadTargetName { get; set; }
+
+        public bool Eradicate { get; set; }
+    }
+
+    [DataContract]
+    [PureRequest(RelativeUri = "/pgroup/{0}?on={1}&eradicate=true")]
+    public class EradicateProtectionGroupOffloadSnapshotRequestv1Dot18 : PureRequest
+    {
+        [PureRequestParam(Order = 0, ParameterName = "name")]
+        public string Name { get; set; }
+
+        [PureRequestParam(Order = 1, ParameterName = "on")]
+        public string OffloadTargetName { get; set; }
+
+        public bool Eradicate { get; set; }
+    }
+
+    [DataContract]
+    [PureRequest(RelativeUri = "/pgroup/{0}?on={1}&eradicate=true")]
+    public class EradicateProtectionGroupOffloadSnapshotRequestv1Dot19 : PureRequest
+    {
+        [PureRequestParam(Order = 0, ParameterName = "name")]
+        public string Name { get; set; }
+
+        [PureRequestParam(Order = 1, ParameterName = "on")]
+        public string OffloadTargetName { get; set; }
+
+        public bool Eradicate { get; set; }
+    }
+}
