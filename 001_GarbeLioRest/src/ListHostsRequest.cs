@@ -3,8 +3,8 @@ using System.Runtime.Serialization;
 namespace GarbeLio.Rest
 {
     /// <summary>
-    /// Lists all hosts. Up to 1.14 the request carries no preferred-array flag; from 1.15 on it does
-    /// (see below).
+    /// Lists all hosts. From 1.0 to 1.14 the request has no preferred_array flag; the 1.15 to 1.19
+    /// types add it.
     /// </summary>
     [DataContract]
     [PureRequest(RelativeUri = "/host")]
