@@ -1,0 +1,40 @@
+using System.Runtime.Serialization;
+
+namespace GarbeLio.Rest
+{
+    /// <summary>
+    /// The single-group form of GetProtectionGroupsReplicationBandwidthRequest.
+    /// </summary>
+    [DataContract]
+    [PureRequest(RelativeUri = "/pgroup/{0}?action=monitor&replication=true&array={1}")]
+    public class GetProtectionGroupReplicationBandwidthRequestv1Dot17 : PureRequest
+    {
+        [PureRequestParam(Order = 0, ParameterName = "name")]
+        public string Name { get; set; }
+
+        [PureRequestParam(Order = 1, ParameterName = "array")]
+        public bool? IncludeArray { get; set; }
+    }
+
+    [DataContract]
+    [PureRequest(RelativeUri = "/pgroup/{0}?action=monitor&replication=true&array={1}")]
+    public class GetProtectionGroupReplicationBandwidthRequestv1Dot18 : PureRequest
+    {
+        [PureRequestParam(Order = 0, ParameterName = "name")]
+        public string Name { get; set; }
+
+        [PureRequestParam(Order = 1, ParameterName = "array")]
+        public bool? IncludeArray { get; set; }
+    }
+
+    [DataContract]
+    [PureRequest(RelativeUri = "/pgroup/{0}?action=monitor&replication=true&array={1}")]
+    public class GetProtectionGroupReplicationBandwidthRequestv1Dot19 : PureRequest
+    {
+        [PureRequestParam(Order = 0, ParameterName = "name")]
+        public string Name { get; set; }
+
+        [PureRequestParam(Order = 1, ParameterName = "array")]
+        public bool? IncludeArray { get; set; }
+    }
+}
