@@ -4,8 +4,8 @@ using System.Runtime.Serialization;
 namespace GarbeLio.Rest
 {
     /// <summary>
-    /// Same shape as the 1.16 to 1.18 types in Host.cs: the name fills {0}, and each list is left out
-    /// of the body when null.
+    /// Same shape as the 1.0 to 1.18 types in Host.cs: the name fills {0}, and each list is left out of
+    /// the body when null.
     /// </summary>
     [DataContract]
     [PureRequest(RelativeUri = "/host/{0}")]
