@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
-using OpenAPIDateConverter = GarbeLio.MelriTro.Rest.Client.OpenAPIDateConverter;
 
 namespace GarbeLio.MelriTro.Rest.Model
 {

@@ -5,7 +5,6 @@ using System.Runtime.Serialization;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using GarbeLio.MelriTro.Rest.Client;
-using FileParameter = GarbeLio.MelriTro.Rest.Client.FileParameter;
 
 namespace GarbeLio.MelriTro.Rest.Model
 {

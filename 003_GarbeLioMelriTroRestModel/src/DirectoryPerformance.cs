@@ -1,7 +1,6 @@
 using System;
 using Newtonsoft.Json;
 using System.Runtime.Serialization;
-using GarbeLio.Rest.Shared.Std;
 
 
 namespace GarbeLio.MelriTro.Rest.Model

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Newtonsoft.Json;
 using System.Runtime.Serialization;
-using GarbeLio.Rest.Shared.Std;
 
 
 namespace GarbeLio.MelriTro.Rest.Model

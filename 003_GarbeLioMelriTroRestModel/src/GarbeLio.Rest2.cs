@@ -9,11 +9,8 @@ namespace GarbeLio.MelriTro.Rest.Model
 
     using System.Security.Cryptography.X509Certificates;
 
-    using Renci.SshNet;
     using RestSharp;
     using GarbeLio.MelriTro.Rest.Client;
-    using GarbeLio.MelriTro.Rest.Core;
-    using GarbeLio.MelriTro.Rest.Compiled;
 
     /// <summary>
     /// ArrayPerformanceGetResponse

@@ -1,11 +1,6 @@
 using Newtonsoft.Json;
 using GarbeLio.MelriTro.Rest.Client;
-using GarbeLio.MelriTro.Rest.Client.Settings;
-using GarbeLio.MelriTro.Rest.Client.Utilities;
-using GarbeLio.MelriTro.Rest.SwaggerDateConverter;
 using GarbeLio.Rest.Shared;
-using GarbeLio.Rest.Shared.Model.Interface;
-using GarbeLio.Rest.Shared.Utilities;
 using RestSharp;
 using System;
 using System.Collections.Concurrent;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
-using OpenAPIDateConverter = GarbeLio.MelriTro.Rest.Client.OpenAPIDateConverter;
 
 namespace GarbeLio.MelriTro.Rest.Model
 {

@@ -5,7 +5,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using System.ComponentModel.DataAnnotations;
 using GarbeLio.MelriTro.Rest.Client;
-using FileParameter = GarbeLio.MelriTro.Rest.Client.FileParameter;
 using OpenAPIDateConverter = GarbeLio.MelriTro.Rest.Client.SwaggerDateConverter;
 
 namespace GarbeLio.MelriTro.Rest.Model {

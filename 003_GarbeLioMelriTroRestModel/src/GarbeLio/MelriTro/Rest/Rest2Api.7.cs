@@ -6,7 +6,6 @@ using RestSharp;
 using GarbeLio.MelriTro.Rest.Client;
 using GarbeLio.MelriTro.Rest.Model;
 using GarbeLio.MelriTro.Rest.Api;
-using GarbeLio.Rest.Shared.Std;
 
 namespace GarbeLio.MelriTro.Rest
 {

@@ -73,7 +73,7 @@ namespace GarbeLio.MelriTro.Rest.Api
             // handed to ExceptionFactory and to ApiResponse. apiVersion is passed through
             // unchanged, and null is allowed.
             var (localVarRequest, localVarResponse) = Configuration.ApiClient.CallApi(localVarPath,
-                Method.DELETE, queryParams, postBody, headerParams, fileParams, localVarFormParams, pathParams,
+                Method.DELETE, queryParams, postBody, headerParams, localVarFormParams, fileParams, pathParams,
                 localVarHttpContentType, apiVersion, false);
 
             // ExceptionFactory gets the operation name along with the request and response. A
@@ -131,7 +131,7 @@ namespace GarbeLio.MelriTro.Rest.Api
             if (xRequestID != null) headerParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID)); // header parameter
 
             var (localVarRequest, localVarResponse) = Configuration.ApiClient.CallApi(localVarPath,
-                Method.GET, queryParams, postBody, headerParams, fileParams, localVarFormParams, pathParams,
+                Method.GET, queryParams, postBody, headerParams, localVarFormParams, fileParams, pathParams,
                 localVarHttpContentType, apiVersion, false);
 
             // Errors are raised before deserialization, so a failed response never reaches the
@@ -175,7 +175,7 @@ namespace GarbeLio.MelriTro.Rest.Api
             if (xRequestID != null) headerParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID)); // header parameter
 
             var (localVarRequest, localVarResponse) = Configuration.ApiClient.CallApi(localVarPath,
-                Method.POST, queryParams, postBody, headerParams, fileParams, localVarFormParams, pathParams,
+                Method.POST, queryParams, postBody, headerParams, localVarFormParams, fileParams, pathParams,
                 localVarHttpContentType, apiVersion, false);
 
             var exception = Configuration.ExceptionFactory("Api226AdminsApiTokensPost", localVarResponse, localVarRequest);
@@ -219,7 +219,7 @@ namespace GarbeLio.MelriTro.Rest.Api
             if (xRequestID != null) headerParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID)); // header parameter
 
             var (localVarRequest, localVarResponse) = Configuration.ApiClient.CallApi(localVarPath,
-                Method.DELETE, queryParams, postBody, headerParams, fileParams, localVarFormParams, pathParams,
+                Method.DELETE, queryParams, postBody, headerParams, localVarFormParams, fileParams, pathParams,
                 localVarHttpContentType, apiVersion, false);
 
             // A failed cache delete throws here. On success the returned Data is null.
@@ -261,7 +261,7 @@ namespace GarbeLio.MelriTro.Rest.Api
             if (xRequestID != null) headerParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID)); // header parameter
 
             var (localVarRequest, localVarResponse) = Configuration.ApiClient.CallApi(localVarPath,
-                Method.GET, queryParams, postBody, headerParams, fileParams, localVarFormParams, pathParams,
+                Method.GET, queryParams, postBody, headerParams, localVarFormParams, fileParams, pathParams,
                 localVarHttpContentType, apiVersion, false);
 
             var exception = Configuration.ExceptionFactory("Api226AdminsCacheGet", localVarResponse, localVarRequest);
@@ -299,7 +299,7 @@ namespace GarbeLio.MelriTro.Rest.Api
             if (xRequestID != null) headerParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID)); // header parameter
 
             var (localVarRequest, localVarResponse) = Configuration.ApiClient.CallApi(localVarPath,
-                Method.PUT, queryParams, postBody, headerParams, fileParams, localVarFormParams, pathParams,
+                Method.PUT, queryParams, postBody, headerParams, localVarFormParams, fileParams, pathParams,
                 localVarHttpContentType, apiVersion, false);
 
             // Errors from the cache PUT throw here under the operation name
@@ -337,7 +337,7 @@ namespace GarbeLio.MelriTro.Rest.Api
             if (xRequestID != null) headerParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID)); // header parameter
 
             var (localVarRequest, localVarResponse) = Configuration.ApiClient.CallApi(localVarPath,
-                Method.DELETE, queryParams, postBody, headerParams, fileParams, localVarFormParams, pathParams,
+                Method.DELETE, queryParams, postBody, headerParams, localVarFormParams, fileParams, pathParams,
                 localVarHttpContentType, apiVersion, false);
 
             // Admin deletion errors throw here. A successful call returns no model.
@@ -381,7 +381,7 @@ namespace GarbeLio.MelriTro.Rest.Api
             if (xRequestID != null) headerParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID)); // header parameter
 
             var (localVarRequest, localVarResponse) = Configuration.ApiClient.CallApi(localVarPath,
-                Method.GET, queryParams, postBody, headerParams, fileParams, localVarFormParams, pathParams,
+                Method.GET, queryParams, postBody, headerParams, localVarFormParams, fileParams, pathParams,
                 localVarHttpContentType, apiVersion, false);
 
             // A list error throws here, so the caller never gets a partly filled AdminGetResponse.
@@ -427,7 +427,7 @@ namespace GarbeLio.MelriTro.Rest.Api
                 postBody = admin; // byte array
 
             var (localVarRequest, localVarResponse) = Configuration.ApiClient.CallApi(localVarPath,
-                Method.PATCH, queryParams, postBody, headerParams, fileParams, localVarFormParams, pathParams,
+                Method.PATCH, queryParams, postBody, headerParams, localVarFormParams, fileParams, pathParams,
                 localVarHttpContentType, apiVersion, false);
 
             // PATCH errors throw before the AdminResponse is deserialized.
@@ -473,7 +473,7 @@ namespace GarbeLio.MelriTro.Rest.Api
                 postBody = admin; // byte array
 
             var (localVarRequest, localVarResponse) = Configuration.ApiClient.CallApi(localVarPath,
-                Method.POST, queryParams, postBody, headerParams, fileParams, localVarFormParams, pathParams,
+                Method.POST, queryParams, postBody, headerParams, localVarFormParams, fileParams, pathParams,
                 localVarHttpContentType, apiVersion, false);
 
             // POST errors throw before the AdminResponse is deserialized.
@@ -516,7 +516,7 @@ namespace GarbeLio.MelriTro.Rest.Api
             if (xRequestID != null) headerParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID)); // header parameter
 
             var (localVarRequest, localVarResponse) = Configuration.ApiClient.CallApi(localVarPath,
-                Method.GET, queryParams, postBody, headerParams, fileParams, localVarFormParams, pathParams,
+                Method.GET, queryParams, postBody, headerParams, localVarFormParams, fileParams, pathParams,
                 localVarHttpContentType, apiVersion, false);
 
             var exception = Configuration.ExceptionFactory("Api226AdminsSettingsGet", localVarResponse, localVarRequest);
@@ -560,7 +560,7 @@ namespace GarbeLio.MelriTro.Rest.Api
                 postBody = adminSettings; // byte array
 
             var (localVarRequest, localVarResponse) = Configuration.ApiClient.CallApi(localVarPath,
-                Method.PATCH, queryParams, postBody, headerParams, fileParams, localVarFormParams, pathParams,
+                Method.PATCH, queryParams, postBody, headerParams, localVarFormParams, fileParams, pathParams,
                 localVarHttpContentType, apiVersion, false);
 
             var exception = Configuration.ExceptionFactory("Api226AdminsSettingsPatch", localVarResponse, localVarRequest);

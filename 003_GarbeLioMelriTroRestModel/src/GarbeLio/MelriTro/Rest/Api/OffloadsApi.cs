@@ -96,7 +96,7 @@ namespace GarbeLio.MelriTro.Rest.Api
             // make the HTTP request
             var (localVarRequest, localVarResponse) = Configuration.ApiClient.CallApi(localVarPath,
                 Method.DELETE, localVarQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams,
-                localVarPathParams, localVarHttpContentType, apiVersion: apiVersion, store: false);
+                localVarPathParams, localVarHttpContentType, apiVersion: apiVersion, includeXAuthToken: false);
 
             // A null result means the response counts as a success. Any non-null exception is
             // thrown before the body is read, so callers never get an ApiResponse for a failed
@@ -189,7 +189,7 @@ namespace GarbeLio.MelriTro.Rest.Api
             // make the HTTP request
             var (localVarRequest, localVarResponse) = Configuration.ApiClient.CallApi(localVarPath,
                 Method.GET, localVarQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams,
-                localVarPathParams, localVarHttpContentType, apiVersion: apiVersion, store: false);
+                localVarPathParams, localVarHttpContentType, apiVersion: apiVersion, includeXAuthToken: false);
 
             // Errors are raised before deserialization, so a failure body is never cast to
             // OffloadGetResponse.
@@ -267,7 +267,7 @@ namespace GarbeLio.MelriTro.Rest.Api
             // make the HTTP request
             var (localVarRequest, localVarResponse) = Configuration.ApiClient.CallApi(localVarPath,
                 Method.POST, localVarQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams,
-                localVarPathParams, localVarHttpContentType, apiVersion: apiVersion, store: false);
+                localVarPathParams, localVarHttpContentType, apiVersion: apiVersion, includeXAuthToken: false);
 
             // Errors are raised before deserialization, so a failure body is never cast to
             // OffloadResponse.

@@ -4,7 +4,6 @@ using System.Linq;
 using GarbeLio.MelriTro.Rest.Client;
 using GarbeLio.MelriTro.Rest.Model;
 using GarbeLio.Rest.Exceptions;
-using GarbeLio.Rest.Helpers;
 using RestSharp;
 
 namespace GarbeLio.MelriTro.Rest.Api

@@ -5,8 +5,6 @@ using GarbeLio.MelriTro.Rest.Client;
 using GarbeLio.MelriTro.Rest.Model;
 using GarbeLio.Rest.Exceptions;
 using Newtonsoft.Json;
-using GarbeLio.Rest.Configuration;
-using GarbeLio.Rest.Utils;
 
 namespace GarbeLio.MelriTro.Rest.Api
 {
