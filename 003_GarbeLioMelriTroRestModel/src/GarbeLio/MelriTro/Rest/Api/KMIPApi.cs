@@ -1,0 +1,198 @@
+using System.Collections.Generic;
+using RestSharp;
+using GarbeLio.Rest.Exceptions;
+using GarbeLio.MelriTro.Rest.Client;
+using GarbeLio.MelriTro.Rest.Model;
+
+namespace GarbeLio.MelriTro.Rest.Api
+{
+    /// <summary>
+    /// Client for the /api/2.26/kmip endpoints that Rest2Api calls. Each method sends one request through
+    /// Configuration.ApiClient, with only the non-null arguments, and throws what Configuration.ExceptionFactory returns.
+    /// </summary>
+    internal class KMIPApi : IApiAccessor
+    {
+        /// <summary>
+        /// A null configuration falls back to Configuration.Default.
+        /// </summary>
+        public KMIPApi(GarbeLio.MelriTro.Rest.Client.Configuration configuration = null)
+        {
+            if (configuration == null)
+            {
+                this.Configuration = GarbeLio.MelriTro.Rest.Client.Configuration.Default;
+            }
+            else
+            {
+                this.Configuration = configuration;
+            }
+        }
+
+        /// <summary>
+        /// The configuration every request reads ApiClient, DefaultHeader and ExceptionFactory from.
+        /// </summary>
+        public GarbeLio.MelriTro.Rest.Client.Configuration Configuration {get; set;}
+
+        /// <summary>
+        /// Sends DELETE /api/2.26/kmip; the response carries no typed data.
+        /// </summary>
+        internal ApiResponse<object> Api226KmipDeleteWithHttpInfo (string authorization = null, string xRequestID = null, List<string> names = null, string apiVersion = null)
+        {
+            var localVarPath = "/api/2.26/kmip";
+            Dictionary<string, string> pathParams = new Dictionary<string, string>();
+            var queryParams = new List<KeyValuePair<string, string>>();
+            var headerParams = new Dictionary<string, string>(Configuration.DefaultHeader);
+            var formParams = new Dictionary<string, string>();
+            Dictionary<string, FileParameter> fileParams = new Dictionary<string, FileParameter>();
+            object postBody = null;
+            string[] httpContentTypes = new string[] {"application/json"};
+            string httpContentType = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes);
+            string[] httpHeaderAccepts = new string[] {"application/json"};
+            string httpHeaderAccept = Configuration.ApiClient.SelectHeaderAccept(httpHeaderAccepts);
+            if (httpHeaderAccept != null)
+                headerParams.Add("Accept", httpHeaderAccept);
+            if (names != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("csv", "names", names));
+            if (authorization != null) headerParams.Add("Authorization", Configuration.ApiClient.ParameterToString(authorization));
+            if (xRequestID != null) headerParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID));
+            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.DELETE, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType, apiVersion, false);
+            System.Exception exception = Configuration.ExceptionFactory("Api226KmipDelete", apiResponse.Item2, apiResponse.Item1);
+            if (exception != null) throw exception;
+            return new ApiResponse<object>(apiResponse.Item1, apiResponse.Item2, null);
+        }
+
+        /// <summary>
+        /// Sends GET /api/2.26/kmip and returns the KmipGetResponse.
+        /// </summary>
+        internal ApiResponse<GarbeLio.MelriTro.Rest.Model.KmipGetResponse> Api226KmipGetWithHttpInfo (string authorization = null, string xRequestID = null, string continuationToken = null, string filter = null, int? limit = null, List<string> names = null, int? offset = null, List<string> sort = null, bool? totalItemCount = null, string apiVersion = null)
+        {
+            var localVarPath = "/api/2.26/kmip";
+            Dictionary<string, string> pathParams = new Dictionary<string, string>();
+            var queryParams = new List<KeyValuePair<string, string>>();
+            var headerParams = new Dictionary<string, string>(Configuration.DefaultHeader);
+            var formParams = new Dictionary<string, string>();
+            Dictionary<string, FileParameter> fileParams = new Dictionary<string, FileParameter>();
+            object postBody = null;
+            string[] httpContentTypes = new string[] {"application/json"};
+            string httpContentType = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes);
+            string[] httpHeaderAccepts = new string[] {"application/json"};
+            string httpHeaderAccept = Configuration.ApiClient.SelectHeaderAccept(httpHeaderAccepts);
+            if (httpHeaderAccept != null)
+                headerParams.Add("Accept", httpHeaderAccept);
+            if (continuationToken != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "continuation_token", continuationToken));
+            if (filter != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "filter", filter));
+            if (limit != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "limit", limit));
+            if (names != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("csv", "names", names));
+            if (offset != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "offset", offset));
+            if (sort != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("csv", "sort", sort));
+            if (totalItemCount != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "total_item_count", totalItemCount));
+            if (authorization != null) headerParams.Add("Authorization", Configuration.ApiClient.ParameterToString(authorization));
+            if (xRequestID != null) headerParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID));
+            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.GET, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType, apiVersion, false);
+            System.Exception exception = Configuration.ExceptionFactory("Api226KmipGet", apiResponse.Item2, apiResponse.Item1);
+            if (exception != null) throw exception;
+            return new ApiResponse<GarbeLio.MelriTro.Rest.Model.KmipGetResponse>(apiResponse.Item1, apiResponse.Item2, (GarbeLio.MelriTro.Rest.Model.KmipGetResponse) Configuration.ApiClient.Deserialize(apiResponse.Item2, typeof(GarbeLio.MelriTro.Rest.Model.KmipGetResponse)));
+        }
+
+        /// <summary>
+        /// Sends PATCH /api/2.26/kmip and returns the KmipResponse.
+        /// </summary>
+        internal ApiResponse<GarbeLio.MelriTro.Rest.Model.KmipResponse> Api226KmipPatchWithHttpInfo (GarbeLio.MelriTro.Rest.Model.KmipPatch kmip, string authorization = null, string xRequestID = null, List<string> names = null, string apiVersion = null)
+        {
+            // verify the required parameter 'kmip' is set
+            if (kmip == null) throw new ApiMissingParameterException(400, "kmip", "KMIPApi", "Api226KmipPatch");
+            var localVarPath = "/api/2.26/kmip";
+            Dictionary<string, string> pathParams = new Dictionary<string, string>();
+            var queryParams = new List<KeyValuePair<string, string>>();
+            var headerParams = new Dictionary<string, string>(Configuration.DefaultHeader);
+            var formParams = new Dictionary<string, string>();
+            Dictionary<string, FileParameter> fileParams = new Dictionary<string, FileParameter>();
+            object postBody = null;
+            string[] httpContentTypes = new string[] {"application/json"};
+            string httpContentType = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes);
+            string[] httpHeaderAccepts = new string[] {"application/json"};
+            string httpHeaderAccept = Configuration.ApiClient.SelectHeaderAccept(httpHeaderAccepts);
+            if (httpHeaderAccept != null)
+                headerParams.Add("Accept", httpHeaderAccept);
+            if (names != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("csv", "names", names));
+            if (authorization != null) headerParams.Add("Authorization", Configuration.ApiClient.ParameterToString(authorization));
+            if (xRequestID != null) headerParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID));
+            if (kmip != null && kmip.GetType() != typeof(byte[]))
+            {
+                postBody = Configuration.ApiClient.Serialize(kmip); // http body (model) parameter
+            }
+            else
+            {
+                postBody = kmip; // byte array
+            }
+            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.PATCH, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType, apiVersion, false);
+            System.Exception exception = Configuration.ExceptionFactory("Api226KmipPatch", apiResponse.Item2, apiResponse.Item1);
+            if (exception != null) throw exception;
+            return new ApiResponse<GarbeLio.MelriTro.Rest.Model.KmipResponse>(apiResponse.Item1, apiResponse.Item2, (GarbeLio.MelriTro.Rest.Model.KmipResponse) Configuration.ApiClient.Deserialize(apiResponse.Item2, typeof(GarbeLio.MelriTro.Rest.Model.KmipResponse)));
+        }
+
+        /// <summary>
+        /// Sends POST /api/2.26/kmip and returns the KmipResponse.
+        /// </summary>
+        internal ApiResponse<GarbeLio.MelriTro.Rest.Model.KmipResponse> Api226KmipPostWithHttpInfo (GarbeLio.MelriTro.Rest.Model.KmipPost kmip, string authorization = null, string xRequestID = null, List<string> names = null, string apiVersion = null)
+        {
+            // verify the required parameter 'kmip' is set
+            if (kmip == null) throw new ApiMissingParameterException(400, "kmip", "KMIPApi", "Api226KmipPost");
+            var localVarPath = "/api/2.26/kmip";
+            Dictionary<string, string> pathParams = new Dictionary<string, string>();
+            var queryParams = new List<KeyValuePair<string, string>>();
+            var headerParams = new Dictionary<string, string>(Configuration.DefaultHeader);
+            var formParams = new Dictionary<string, string>();
+            Dictionary<string, FileParameter> fileParams = new Dictionary<string, FileParameter>();
+            object postBody = null;
+            string[] httpContentTypes = new string[] {"application/json"};
+            string httpContentType = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes);
+            string[] httpHeaderAccepts = new string[] {"application/json"};
+            string httpHeaderAccept = Configuration.ApiClient.SelectHeaderAccept(httpHeaderAccepts);
+            if (httpHeaderAccept != null)
+                headerParams.Add("Accept", httpHeaderAccept);
+            if (names != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("csv", "names", names));
+            if (authorization != null) headerParams.Add("Authorization", Configuration.ApiClient.ParameterToString(authorization));
+            if (xRequestID != null) headerParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID));
+            if (kmip != null && kmip.GetType() != typeof(byte[]))
+            {
+                postBody = Configuration.ApiClient.Serialize(kmip); // http body (model) parameter
+            }
+            else
+            {
+                postBody = kmip; // byte array
+            }
+            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.POST, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType, apiVersion, false);
+            System.Exception exception = Configuration.ExceptionFactory("Api226KmipPost", apiResponse.Item2, apiResponse.Item1);
+            if (exception != null) throw exception;
+            return new ApiResponse<GarbeLio.MelriTro.Rest.Model.KmipResponse>(apiResponse.Item1, apiResponse.Item2, (GarbeLio.MelriTro.Rest.Model.KmipResponse) Configuration.ApiClient.Deserialize(apiResponse.Item2, typeof(GarbeLio.MelriTro.Rest.Model.KmipResponse)));
+        }
+
+        /// <summary>
+        /// Sends GET /api/2.26/kmip/test and returns the KmipTestResultGetResponse.
+        /// </summary>
+        internal ApiResponse<GarbeLio.MelriTro.Rest.Model.KmipTestResultGetResponse> Api226KmipTestGetWithHttpInfo (List<string> names, string authorization = null, string xRequestID = null, string apiVersion = null)
+        {
+            // verify the required parameter 'names' is set
+            if (names == null) throw new ApiMissingParameterException(400, "names", "KMIPApi", "Api226KmipTestGet");
+            var localVarPath = "/api/2.26/kmip/test";
+            Dictionary<string, string> pathParams = new Dictionary<string, string>();
+            var queryParams = new List<KeyValuePair<string, string>>();
+            var headerParams = new Dictionary<string, string>(Configuration.DefaultHeader);
+            var formParams = new Dictionary<string, string>();
+            Dictionary<string, FileParameter> fileParams = new Dictionary<string, FileParameter>();
+            object postBody = null;
+            string[] httpContentTypes = new string[] {"application/json"};
+            string httpContentType = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes);
+            string[] httpHeaderAccepts = new string[] {"application/json"};
+            string httpHeaderAccept = Configuration.ApiClient.SelectHeaderAccept(httpHeaderAccepts);
+            if (httpHeaderAccept != null)
+                headerParams.Add("Accept", httpHeaderAccept);
+            if (names != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("csv", "names", names));
+            if (authorization != null) headerParams.Add("Authorization", Configuration.ApiClient.ParameterToString(authorization));
+            if (xRequestID != null) headerParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID));
+            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.GET, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType, apiVersion, false);
+            System.Exception exception = Configuration.ExceptionFactory("Api226KmipTestGet", apiResponse.Item2, apiResponse.Item1);
+            if (exception != null) throw exception;
+            return new ApiResponse<GarbeLio.MelriTro.Rest.Model.KmipTestResultGetResponse>(apiResponse.Item1, apiResponse.Item2, (GarbeLio.MelriTro.Rest.Model.KmipTestResultGetResponse) Configuration.ApiClient.Deserialize(apiResponse.Item2, typeof(GarbeLio.MelriTro.Rest.Model.KmipTestResultGetResponse)));
+        }
+    }
+}

@@ -1,0 +1,99 @@
+using System.Collections.Generic;
+using RestSharp;
+using GarbeLio.Rest.Exceptions;
+using GarbeLio.MelriTro.Rest.Client;
+using GarbeLio.MelriTro.Rest.Model;
+
+namespace GarbeLio.MelriTro.Rest.Api
+{
+    /// <summary>
+    /// Client for the /api/2.26/ports endpoints that Rest2Api calls. Each method sends one request through
+    /// Configuration.ApiClient, with only the non-null arguments, and throws what Configuration.ExceptionFactory returns.
+    /// </summary>
+    internal class PortsApi : IApiAccessor
+    {
+        /// <summary>
+        /// A null configuration falls back to Configuration.Default.
+        /// </summary>
+        public PortsApi(GarbeLio.MelriTro.Rest.Client.Configuration configuration = null)
+        {
+            if (configuration == null)
+            {
+                this.Configuration = GarbeLio.MelriTro.Rest.Client.Configuration.Default;
+            }
+            else
+            {
+                this.Configuration = configuration;
+            }
+        }
+
+        /// <summary>
+        /// The configuration every request reads ApiClient, DefaultHeader and ExceptionFactory from.
+        /// </summary>
+        public GarbeLio.MelriTro.Rest.Client.Configuration Configuration {get; set;}
+
+        /// <summary>
+        /// Sends GET /api/2.26/ports and returns the PortGetResponse.
+        /// </summary>
+        internal ApiResponse<GarbeLio.MelriTro.Rest.Model.PortGetResponse> Api226PortsGetWithHttpInfo (string authorization = null, string xRequestID = null, string filter = null, int? limit = null, List<string> names = null, int? offset = null, List<string> sort = null, bool? totalItemCount = null, string apiVersion = null)
+        {
+            var localVarPath = "/api/2.26/ports";
+            Dictionary<string, string> pathParams = new Dictionary<string, string>();
+            var queryParams = new List<KeyValuePair<string, string>>();
+            var headerParams = new Dictionary<string, string>(Configuration.DefaultHeader);
+            var formParams = new Dictionary<string, string>();
+            Dictionary<string, FileParameter> fileParams = new Dictionary<string, FileParameter>();
+            object postBody = null;
+            string[] httpContentTypes = new string[] {"application/json"};
+            string httpContentType = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes);
+            string[] httpHeaderAccepts = new string[] {"application/json"};
+            string httpHeaderAccept = Configuration.ApiClient.SelectHeaderAccept(httpHeaderAccepts);
+            if (httpHeaderAccept != null)
+                headerParams.Add("Accept", httpHeaderAccept);
+            if (filter != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "filter", filter));
+            if (limit != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "limit", limit));
+            if (names != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("csv", "names", names));
+            if (offset != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "offset", offset));
+            if (sort != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("csv", "sort", sort));
+            if (totalItemCount != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "total_item_count", totalItemCount));
+            if (authorization != null) headerParams.Add("Authorization", Configuration.ApiClient.ParameterToString(authorization));
+            if (xRequestID != null) headerParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID));
+            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.GET, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType, apiVersion, false);
+            System.Exception exception = Configuration.ExceptionFactory("Api226PortsGet", apiResponse.Item2, apiResponse.Item1);
+            if (exception != null) throw exception;
+            return new ApiResponse<GarbeLio.MelriTro.Rest.Model.PortGetResponse>(apiResponse.Item1, apiResponse.Item2, (GarbeLio.MelriTro.Rest.Model.PortGetResponse) Configuration.ApiClient.Deserialize(apiResponse.Item2, typeof(GarbeLio.MelriTro.Rest.Model.PortGetResponse)));
+        }
+
+        /// <summary>
+        /// Sends GET /api/2.26/ports/initiators and returns the PortInitiatorsGetResponse.
+        /// </summary>
+        internal ApiResponse<GarbeLio.MelriTro.Rest.Model.PortInitiatorsGetResponse> Api226PortsInitiatorsGetWithHttpInfo (string authorization = null, string xRequestID = null, string filter = null, int? limit = null, List<string> names = null, int? offset = null, List<string> sort = null, bool? totalItemCount = null, string apiVersion = null)
+        {
+            var localVarPath = "/api/2.26/ports/initiators";
+            Dictionary<string, string> pathParams = new Dictionary<string, string>();
+            var queryParams = new List<KeyValuePair<string, string>>();
+            var headerParams = new Dictionary<string, string>(Configuration.DefaultHeader);
+            var formParams = new Dictionary<string, string>();
+            Dictionary<string, FileParameter> fileParams = new Dictionary<string, FileParameter>();
+            object postBody = null;
+            string[] httpContentTypes = new string[] {"application/json"};
+            string httpContentType = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes);
+            string[] httpHeaderAccepts = new string[] {"application/json"};
+            string httpHeaderAccept = Configuration.ApiClient.SelectHeaderAccept(httpHeaderAccepts);
+            if (httpHeaderAccept != null)
+                headerParams.Add("Accept", httpHeaderAccept);
+            if (filter != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "filter", filter));
+            if (limit != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "limit", limit));
+            if (names != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("csv", "names", names));
+            if (offset != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "offset", offset));
+            if (sort != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("csv", "sort", sort));
+            if (totalItemCount != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "total_item_count", totalItemCount));
+            if (authorization != null) headerParams.Add("Authorization", Configuration.ApiClient.ParameterToString(authorization));
+            if (xRequestID != null) headerParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID));
+            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.GET, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType, apiVersion, false);
+            System.Exception exception = Configuration.ExceptionFactory("Api226PortsInitiatorsGet", apiResponse.Item2, apiResponse.Item1);
+            if (exception != null) throw exception;
+            return new ApiResponse<GarbeLio.MelriTro.Rest.Model.PortInitiatorsGetResponse>(apiResponse.Item1, apiResponse.Item2, (GarbeLio.MelriTro.Rest.Model.PortInitiatorsGetResponse) Configuration.ApiClient.Deserialize(apiResponse.Item2, typeof(GarbeLio.MelriTro.Rest.Model.PortInitiatorsGetResponse)));
+        }
+    }
+}

@@ -1,0 +1,102 @@
+using System.Collections.Generic;
+using RestSharp;
+using GarbeLio.Rest.Exceptions;
+using GarbeLio.MelriTro.Rest.Client;
+using GarbeLio.MelriTro.Rest.Model;
+
+namespace GarbeLio.MelriTro.Rest.Api
+{
+    /// <summary>
+    /// Client for the /api/2.26/smi-s endpoints that Rest2Api calls. Each method sends one request through
+    /// Configuration.ApiClient, with only the non-null arguments, and throws what Configuration.ExceptionFactory returns.
+    /// </summary>
+    internal class SMISApi : IApiAccessor
+    {
+        /// <summary>
+        /// A null configuration falls back to Configuration.Default.
+        /// </summary>
+        public SMISApi(GarbeLio.MelriTro.Rest.Client.Configuration configuration = null)
+        {
+            if (configuration == null)
+            {
+                this.Configuration = GarbeLio.MelriTro.Rest.Client.Configuration.Default;
+            }
+            else
+            {
+                this.Configuration = configuration;
+            }
+        }
+
+        /// <summary>
+        /// The configuration every request reads ApiClient, DefaultHeader and ExceptionFactory from.
+        /// </summary>
+        public GarbeLio.MelriTro.Rest.Client.Configuration Configuration {get; set;}
+
+        /// <summary>
+        /// Sends GET /api/2.26/smi-s and returns the SmisGetResponse.
+        /// </summary>
+        internal ApiResponse<GarbeLio.MelriTro.Rest.Model.SmisGetResponse> Api226SmiSGetWithHttpInfo (string authorization = null, string xRequestID = null, string filter = null, int? limit = null, int? offset = null, List<string> sort = null, bool? totalItemCount = null, string apiVersion = null)
+        {
+            var localVarPath = "/api/2.26/smi-s";
+            Dictionary<string, string> pathParams = new Dictionary<string, string>();
+            var queryParams = new List<KeyValuePair<string, string>>();
+            var headerParams = new Dictionary<string, string>(Configuration.DefaultHeader);
+            var formParams = new Dictionary<string, string>();
+            Dictionary<string, FileParameter> fileParams = new Dictionary<string, FileParameter>();
+            object postBody = null;
+            string[] httpContentTypes = new string[] {"application/json"};
+            string httpContentType = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes);
+            string[] httpHeaderAccepts = new string[] {"application/json"};
+            string httpHeaderAccept = Configuration.ApiClient.SelectHeaderAccept(httpHeaderAccepts);
+            if (httpHeaderAccept != null)
+                headerParams.Add("Accept", httpHeaderAccept);
+            if (filter != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "filter", filter));
+            if (limit != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "limit", limit));
+            if (offset != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "offset", offset));
+            if (sort != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("csv", "sort", sort));
+            if (totalItemCount != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "total_item_count", totalItemCount));
+            if (authorization != null) headerParams.Add("Authorization", Configuration.ApiClient.ParameterToString(authorization));
+            if (xRequestID != null) headerParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID));
+            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.GET, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType, apiVersion, false);
+            System.Exception exception = Configuration.ExceptionFactory("Api226SmiSGet", apiResponse.Item2, apiResponse.Item1);
+            if (exception != null) throw exception;
+            return new ApiResponse<GarbeLio.MelriTro.Rest.Model.SmisGetResponse>(apiResponse.Item1, apiResponse.Item2, (GarbeLio.MelriTro.Rest.Model.SmisGetResponse) Configuration.ApiClient.Deserialize(apiResponse.Item2, typeof(GarbeLio.MelriTro.Rest.Model.SmisGetResponse)));
+        }
+
+        /// <summary>
+        /// Sends PATCH /api/2.26/smi-s and returns the SmisResponse.
+        /// </summary>
+        internal ApiResponse<GarbeLio.MelriTro.Rest.Model.SmisResponse> Api226SmiSPatchWithHttpInfo (GarbeLio.MelriTro.Rest.Model.Smis smiS, string authorization = null, string xRequestID = null, string apiVersion = null)
+        {
+            // verify the required parameter 'smiS' is set
+            if (smiS == null) throw new ApiMissingParameterException(400, "smiS", "SMISApi", "Api226SmiSPatch");
+            var localVarPath = "/api/2.26/smi-s";
+            Dictionary<string, string> pathParams = new Dictionary<string, string>();
+            var queryParams = new List<KeyValuePair<string, string>>();
+            var headerParams = new Dictionary<string, string>(Configuration.DefaultHeader);
+            var formParams = new Dictionary<string, string>();
+            Dictionary<string, FileParameter> fileParams = new Dictionary<string, FileParameter>();
+            object postBody = null;
+            string[] httpContentTypes = new string[] {"application/json"};
+            string httpContentType = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes);
+            string[] httpHeaderAccepts = new string[] {"application/json"};
+            string httpHeaderAccept = Configuration.ApiClient.SelectHeaderAccept(httpHeaderAccepts);
+            if (httpHeaderAccept != null)
+                headerParams.Add("Accept", httpHeaderAccept);
+            if (authorization != null) headerParams.Add("Authorization", Configuration.ApiClient.ParameterToString(authorization));
+            if (xRequestID != null) headerParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID));
+            if (smiS != null && smiS.GetType() != typeof(byte[]))
+            {
+                postBody = Configuration.ApiClient.Serialize(smiS); // http body (model) parameter
+            }
+            else
+            {
+                postBody = smiS; // byte array
+            }
+            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.PATCH, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType, apiVersion, false);
+            System.Exception exception = Configuration.ExceptionFactory("Api226SmiSPatch", apiResponse.Item2, apiResponse.Item1);
+            if (exception != null) throw exception;
+            return new ApiResponse<GarbeLio.MelriTro.Rest.Model.SmisResponse>(apiResponse.Item1, apiResponse.Item2, (GarbeLio.MelriTro.Rest.Model.SmisResponse) Configuration.ApiClient.Deserialize(apiResponse.Item2, typeof(GarbeLio.MelriTro.Rest.Model.SmisResponse)));
+        }
+    }
+}

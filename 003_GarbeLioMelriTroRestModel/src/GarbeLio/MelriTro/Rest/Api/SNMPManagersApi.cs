@@ -1,0 +1,201 @@
+using System.Collections.Generic;
+using RestSharp;
+using GarbeLio.Rest.Exceptions;
+using GarbeLio.MelriTro.Rest.Client;
+using GarbeLio.MelriTro.Rest.Model;
+
+namespace GarbeLio.MelriTro.Rest.Api
+{
+    /// <summary>
+    /// Client for the /api/2.26/snmp-managers endpoints that Rest2Api calls. Each method sends one request through
+    /// Configuration.ApiClient, with only the non-null arguments, and throws what Configuration.ExceptionFactory returns.
+    /// </summary>
+    internal class SNMPManagersApi : IApiAccessor
+    {
+        /// <summary>
+        /// A null configuration falls back to Configuration.Default.
+        /// </summary>
+        public SNMPManagersApi(GarbeLio.MelriTro.Rest.Client.Configuration configuration = null)
+        {
+            if (configuration == null)
+            {
+                this.Configuration = GarbeLio.MelriTro.Rest.Client.Configuration.Default;
+            }
+            else
+            {
+                this.Configuration = configuration;
+            }
+        }
+
+        /// <summary>
+        /// The configuration every request reads ApiClient, DefaultHeader and ExceptionFactory from.
+        /// </summary>
+        public GarbeLio.MelriTro.Rest.Client.Configuration Configuration {get; set;}
+
+        /// <summary>
+        /// Sends DELETE /api/2.26/snmp-managers; the response carries no typed data.
+        /// </summary>
+        internal ApiResponse<object> Api226SnmpManagersDeleteWithHttpInfo (string authorization = null, string xRequestID = null, List<string> names = null, string apiVersion = null)
+        {
+            var localVarPath = "/api/2.26/snmp-managers";
+            Dictionary<string, string> pathParams = new Dictionary<string, string>();
+            var queryParams = new List<KeyValuePair<string, string>>();
+            var headerParams = new Dictionary<string, string>(Configuration.DefaultHeader);
+            var formParams = new Dictionary<string, string>();
+            Dictionary<string, FileParameter> fileParams = new Dictionary<string, FileParameter>();
+            object postBody = null;
+            string[] httpContentTypes = new string[] {"application/json"};
+            string httpContentType = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes);
+            string[] httpHeaderAccepts = new string[] {"application/json"};
+            string httpHeaderAccept = Configuration.ApiClient.SelectHeaderAccept(httpHeaderAccepts);
+            if (httpHeaderAccept != null)
+                headerParams.Add("Accept", httpHeaderAccept);
+            if (names != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("csv", "names", names));
+            if (authorization != null) headerParams.Add("Authorization", Configuration.ApiClient.ParameterToString(authorization));
+            if (xRequestID != null) headerParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID));
+            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.DELETE, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType, apiVersion, false);
+            System.Exception exception = Configuration.ExceptionFactory("Api226SnmpManagersDelete", apiResponse.Item2, apiResponse.Item1);
+            if (exception != null) throw exception;
+            return new ApiResponse<object>(apiResponse.Item1, apiResponse.Item2, null);
+        }
+
+        /// <summary>
+        /// Sends GET /api/2.26/snmp-managers and returns the SnmpManagerGetResponse.
+        /// </summary>
+        internal ApiResponse<GarbeLio.MelriTro.Rest.Model.SnmpManagerGetResponse> Api226SnmpManagersGetWithHttpInfo (string authorization = null, string xRequestID = null, string continuationToken = null, string filter = null, int? limit = null, List<string> names = null, int? offset = null, List<string> sort = null, bool? totalItemCount = null, string apiVersion = null)
+        {
+            var localVarPath = "/api/2.26/snmp-managers";
+            Dictionary<string, string> pathParams = new Dictionary<string, string>();
+            var queryParams = new List<KeyValuePair<string, string>>();
+            var headerParams = new Dictionary<string, string>(Configuration.DefaultHeader);
+            var formParams = new Dictionary<string, string>();
+            Dictionary<string, FileParameter> fileParams = new Dictionary<string, FileParameter>();
+            object postBody = null;
+            string[] httpContentTypes = new string[] {"application/json"};
+            string httpContentType = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes);
+            string[] httpHeaderAccepts = new string[] {"application/json"};
+            string httpHeaderAccept = Configuration.ApiClient.SelectHeaderAccept(httpHeaderAccepts);
+            if (httpHeaderAccept != null)
+                headerParams.Add("Accept", httpHeaderAccept);
+            if (continuationToken != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "continuation_token", continuationToken));
+            if (filter != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "filter", filter));
+            if (limit != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "limit", limit));
+            if (names != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("csv", "names", names));
+            if (offset != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "offset", offset));
+            if (sort != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("csv", "sort", sort));
+            if (totalItemCount != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "total_item_count", totalItemCount));
+            if (authorization != null) headerParams.Add("Authorization", Configuration.ApiClient.ParameterToString(authorization));
+            if (xRequestID != null) headerParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID));
+            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.GET, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType, apiVersion, false);
+            System.Exception exception = Configuration.ExceptionFactory("Api226SnmpManagersGet", apiResponse.Item2, apiResponse.Item1);
+            if (exception != null) throw exception;
+            return new ApiResponse<GarbeLio.MelriTro.Rest.Model.SnmpManagerGetResponse>(apiResponse.Item1, apiResponse.Item2, (GarbeLio.MelriTro.Rest.Model.SnmpManagerGetResponse) Configuration.ApiClient.Deserialize(apiResponse.Item2, typeof(GarbeLio.MelriTro.Rest.Model.SnmpManagerGetResponse)));
+        }
+
+        /// <summary>
+        /// Sends PATCH /api/2.26/snmp-managers and returns the SnmpManagerResponse.
+        /// </summary>
+        internal ApiResponse<GarbeLio.MelriTro.Rest.Model.SnmpManagerResponse> Api226SnmpManagersPatchWithHttpInfo (GarbeLio.MelriTro.Rest.Model.SnmpManagerPatch snmpManager, string authorization = null, string xRequestID = null, List<string> names = null, string apiVersion = null)
+        {
+            // verify the required parameter 'snmpManager' is set
+            if (snmpManager == null) throw new ApiMissingParameterException(400, "snmpManager", "SNMPManagersApi", "Api226SnmpManagersPatch");
+            var localVarPath = "/api/2.26/snmp-managers";
+            Dictionary<string, string> pathParams = new Dictionary<string, string>();
+            var queryParams = new List<KeyValuePair<string, string>>();
+            var headerParams = new Dictionary<string, string>(Configuration.DefaultHeader);
+            var formParams = new Dictionary<string, string>();
+            Dictionary<string, FileParameter> fileParams = new Dictionary<string, FileParameter>();
+            object postBody = null;
+            string[] httpContentTypes = new string[] {"application/json"};
+            string httpContentType = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes);
+            string[] httpHeaderAccepts = new string[] {"application/json"};
+            string httpHeaderAccept = Configuration.ApiClient.SelectHeaderAccept(httpHeaderAccepts);
+            if (httpHeaderAccept != null)
+                headerParams.Add("Accept", httpHeaderAccept);
+            if (names != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("csv", "names", names));
+            if (authorization != null) headerParams.Add("Authorization", Configuration.ApiClient.ParameterToString(authorization));
+            if (xRequestID != null) headerParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID));
+            if (snmpManager != null && snmpManager.GetType() != typeof(byte[]))
+            {
+                postBody = Configuration.ApiClient.Serialize(snmpManager); // http body (model) parameter
+            }
+            else
+            {
+                postBody = snmpManager; // byte array
+            }
+            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.PATCH, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType, apiVersion, false);
+            System.Exception exception = Configuration.ExceptionFactory("Api226SnmpManagersPatch", apiResponse.Item2, apiResponse.Item1);
+            if (exception != null) throw exception;
+            return new ApiResponse<GarbeLio.MelriTro.Rest.Model.SnmpManagerResponse>(apiResponse.Item1, apiResponse.Item2, (GarbeLio.MelriTro.Rest.Model.SnmpManagerResponse) Configuration.ApiClient.Deserialize(apiResponse.Item2, typeof(GarbeLio.MelriTro.Rest.Model.SnmpManagerResponse)));
+        }
+
+        /// <summary>
+        /// Sends POST /api/2.26/snmp-managers and returns the SnmpManagerResponse.
+        /// </summary>
+        internal ApiResponse<GarbeLio.MelriTro.Rest.Model.SnmpManagerResponse> Api226SnmpManagersPostWithHttpInfo (GarbeLio.MelriTro.Rest.Model.SnmpManagerPost snmpManager, string authorization = null, string xRequestID = null, List<string> names = null, string apiVersion = null)
+        {
+            // verify the required parameter 'snmpManager' is set
+            if (snmpManager == null) throw new ApiMissingParameterException(400, "snmpManager", "SNMPManagersApi", "Api226SnmpManagersPost");
+            var localVarPath = "/api/2.26/snmp-managers";
+            Dictionary<string, string> pathParams = new Dictionary<string, string>();
+            var queryParams = new List<KeyValuePair<string, string>>();
+            var headerParams = new Dictionary<string, string>(Configuration.DefaultHeader);
+            var formParams = new Dictionary<string, string>();
+            Dictionary<string, FileParameter> fileParams = new Dictionary<string, FileParameter>();
+            object postBody = null;
+            string[] httpContentTypes = new string[] {"application/json"};
+            string httpContentType = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes);
+            string[] httpHeaderAccepts = new string[] {"application/json"};
+            string httpHeaderAccept = Configuration.ApiClient.SelectHeaderAccept(httpHeaderAccepts);
+            if (httpHeaderAccept != null)
+                headerParams.Add("Accept", httpHeaderAccept);
+            if (names != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("csv", "names", names));
+            if (authorization != null) headerParams.Add("Authorization", Configuration.ApiClient.ParameterToString(authorization));
+            if (xRequestID != null) headerParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID));
+            if (snmpManager != null && snmpManager.GetType() != typeof(byte[]))
+            {
+                postBody = Configuration.ApiClient.Serialize(snmpManager); // http body (model) parameter
+            }
+            else
+            {
+                postBody = snmpManager; // byte array
+            }
+            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.POST, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType, apiVersion, false);
+            System.Exception exception = Configuration.ExceptionFactory("Api226SnmpManagersPost", apiResponse.Item2, apiResponse.Item1);
+            if (exception != null) throw exception;
+            return new ApiResponse<GarbeLio.MelriTro.Rest.Model.SnmpManagerResponse>(apiResponse.Item1, apiResponse.Item2, (GarbeLio.MelriTro.Rest.Model.SnmpManagerResponse) Configuration.ApiClient.Deserialize(apiResponse.Item2, typeof(GarbeLio.MelriTro.Rest.Model.SnmpManagerResponse)));
+        }
+
+        /// <summary>
+        /// Sends GET /api/2.26/snmp-managers/test and returns the TestResultWithResourceGetResponse.
+        /// </summary>
+        internal ApiResponse<GarbeLio.MelriTro.Rest.Model.TestResultWithResourceGetResponse> Api226SnmpManagersTestGetWithHttpInfo (string authorization = null, string xRequestID = null, string filter = null, int? limit = null, List<string> names = null, int? offset = null, List<string> sort = null, bool? totalItemCount = null, string apiVersion = null)
+        {
+            var localVarPath = "/api/2.26/snmp-managers/test";
+            Dictionary<string, string> pathParams = new Dictionary<string, string>();
+            var queryParams = new List<KeyValuePair<string, string>>();
+            var headerParams = new Dictionary<string, string>(Configuration.DefaultHeader);
+            var formParams = new Dictionary<string, string>();
+            Dictionary<string, FileParameter> fileParams = new Dictionary<string, FileParameter>();
+            object postBody = null;
+            string[] httpContentTypes = new string[] {"application/json"};
+            string httpContentType = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes);
+            string[] httpHeaderAccepts = new string[] {"application/json"};
+            string httpHeaderAccept = Configuration.ApiClient.SelectHeaderAccept(httpHeaderAccepts);
+            if (httpHeaderAccept != null)
+                headerParams.Add("Accept", httpHeaderAccept);
+            if (filter != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "filter", filter));
+            if (limit != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "limit", limit));
+            if (names != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("csv", "names", names));
+            if (offset != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "offset", offset));
+            if (sort != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("csv", "sort", sort));
+            if (totalItemCount != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "total_item_count", totalItemCount));
+            if (authorization != null) headerParams.Add("Authorization", Configuration.ApiClient.ParameterToString(authorization));
+            if (xRequestID != null) headerParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID));
+            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.GET, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType, apiVersion, false);
+            System.Exception exception = Configuration.ExceptionFactory("Api226SnmpManagersTestGet", apiResponse.Item2, apiResponse.Item1);
+            if (exception != null) throw exception;
+            return new ApiResponse<GarbeLio.MelriTro.Rest.Model.TestResultWithResourceGetResponse>(apiResponse.Item1, apiResponse.Item2, (GarbeLio.MelriTro.Rest.Model.TestResultWithResourceGetResponse) Configuration.ApiClient.Deserialize(apiResponse.Item2, typeof(GarbeLio.MelriTro.Rest.Model.TestResultWithResourceGetResponse)));
+        }
+    }
+}
