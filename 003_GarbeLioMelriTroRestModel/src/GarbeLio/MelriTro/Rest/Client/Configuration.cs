@@ -83,7 +83,9 @@ namespace GarbeLio.MelriTro.Rest.Client
                 return new ApiReturnedException(response.StatusCode, PureRestErrorCode.InternalError, new List<IErrorDetail>(), response.Content,
                     new InvalidOperationException(response.Content));
             }
-            return new ApiReturnedException(response.StatusCode, PureRestErrorCode.InternalError, details, response.Content, null);
+            // The error code comes from the messages, by the REST 1.x client's own mapping.
+            var errorCode = new PureRestException(response.StatusCode, details, response.Content, null).ErrorCode;
+            return new ApiReturnedException(response.StatusCode, errorCode, details, response.Content, null);
         };
 
         private static IList<IErrorDetail> ReadErrorDetails(string content)
