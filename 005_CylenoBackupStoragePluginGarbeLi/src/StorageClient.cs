@@ -278,8 +278,8 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio
     public void DeleteTempStorageInfrastructure()
     {
       this.LogMethodAndParametersToPurity(MethodInfo.GetCurrentMethod());
-      // Anything classified as Other is not plugin-owned and is never touched.
-      List<GarbeLio.PureVolume> list1 = this.PureClient.GetVolumes().Where<GarbeLio.PureVolume>((Func<GarbeLio.PureVolume, bool>) (v => Utils.DetermineCylenoObjectType(v.Name) != CylenoObjectType.Other)).ToList<GarbeLio.PureVolume>();
+      // Anything classified as NotCylenoObject is not plugin-owned and is never touched.
+      List<GarbeLio.PureVolume> list1 = this.PureClient.GetVolumes().Where<GarbeLio.PureVolume>((Func<GarbeLio.PureVolume, bool>) (v => Utils.DetermineCylenoObjectType(v.Name) != CylenoObjectType.NotCylenoObject)).ToList<GarbeLio.PureVolume>();
       foreach (GarbeLio.PureVolume pureVolume in list1)
       {
         try
@@ -304,7 +304,7 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio
       // when it is removed.
       List<GarbeLio.PureHost> list2 = this.PureClient.GetHosts().Where<GarbeLio.PureHost>((Func<GarbeLio.PureHost, bool>) (h => Utils.DetermineCylenoObjectType(h.Name) == CylenoObjectType.StorageHost)).ToList<GarbeLio.PureHost>();
       foreach (GarbeLio.PureHost pureHost in list2)
-        Utils.SafeDelete<GarbeLio.PureHost>(this.PureClient.GetRestClient().Hosts, pureHost.Name, this.Logger);
+        Utils.SafeDelete(this.PureClient.GetRestClient().Hosts, pureHost.Name, this.Logger);
     }
 
     public IReadOnlyCollection<IScsiTargetLunsInfo> GetiSCSILUNsTargetInfo()

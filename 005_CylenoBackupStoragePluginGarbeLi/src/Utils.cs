@@ -9,7 +9,6 @@ using Cyleno.Backup.PublicStoragePlugin.Interaction;
 using Cyleno.Backup.StoragePlugin.GarbeLio.IPure;
 using Cyleno.Backup.StoragePlugin.GarbeLio.PureNameParsing;
 using GarbeLio.Rest.Exceptions;
-using Cyleno.Backup.StoragePlugin.GarbeLio.RESTdataModel;
 
 namespace Cyleno.Backup.StoragePlugin.GarbeLio
 {

@@ -3,7 +3,6 @@ using System.Linq;
 using GarbeLio.Rest;
 using static Cyleno.Backup.StoragePlugin.GarbeLio.PureNameParsing.NameParser;
 using Cyleno.Backup.PublicStoragePlugin.Interaction.V2;
-using GarbeLio.Rest2;
 
 namespace Cyleno.Backup.StoragePlugin.GarbeLio.PureNameParsing
 {
