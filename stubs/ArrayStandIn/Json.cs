@@ -153,6 +153,8 @@ namespace ArrayStandIn
                 var lit = toks.ElementAtOrDefault(pos++) ?? "";
                 bool quoted = lit.StartsWith("\u0001", StringComparison.Ordinal);
                 if (quoted) lit = lit.Substring(1);
+                // WWNs are kept without colons (ArrayState.NormWwn); a filter may write them either way.
+                if (string.Equals(field, "wwn", StringComparison.OrdinalIgnoreCase)) lit = ArrayState.NormWwn(lit);
                 if (values.Count == 0) values.Add(null);
                 bool any = values.Any(x => Compare(x, op, lit, quoted));
                 return op == "!=" ? values.All(x => Compare(x, op, lit, quoted)) : any;

@@ -370,6 +370,9 @@ namespace ArrayStandIn
             Connections.Where(c => string.Equals(c.Host, h.Name, StringComparison.OrdinalIgnoreCase)
                                 || (h.HostGroup != null && string.Equals(c.HostGroup, h.HostGroup, StringComparison.OrdinalIgnoreCase)));
 
+        /// <summary>The highest LUN a host connection can have; with all of them taken, a connection without a LUN is refused.</summary>
+        public const long MaxLun = 4095;
+
         public Connection ConnectHost(string hostName, string volName, long? lun)
         {
             var h = GetHost(hostName);
@@ -386,7 +389,9 @@ namespace ArrayStandIn
             else
             {
                 use = 1;
-                while (seen.Any(c => c.Lun == use)) use++;
+                var used = new HashSet<long>(seen.Select(c => c.Lun));
+                while (used.Contains(use)) use++;
+                if (use > MaxLun) throw new ArrayError(400, "LUN already in use.", v.Name);
             }
             var conn = new Connection { Host = h.Name, Volume = v.Name, Lun = use };
             Connections.Add(conn);
