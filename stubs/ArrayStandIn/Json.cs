@@ -111,7 +111,7 @@ namespace ArrayStandIn
                         while (j < f.Length && f[j] != c) sb.Append(f[j++]);
                         toks.Add("\u0001" + sb); i = j + 1; continue;
                     }
-                    if ("()".IndexOf(c) >= 0) { toks.Add(c.ToString()); i++; continue; }
+                    if ("(),".IndexOf(c) >= 0) { toks.Add(c.ToString()); i++; continue; }
                     if ("=!<>".IndexOf(c) >= 0)
                     {
                         int j = i + 1; if (j < f.Length && f[j] == '=') j++;
@@ -119,7 +119,7 @@ namespace ArrayStandIn
                     }
                     if (c == '&' || c == '|') { toks.Add(c == '&' ? "and" : "or"); i++; continue; }
                     int k = i;
-                    while (k < f.Length && !char.IsWhiteSpace(f[k]) && "()=!<>'\"&|".IndexOf(f[k]) < 0) k++;
+                    while (k < f.Length && !char.IsWhiteSpace(f[k]) && "(),=!<>'\"&|".IndexOf(f[k]) < 0) k++;
                     toks.Add(f.Substring(i, k - i)); i = k;
                 }
             }
@@ -147,16 +147,31 @@ namespace ArrayStandIn
                 var field = toks.ElementAtOrDefault(pos++) ?? throw new ArrayError(400, "Invalid filter.", null);
                 var op = Peek;
                 var values = Lookup(item, field);
+                if (values.Count == 0 && Aliases.TryGetValue(field, out var alias)) values = Lookup(item, alias);
                 if (op == null || "= != < > <= >=".Split(' ').All(x => x != op))
                     return values.Any(x => x != null && !(x is JsonValue jv && jv.TryGetValue<bool>(out var b) && !b));
                 pos++;
-                var lit = toks.ElementAtOrDefault(pos++) ?? "";
-                bool quoted = lit.StartsWith("\u0001", StringComparison.Ordinal);
-                if (quoted) lit = lit.Substring(1);
+                // field='a','b' matches any of the values
+                var lits = new List<(string Text, bool Quoted)>();
+                do
+                {
+                    if (lits.Count > 0) pos++;
+                    var lit = toks.ElementAtOrDefault(pos++) ?? "";
+                    bool quoted = lit.StartsWith("\u0001", StringComparison.Ordinal);
+                    lits.Add((quoted ? lit.Substring(1) : lit, quoted));
+                } while (Peek == ",");
                 if (values.Count == 0) values.Add(null);
-                bool any = values.Any(x => Compare(x, op, lit, quoted));
-                return op == "!=" ? values.All(x => Compare(x, op, lit, quoted)) : any;
+                bool wwn = field.EndsWith("wwn", StringComparison.OrdinalIgnoreCase);
+                Func<JsonNode, (string Text, bool Quoted), bool> cmp = (x, l) => wwn
+                    ? Compare(x == null ? null : JsonValue.Create(ArrayState.NormWwn(x.ToString())), op, ArrayState.NormWwn(l.Text), l.Quoted)
+                    : Compare(x, op, l.Text, l.Quoted);
+                return op == "!="
+                    ? lits.All(l => values.All(x => cmp(x, l)))
+                    : lits.Any(l => values.Any(x => cmp(x, l)));
             }
+
+            /// <summary>Filter names that differ from the JSON names of the list they filter.</summary>
+            static readonly Dictionary<string, string> Aliases = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase) { { "volume_name", "vol" } };
 
             static List<JsonNode> Lookup(JsonNode item, string path)
             {
