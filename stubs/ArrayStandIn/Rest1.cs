@@ -284,6 +284,11 @@ namespace ArrayStandIn
                 var g = a.GetHostGroup(s[1]);
                 return r.List(a.Connections.Where(c => Cmp.Equals(c.HostGroup, g.Name)).Select(c => (JsonNode)O("name", g.Name, "vol", c.Volume, "lun", c.Lun)));
             }
+            if (s.Length == 4 && s[2] == "volume" && r.Method == "POST")
+            {
+                var c = a.ConnectHostGroup(s[1], s[3], Long(r.Body, "lun"));
+                return O("name", c.HostGroup, "vol", c.Volume, "lun", c.Lun);
+            }
             if (s.Length == 4 && s[2] == "volume" && r.Method == "DELETE")
             {
                 var c = a.DisconnectHostGroup(s[1], s[3]);

@@ -42,6 +42,8 @@ namespace ArrayStandIn
         public List<VolumeSettings> Volumes = new List<VolumeSettings>();
         public List<HostSettings> Hosts = new List<HostSettings>();
         public List<string> HostGroups = new List<string>();
+        /// <summary>Volumes connected to host groups: host group name to volume names.</summary>
+        public Dictionary<string, List<string>> HostGroupVolumes = new Dictionary<string, List<string>>();
         public List<PodSettings> Pods = new List<PodSettings>();
         public List<PGroupSettings> ProtectionGroups = new List<PGroupSettings>();
     }
@@ -192,6 +194,8 @@ namespace ArrayStandIn
                     if (h.HostGroup != null) { if (!a.HostGroups.ContainsKey(h.HostGroup)) a.HostGroups[h.HostGroup] = new HostGroup { Name = h.HostGroup }; host.HostGroup = h.HostGroup; }
                     foreach (var v in h.Volumes) a.ConnectHost(h.Name, v, null);
                 }
+                foreach (var hv in c.HostGroupVolumes)
+                    foreach (var v in hv.Value) a.ConnectHostGroup(hv.Key, v, null);
                 foreach (var g in c.ProtectionGroups)
                     a.PGroups[g.Name] = new PGroup { Name = g.Name, Volumes = g.Volumes.ToList(), Hosts = g.Hosts.ToList(), HostGroups = g.HostGroups.ToList(), Targets = g.Targets.ToList() };
                 w.Arrays.Add(a);

@@ -393,6 +393,31 @@ namespace ArrayStandIn
             return conn;
         }
 
+        /// <summary>Connects a volume to a host group: one LUN, free on every host of the group.</summary>
+        public Connection ConnectHostGroup(string groupName, string volName, long? lun)
+        {
+            var g = GetHostGroup(groupName);
+            var v = GetVolume(volName, false);
+            var members = Hosts.Values.Where(h => string.Equals(h.HostGroup, g.Name, StringComparison.OrdinalIgnoreCase)).ToList();
+            var seen = Connections.Where(c => string.Equals(c.HostGroup, g.Name, StringComparison.OrdinalIgnoreCase)).Concat(members.SelectMany(HostConnections)).Distinct().ToList();
+            if (seen.Any(c => string.Equals(c.HostGroup, g.Name, StringComparison.OrdinalIgnoreCase) && string.Equals(c.Volume, v.Name, StringComparison.OrdinalIgnoreCase)))
+                throw new ArrayError(400, "Connection already exists.", v.Name);
+            long use;
+            if (lun.HasValue)
+            {
+                if (seen.Any(c => c.Lun == lun.Value)) throw new ArrayError(400, "LUN already in use.", lun.Value.ToString(CultureInfo.InvariantCulture));
+                use = lun.Value;
+            }
+            else
+            {
+                use = 254;
+                while (use > 0 && seen.Any(c => c.Lun == use)) use--;
+            }
+            var conn = new Connection { HostGroup = g.Name, Volume = v.Name, Lun = use };
+            Connections.Add(conn);
+            return conn;
+        }
+
         public Connection DisconnectHost(string hostName, string volName)
         {
             var h = GetHost(hostName);
