@@ -118,7 +118,18 @@ namespace ArrayStandIn
 
         static readonly JsonSerializerOptions SettingsJson = new JsonSerializerOptions { IncludeFields = true, PropertyNameCaseInsensitive = true, ReadCommentHandling = JsonCommentHandling.Skip, AllowTrailingCommas = true };
 
-        public static StandInSettings LoadSettings(string path) => JsonSerializer.Deserialize<StandInSettings>(File.ReadAllText(path), SettingsJson);
+        public static StandInSettings LoadSettings(string path) => JsonSerializer.Deserialize<StandInSettings>(File.ReadAllText(FindFile(path)), SettingsJson);
+
+        /// <summary>A relative path is looked for from the working directory and its parents (dotnet run starts the program
+        /// in the project directory), then beside the program.</summary>
+        static string FindFile(string path)
+        {
+            if (Path.IsPathRooted(path) || File.Exists(path)) return path;
+            for (var dir = new DirectoryInfo(Directory.GetCurrentDirectory()); dir != null; dir = dir.Parent)
+                if (File.Exists(Path.Combine(dir.FullName, path))) return Path.Combine(dir.FullName, path);
+            var beside = Path.Combine(AppContext.BaseDirectory, Path.GetFileName(path));
+            return File.Exists(beside) ? beside : path;
+        }
 
         public static StandIn StartFromFile(string path, int? port = null)
         {
