@@ -61,9 +61,18 @@ namespace GarbeLio.Rest
 
             InitializeSettings(_configuration.BasePath + "api", null, REST1_VERSIONS, phConfig);
             InitializeAuthentication(username, password);
-            _apiVersion = SelectApiVersion(apiVersion);
-            _configuration.ApiVersion = _apiVersion;
-            Login();
+            try
+            {
+                _apiVersion = SelectApiVersion(apiVersion);
+                _configuration.ApiVersion = _apiVersion;
+                Login();
+            }
+            catch
+            {
+                // The REST 1.x session is closed again.
+                Dispose();
+                throw;
+            }
         }
 
         /// <summary>
