@@ -31,15 +31,15 @@ namespace GarbeLio.MelriTro.Rest.Client
             ConstructorHandling = ConstructorHandling.AllowNonPublicDefaultConstructor
         };
 
-        public ApiClient(Configuration configuration)
-        {
-            Configuration = configuration;
-        }
-
         /// <summary>
         /// The configuration whose address, version, timeout, user agent and headers the calls use.
         /// </summary>
-        public Configuration Configuration { get; private set; }
+        private readonly Configuration configuration;
+
+        public ApiClient(Configuration configuration)
+        {
+            this.configuration = configuration;
+        }
 
         /// <summary>
         /// Sends one request and returns it with the response; errors are left to the caller's
@@ -73,7 +73,7 @@ namespace GarbeLio.MelriTro.Rest.Client
             {
                 var token = response.Headers?.FirstOrDefault(h => string.Equals(h.Name, XAuthTokenHeader, StringComparison.OrdinalIgnoreCase))?.Value as string;
                 if (token != null)
-                    Configuration.DefaultHeader[XAuthTokenHeader] = token;
+                    configuration.DefaultHeader[XAuthTokenHeader] = token;
             }
             return (request, response);
         }
@@ -148,7 +148,7 @@ namespace GarbeLio.MelriTro.Rest.Client
 
         private string VersionPath(string path, string apiVersion)
         {
-            var version = string.IsNullOrEmpty(apiVersion) ? Configuration.ApiVersion : apiVersion;
+            var version = string.IsNullOrEmpty(apiVersion) ? configuration.ApiVersion : apiVersion;
             if (string.IsNullOrEmpty(version))
                 return path;
             return VersionedPath.Replace(path, "/api/" + version + "/");
@@ -156,12 +156,12 @@ namespace GarbeLio.MelriTro.Rest.Client
 
         private RestClient CreateRestClient()
         {
-            var client = new RestClient(Configuration.BasePath)
+            var client = new RestClient(configuration.BasePath)
             {
-                Timeout = Configuration.Timeout,
-                UserAgent = Configuration.UserAgent
+                Timeout = configuration.Timeout,
+                UserAgent = configuration.UserAgent
             };
-            if (Configuration.IgnoreCertificateError)
+            if (configuration.IgnoreCertificateError)
                 client.RemoteCertificateValidationCallback = (sender, certificate, chain, errors) => true;
             return client;
         }

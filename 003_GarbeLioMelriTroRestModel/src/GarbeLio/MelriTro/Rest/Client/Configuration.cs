@@ -27,7 +27,7 @@ namespace GarbeLio.MelriTro.Rest.Client
         /// <summary>
         /// Used by the Api classes that are built without a configuration.
         /// </summary>
-        public static Configuration Default { get; set; } = new Configuration();
+        public static Configuration Default { get; } = new Configuration();
 
         /// <summary>
         /// The array's address, e.g. "https://array/".
