@@ -42,6 +42,8 @@ namespace ArrayStandIn
         public List<VolumeSettings> Volumes = new List<VolumeSettings>();
         public List<HostSettings> Hosts = new List<HostSettings>();
         public List<string> HostGroups = new List<string>();
+        /// <summary>Volumes connected to host groups: host group name to volume names.</summary>
+        public Dictionary<string, List<string>> HostGroupVolumes = new Dictionary<string, List<string>>();
         public List<PodSettings> Pods = new List<PodSettings>();
         public List<PGroupSettings> ProtectionGroups = new List<PGroupSettings>();
     }
@@ -116,7 +118,18 @@ namespace ArrayStandIn
 
         static readonly JsonSerializerOptions SettingsJson = new JsonSerializerOptions { IncludeFields = true, PropertyNameCaseInsensitive = true, ReadCommentHandling = JsonCommentHandling.Skip, AllowTrailingCommas = true };
 
-        public static StandInSettings LoadSettings(string path) => JsonSerializer.Deserialize<StandInSettings>(File.ReadAllText(path), SettingsJson);
+        public static StandInSettings LoadSettings(string path) => JsonSerializer.Deserialize<StandInSettings>(File.ReadAllText(FindFile(path)), SettingsJson);
+
+        /// <summary>A relative path is looked for from the working directory and its parents (dotnet run starts the program
+        /// in the project directory), then beside the program.</summary>
+        static string FindFile(string path)
+        {
+            if (Path.IsPathRooted(path) || File.Exists(path)) return path;
+            for (var dir = new DirectoryInfo(Directory.GetCurrentDirectory()); dir != null; dir = dir.Parent)
+                if (File.Exists(Path.Combine(dir.FullName, path))) return Path.Combine(dir.FullName, path);
+            var beside = Path.Combine(AppContext.BaseDirectory, Path.GetFileName(path));
+            return File.Exists(beside) ? beside : path;
+        }
 
         public static StandIn StartFromFile(string path, int? port = null)
         {
@@ -192,6 +205,8 @@ namespace ArrayStandIn
                     if (h.HostGroup != null) { if (!a.HostGroups.ContainsKey(h.HostGroup)) a.HostGroups[h.HostGroup] = new HostGroup { Name = h.HostGroup }; host.HostGroup = h.HostGroup; }
                     foreach (var v in h.Volumes) a.ConnectHost(h.Name, v, null);
                 }
+                foreach (var hv in c.HostGroupVolumes)
+                    foreach (var v in hv.Value) a.ConnectHostGroup(hv.Key, v, null);
                 foreach (var g in c.ProtectionGroups)
                     a.PGroups[g.Name] = new PGroup { Name = g.Name, Volumes = g.Volumes.ToList(), Hosts = g.Hosts.ToList(), HostGroups = g.HostGroups.ToList(), Targets = g.Targets.ToList() };
                 w.Arrays.Add(a);
