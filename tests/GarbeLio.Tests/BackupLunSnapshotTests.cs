@@ -90,7 +90,7 @@ namespace GarbeLio.Tests
                 var ex = Assert.ThrowsAny<Exception>(() => client.ExportBackupLUNSnapshot(snapshotLun.Id, proxy));
                 Assert.Equal("EXPORT_TO_HOST_ERROR", ExportState.Code(ex));
             }
-            Assert.Equal(5, f.Log.Lines.Count(l => l.Contains("LUN already in use") && l.Contains(proxy.Name) && l.Contains("-> 400")));
+            Assert.Equal(5, s.Refusals("LUN already in use", proxy.Name));
             Assert.Empty(s.Connections(proxy.Name));
         }
 

@@ -70,21 +70,32 @@ namespace GarbeLio.Tests
         {
             var taken = Enumerable.Range(1, (int)ArrayState.MaxLun).Select(i => new Connection { Host = host, Volume = "other-" + i, Lun = i }).ToList();
             lock (f.World.Lock) A.Connections.AddRange(taken);
+            var hook = AfterRefusal("LUN already in use", host, refusalsBeforeOneIsFreed, () => A.Connections.Remove(taken[0]));
+            return new Undo(() =>
+            {
+                hook.Dispose();
+                var all = new HashSet<Connection>(taken);
+                lock (f.World.Lock) A.Connections.RemoveAll(all.Contains);
+            });
+        }
+
+        /// <summary>Another job at work on the array: when it has refused a request naming the object (in its path) with the
+        /// message for the given time, the change is made, before the refusal reaches the plug-in.</summary>
+        public IDisposable AfterRefusal(string message, string name, int count, Action change)
+        {
             var log = f.World.Log;
             int refusals = 0;
             f.World.Log = line =>
             {
                 log(line);
-                if (line.Contains("LUN already in use") && line.Contains(host) && ++refusals == refusalsBeforeOneIsFreed)
-                    lock (f.World.Lock) A.Connections.Remove(taken[0]);
+                if (line.Contains("-> 4") && line.Contains(message) && line.Contains(name) && ++refusals == count)
+                    lock (f.World.Lock) change();
             };
-            return new Undo(() =>
-            {
-                f.World.Log = log;
-                var all = new HashSet<Connection>(taken);
-                lock (f.World.Lock) A.Connections.RemoveAll(all.Contains);
-            });
+            return new Undo(() => f.World.Log = log);
         }
+
+        /// <summary>The array's error answers with that message for requests naming the object.</summary>
+        public int Refusals(string message, string name) => f.Log.Lines.Count(l => l.Contains("-> 4") && l.Contains(message) && l.Contains(name));
 
         sealed class Undo : IDisposable
         {

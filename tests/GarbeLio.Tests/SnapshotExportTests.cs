@@ -65,7 +65,7 @@ namespace GarbeLio.Tests
                 var ex = Assert.ThrowsAny<Exception>(() => client.ExportLUNSnapshot(snapshot, s.Lun(), proxy));
                 Assert.Equal("EXPORT_TO_HOST_LUN_ERROR", ExportState.Code(ex));
             }
-            Assert.Equal(5, f.Log.Lines.Count(l => l.Contains("LUN already in use") && l.Contains(proxy.Name) && l.Contains("-> 400")));
+            Assert.Equal(5, s.Refusals("LUN already in use", proxy.Name));
         }
 
         [Fact]
