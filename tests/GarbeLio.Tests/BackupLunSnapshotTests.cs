@@ -54,18 +54,6 @@ namespace GarbeLio.Tests
         }
 
         [Fact]
-        public void ExportBackupLUNSnapshotToFcConnectsTheHostWithThatWwn()
-        {
-            using var client = f.Client();
-            var snapshotLun = NewSnapshotLun(client);
-            var proxy = s.NewFcHost();
-
-            client.ExportBackupLUNSnapshot(snapshotLun.Id, proxy);
-
-            Assert.Equal(snapshotLun.Name, Assert.Single(s.Connections(proxy.Name)).Volume);
-        }
-
-        [Fact]
         public void ExportBackupLUNSnapshotToFcRetriesWhileTheLunIsInUse()
         {
             using var client = f.Client();
@@ -75,7 +63,8 @@ namespace GarbeLio.Tests
             using (s.TakeAllLuns(proxy.Name, refusalsBeforeOneIsFreed: 2))
                 client.ExportBackupLUNSnapshot(snapshotLun.Id, proxy);
 
-            Assert.Equal(1, Assert.Single(s.Connections(proxy.Name)).Lun);
+            var connection = Assert.Single(s.Connections(proxy.Name));
+            Assert.Equal((snapshotLun.Name, 1L), (connection.Volume, connection.Lun));
         }
 
         [Fact]

@@ -40,6 +40,20 @@ namespace GarbeLio.Tests
         }
 
         [Fact]
+        public void ExportLUNSnapshotRecoversADestroyedConnectorVolumeAndOverwritesItFromTheSnapshot()
+        {
+            using var client = f.Client();
+            var snapshot = s.NewSnapshot();
+            lock (f.World.Lock) { s.A.CreateVolume(ConnectorName(snapshot), 1 << 20); s.A.Destroy(ConnectorName(snapshot), false); }
+
+            client.ExportLUNSnapshot(snapshot, s.Lun(), s.NewIScsiHost());
+
+            var connector = s.VolumeByName(ConnectorName(snapshot));
+            Assert.False(connector.Destroyed);
+            Assert.Equal(("vol-db", s.A.Volumes["vol-db"].Size), (connector.Source, connector.Size));
+        }
+
+        [Fact]
         public void ExportLUNSnapshotToFcConnectsTheConnectorVolume()
         {
             using var client = f.Client();
