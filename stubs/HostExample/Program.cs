@@ -39,7 +39,7 @@ namespace HostExample
             catch (Exception ex)
             {
                 var inner = ex is TargetInvocationException && ex.InnerException != null ? ex.InnerException : ex;
-                Console.Error.WriteLine($"error: {inner.GetType().Name}: {inner.Message}");
+                Console.Error.WriteLine($"error: {inner.GetType().Name}: {inner.Message}"); if (Environment.GetEnvironmentVariable("HOSTEXAMPLE_TRACE") != null) Console.Error.WriteLine(inner);
                 return 1;
             }
         }
@@ -82,7 +82,7 @@ namespace HostExample
             {
                 foreach (var candidate in client.GetType().GetMethods().Where(m => m.Name == method && m.GetParameters().Length == args.Length))
                 {
-                    var values = TryConvert(host, connection, candidate.GetParameters(), args);
+                    var values = TryConvert(host, () => Connect(endpoint), candidate.GetParameters(), args);
                     if (values == null) continue;
                     var result = candidate.Invoke(client, values);
                     return candidate.ReturnType == typeof(void) ? "done" : result;
@@ -97,7 +97,7 @@ namespace HostExample
 
         /// <summary>Ids from their strings; hosts as "iscsi:NAME,IQN,IP+IP" or "fc:NAME,WWN"; id lists comma-separated;
         /// archived snapshots as "VOLUMEID[=ARCHIVEDSNAPSHOTID,...]", looked up through the archived snapshot client.</summary>
-        static object[] TryConvert(PluginHost host, IConnection connection, ParameterInfo[] parameters, string[] args)
+        static object[] TryConvert(PluginHost host, Func<IConnection> connect, ParameterInfo[] parameters, string[] args)
         {
             var values = new object[args.Length];
             for (int i = 0; i < args.Length; i++)
@@ -120,7 +120,7 @@ namespace HostExample
                 else if (type == typeof(IReadOnlyCollection<ArchivedSnapshot>))
                 {
                     var p = arg.Split('=', 2);
-                    using var archived = host.Archiving.CreateArchivedSnapshotClient(connection);
+                    using var archived = host.Archiving.CreateArchivedSnapshotClient(connect()); // its own connection: disposing a client ends its connection's session
                     var ids = p.Length > 1 ? p[1].Split(',') : null;
                     values[i] = archived.GetArchivedSnapshots(new VolumeId(p[0])).Where(s => ids == null || ids.Contains(s.SnapshotId.Value)).ToList();
                 }
