@@ -39,7 +39,7 @@ namespace HostExample
             catch (Exception ex)
             {
                 var inner = ex is TargetInvocationException && ex.InnerException != null ? ex.InnerException : ex;
-                Console.Error.WriteLine($"error: {inner.GetType().Name}: {inner.Message}"); if (Environment.GetEnvironmentVariable("HOSTEXAMPLE_TRACE") != null) Console.Error.WriteLine(inner);
+                Console.Error.WriteLine($"error: {inner.GetType().Name}: {inner.Message}");
                 return 1;
             }
         }
