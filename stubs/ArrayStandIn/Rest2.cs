@@ -198,7 +198,13 @@ namespace ArrayStandIn
             switch (r.Method)
             {
                 case "GET":
-                    return r.Page(Remotes(a, r).Where(x => r.Q("destroyed") == null || r.Flag("destroyed") == x.Destroyed).Select(x => RemoteJson(a, x)));
+                {
+                    var found = Remotes(a, r).ToList();
+                    // As on the array, a name asked for that is not there is an error, not an empty list.
+                    foreach (var n in r.Csv("names") ?? new List<string>())
+                        if (!found.Any(x => Cmp.Equals(x.Name, n))) throw new ArrayError(400, "Snapshot does not exist.", n);
+                    return r.Page(found.Where(x => r.Q("destroyed") == null || r.Flag("destroyed") == x.Destroyed).Select(x => RemoteJson(a, x)));
+                }
                 case "POST":
                 {
                     var sources = r.Csv("source_names") ?? throw new ArrayError(400, "source_names is required.", "source_names");
