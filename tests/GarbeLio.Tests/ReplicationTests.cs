@@ -1,0 +1,149 @@
+using System;
+using System.Diagnostics;
+using System.Linq;
+using System.Threading;
+using Cyleno.Backup.PublicStoragePlugin.Interaction;
+using Xunit;
+using ArrayState = ArrayStandIn.ArrayState;
+
+namespace GarbeLio.Tests
+{
+    /// <summary>The snapshot replication feature as the host finds it by its attribute: detector and replication client,
+    /// from array-a (vol-db in pg-db, which targets array-b) to array-b.</summary>
+    public class ReplicationTests : IClassFixture<StandInFixture>
+    {
+        readonly StandInFixture f;
+        public ReplicationTests(StandInFixture f) => this.f = f;
+
+        ISnapshotReplicationFeature Feature => f.Host.Replication;
+        ArrayState A => f.World.Arrays.Single(a => a.Name == "array-a");
+        ArrayState B => f.World.Arrays.Single(a => a.Name == "array-b");
+
+        VolumeId Volume(string name)
+        {
+            lock (f.World.Lock)
+                return new VolumeId(A.GetVolume(name).Serial);
+        }
+
+        /// <summary>A production snapshot of vol-db for a new session, and a replication client for that session.</summary>
+        (ISnapshotReplicationClient Client, Snapshot Snapshot) Session()
+        {
+            var session = new SnapshotCreationSessionId(Guid.NewGuid().ToString());
+            var vol = Volume("vol-db");
+            using var storage = f.Client();
+            var snapshot = storage.CreateProductionSnapshot(vol, "job", session);
+            return (Feature.CreateClient(f.Connect(f.A), f.Connect(f.B), new SnapshotReplicationContext("job", session, new[] { vol })), snapshot);
+        }
+
+        /// <summary>The session's snapshot sent to array-b.</summary>
+        (ISnapshotReplicationClient Client, Snapshot Snapshot, ReplicationSessionId Session) Replicate()
+        {
+            var (client, snapshot) = Session();
+            var profile = Feature.CreateDetector(f.Connect(f.A)).Detect(new[] { Volume("vol-db") }).Single();
+            return (client, snapshot, client.InitializeReplicationSession(profile.Id).Id);
+        }
+
+        static T Poll<T>(Func<T> get, T wanted)
+        {
+            var watch = Stopwatch.StartNew();
+            T value;
+            while (!Equals(value = get(), wanted) && watch.Elapsed < TimeSpan.FromSeconds(5))
+                Thread.Sleep(50);
+            return value;
+        }
+
+        [Fact]
+        public void DescriptionNamesTheReplicationFeature()
+        {
+            var d = Feature.Description;
+            Assert.Equal(new Guid("EB3B59CC-66F8-45E5-AAE0-F47DD2BF9DF1"), d.Id);
+            Assert.Equal("GarbeLio MelriTro Replication", d.DisplayName);
+        }
+
+        [Fact]
+        public void DetectGivesAProfileToTheArrayThatTheVolumesProtectionGroupTargets()
+        {
+            var db = Volume("vol-db");
+
+            var profiles = Feature.CreateDetector(f.Connect(f.A)).Detect(new[] { db, Volume("vol-logs") });
+
+            var p = Assert.Single(profiles);
+            Assert.Equal(db.Value, p.SourceVolumeId.Value);
+            Assert.Equal(A.Id, p.SourceStorageId.Value);
+            Assert.Equal(B.Id, p.TargetStorageId.Value);
+            Assert.Equal("CYLENO-ShadowReplica|array-a:vol-db", p.TargetVolumeId.Value);
+        }
+
+        [Fact]
+        public void InitializeReplicationSessionSendsTheSessionSnapshotToTheTarget()
+        {
+            var (client, snapshot, session) = Replicate();
+            using (client)
+            {
+                Assert.Equal("ReplicationSession||" + snapshot.Name, session.Value);
+                lock (f.World.Lock)
+                    Assert.Equal("array-a:vol-db", B.GetSnapshot("array-a:" + snapshot.Name).Source);
+            }
+        }
+
+        [Fact]
+        public void ProceedAndCommitLeaveTheSessionAsItIs()
+        {
+            var (client, snapshot, session) = Replicate();
+            using (client)
+            {
+                client.ProceedReplicationSession(session);
+                Assert.True(client.CommitReplicationSession(session));
+                lock (f.World.Lock)
+                    Assert.False(B.GetSnapshot("array-a:" + snapshot.Name).Destroyed);
+            }
+        }
+
+        [Fact]
+        public void GetReplicationSessionStateFollowsTheTransfer()
+        {
+            var (client, _, session) = Replicate();
+            using (client)
+            {
+                Assert.Equal(SessionState.InProgress, client.GetReplicationSessionState(session));
+                Assert.Equal(SessionState.Completed, Poll(() => client.GetReplicationSessionState(session), SessionState.Completed));
+            }
+        }
+
+        [Fact]
+        public void GetTargetProductionSnapshotsGivesTheReplicatedSnapshot()
+        {
+            var (client, snapshot, session) = Replicate();
+            using (client)
+            {
+                var target = Assert.Single(client.GetTargetProductionSnapshots(session));
+                Assert.Equal("array-a:" + snapshot.Name, target.Name);
+                Assert.Equal("CYLENO-ShadowReplica|array-a:vol-db", target.VolumeId.Value);
+                lock (f.World.Lock)
+                    Assert.Equal(B.GetSnapshot(target.Name).Serial, target.Id.Value);
+            }
+        }
+
+        [Fact]
+        public void RollbackReplicationSessionDestroysTheReplicatedSnapshotOnTheTarget()
+        {
+            var (client, snapshot, session) = Replicate();
+            using (client)
+            {
+                int before;
+                lock (f.World.Lock) before = B.Snapshots.Count;
+
+                Assert.True(client.RollbackReplicationSession(session));
+
+                lock (f.World.Lock)
+                {
+                    // Renamed (REST 1.x) and tagged (REST 2.x) before it is destroyed and eradicated: nothing of it is left.
+                    Assert.False(B.Snapshots.ContainsKey("array-a:" + snapshot.Name));
+                    Assert.Equal(before - 1, B.Snapshots.Count);
+                    Assert.DoesNotContain(B.Tags, t => t.OnSnapshot && !B.Snapshots.ContainsKey(t.Resource));
+                    Assert.True(A.Snapshots.ContainsKey(snapshot.Name));
+                }
+            }
+        }
+    }
+}
