@@ -238,19 +238,152 @@ namespace GarbeLio.Tests
             using (var client = Feature.CreateArchivedSnapshotClient(f.Connect()))
             {
                 Assert.Equal(archived.SnapshotId.Value, Assert.Single(client.GetArchivedSnapshots(vol)).SnapshotId.Value);
-
-                lock (f.World.Lock) Target.Status = "not connected";
-                try
-                {
-                    var e = Assert.ThrowsAny<Exception>(() => client.GetArchivedSnapshots(vol));
-                    Assert.Equal("GarbeLioPluginException", e.GetType().Name);
-                    Assert.Contains($"offload target '{Offload}' is not available", e.Message);
-                }
-                finally
-                {
-                    lock (f.World.Lock) Target.Status = "connected";
-                }
+                Disconnected(() => AssertPluginError($"offload target '{Offload}' is not available", Assert.ThrowsAny<Exception>(() => client.GetArchivedSnapshots(vol))));
             }
+        }
+
+        // ---------- the rules the jobs rest on ----------
+
+        /// <summary>Runs the action with the offload target disconnected.</summary>
+        void Disconnected(Action action)
+        {
+            lock (f.World.Lock) Target.Status = "not connected";
+            try { action(); }
+            finally { lock (f.World.Lock) Target.Status = "connected"; }
+        }
+
+        static void AssertPluginError(string text, Exception e)
+        {
+            Assert.Equal("GarbeLioPluginException", e.GetType().Name);
+            Assert.Contains(text, e.Message);
+        }
+
+        [Fact]
+        public void DetectFindsAProtectionGroupThroughTheHostGroupOfTheVolumesHost()
+        {
+            string serial;
+            lock (f.World.Lock)
+            {
+                serial = A.CreateVolume("arch-hg", 1L << 30).Serial;
+                A.HostGroups["arch-group"] = new ArrayStandIn.HostGroup { Name = "arch-group" };
+                A.Hosts["arch-host"] = new ArrayStandIn.Host { Name = "arch-host", HostGroup = "arch-group" };
+                A.Connections.Add(new ArrayStandIn.Connection { Host = "arch-host", Volume = "arch-hg", Lun = 1 });
+                A.PGroups["pg-arch-group"] = new PGroup { Name = "pg-arch-group", HostGroups = { "arch-group" }, Targets = { Offload } };
+            }
+
+            var p = Assert.Single(Feature.CreateDetector(f.Connect()).Detect(new[] { new VolumeId(serial) }));
+            Assert.Equal($"ArchivingProfile|{A.Id}|{Offload}|arch-hg", p.Id.Value);
+        }
+
+        [Fact]
+        public void DetectSkipsVolumeGroupVolumesBelowPurity62()
+        {
+            var plain = OffloadedVolume("arch-vg-plain");
+            VolumeId grouped;
+            lock (f.World.Lock)
+            {
+                grouped = new VolumeId(A.CreateVolume("vg1/arch-vg", 1L << 30).Serial);
+                A.PGroups["pg-arch-vg"] = new PGroup { Name = "pg-arch-vg", Volumes = { "vg1/arch-vg" }, Targets = { Offload } };
+            }
+            var detector = Feature.CreateDetector(f.Connect());
+            Assert.Equal(2, detector.Detect(new[] { plain, grouped }).Count);
+
+            string version;
+            lock (f.World.Lock) { version = A.Version; A.Version = "6.1.0"; }
+            try
+            {
+                Assert.Equal(plain.Value, Assert.Single(detector.Detect(new[] { plain, grouped })).VolumeId.Value);
+            }
+            finally
+            {
+                lock (f.World.Lock) A.Version = version;
+            }
+        }
+
+        [Fact]
+        public void InitializeArchivingSessionWithoutASessionSnapshotSendsANewSnapshotOfTheVolume()
+        {
+            var vol = OffloadedVolume("arch-nosnap");
+            var profile = Profile(vol);
+            using var client = Feature.CreateArchivingClient(f.Connect(), new ArchivingContext("job", new SnapshotCreationSessionId(Guid.NewGuid().ToString()), new[] { vol }));
+
+            var session = client.InitializeArchivingSession(profile);
+
+            Assert.Equal($"ArchivingSession||{Offload}||array-a:arch-nosnap.1", session.Value);
+            lock (f.World.Lock)
+            {
+                Assert.False(A.GetSnapshot("arch-nosnap.1").Destroyed);
+                Assert.True(Target.Snapshots.ContainsKey("array-a:arch-nosnap.1"));
+            }
+        }
+
+        [Fact]
+        public void InitializeArchivingSessionRefusesAnOffloadThatIsNotConnected()
+        {
+            var vol = OffloadedVolume("arch-refused");
+            var profile = Profile(vol);
+            using var client = Feature.CreateArchivingClient(f.Connect(), new ArchivingContext("job", new SnapshotCreationSessionId(Guid.NewGuid().ToString()), new[] { vol }));
+
+            Disconnected(() => AssertPluginError("cannot be initialized", Assert.ThrowsAny<Exception>(() => client.InitializeArchivingSession(profile))));
+
+            lock (f.World.Lock)
+                Assert.DoesNotContain(Target.Snapshots.Values, s => s.Source == "array-a:arch-refused");
+        }
+
+        [Fact]
+        public void RollbackArchivingSessionReportsFalseWhileTheOffloadIsNotConnectedAndTrueWhenTheSnapshotIsGone()
+        {
+            var (client, snapshot, session) = Archive(OffloadedVolume("arch-rollback2"));
+            using (client)
+            {
+                Disconnected(() => Assert.False(client.RollbackArchivingSession(session)));
+                lock (f.World.Lock)
+                    Assert.True(Target.Snapshots.ContainsKey("array-a:" + snapshot.Name));
+
+                Assert.True(client.RollbackArchivingSession(session));
+                Assert.True(client.RollbackArchivingSession(session));
+            }
+        }
+
+        [Fact]
+        public void DeletingTheNewestArchivedSnapshotOfAVolumeIsRefusedAsBaseline()
+        {
+            var archived = Archived(OffloadedVolume("arch-baseline"));
+            using var client = Feature.CreateArchivedSnapshotClient(f.Connect());
+
+            AssertPluginError($"'{archived.Name}' cannot be destroyed or eradicated", Assert.ThrowsAny<Exception>(() => client.Delete(archived.SnapshotId)));
+
+            lock (f.World.Lock)
+                Assert.False(Target.Snapshots[archived.Name].Destroyed);
+        }
+
+        [Fact]
+        public void ConvertToSnapshotRefusesAnEmptyListAndSnapshotsOfTwoOffloads()
+        {
+            var archived = Archived(OffloadedVolume("arch-two"));
+            var other = new ArchivedSnapshot(new ArchivedSnapshotId(archived.SnapshotId.Value.Replace($"|{Offload}|", "|offload-other|")),
+                archived.Name, archived.Name, archived.CreationTimeUtc, archived.VolumeId);
+            using var client = Feature.CreateUnarchivingClient(f.Connect());
+
+            AssertPluginError("At least one snapshot", Assert.ThrowsAny<Exception>(() => client.ConvertToSnapshot(new ArchiveId("restore"), new ArchivedSnapshot[0])));
+            AssertPluginError("More than one offload", Assert.ThrowsAny<Exception>(() => client.ConvertToSnapshot(new ArchiveId("restore"), new[] { archived, other })));
+            lock (f.World.Lock)
+                Assert.False(A.Snapshots.ContainsKey(archived.Name));
+        }
+
+        [Fact]
+        public void GetUnarchivingSessionStateIsFailedWhenTheRestoredSnapshotIsGone()
+        {
+            var archived = Archived(OffloadedVolume("arch-unfailed"));
+            using var client = Feature.CreateUnarchivingClient(f.Connect());
+            var session = client.ConvertToSnapshot(new ArchiveId("restore"), new[] { archived });
+            lock (f.World.Lock)
+            {
+                A.Destroy(archived.Name, false);
+                A.Eradicate(archived.Name);
+            }
+
+            Assert.Equal(SessionState.Failed, client.GetUnarchivingSessionState(session));
         }
     }
 }
