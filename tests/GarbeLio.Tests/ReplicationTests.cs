@@ -145,5 +145,115 @@ namespace GarbeLio.Tests
                 }
             }
         }
+    
+
+        // ---------- the rules the jobs rest on ----------
+
+        [Fact]
+        public void DetectSkipsATargetBelowPurity61()
+        {
+            string version;
+            lock (f.World.Lock) { version = B.Version; B.Version = "6.0.9"; }
+            try
+            {
+                Assert.Empty(Feature.CreateDetector(f.Connect(f.A)).Detect(new[] { Volume("vol-db") }));
+            }
+            finally
+            {
+                lock (f.World.Lock) B.Version = version;
+            }
+        }
+
+        [Fact]
+        public void InitializeReplicationSessionSendsANewSnapshotOfTheVolumeInsteadOfABackupSnapshot()
+        {
+            var session = new SnapshotCreationSessionId(Guid.NewGuid().ToString());
+            var vol = Volume("vol-db");
+            Snapshot backup;
+            using (var storage = f.Client())
+                backup = storage.CreateBackupSnapshot(vol, "job", default(SnapshotAccessMode), session);
+            var profile = Feature.CreateDetector(f.Connect(f.A)).Detect(new[] { vol }).Single();
+            using var client = Feature.CreateClient(f.Connect(f.A), f.Connect(f.B), new SnapshotReplicationContext("job", session, new[] { vol }));
+
+            var sent = client.InitializeReplicationSession(profile.Id).Id.Value.Substring("ReplicationSession||".Length);
+
+            Assert.NotEqual(backup.Name, sent);
+            lock (f.World.Lock)
+            {
+                Assert.Equal("vol-db", A.GetSnapshot(sent).Source);
+                Assert.True(B.Snapshots.ContainsKey("array-a:" + sent));
+                Assert.False(B.Snapshots.ContainsKey("array-a:" + backup.Name));
+            }
+        }
+
+        [Fact]
+        public void GetReplicationSessionStateIsErrorWhenBothSnapshotsAreGone()
+        {
+            var (client, _) = Session();
+            using (client)
+                Assert.Equal(SessionState.Error, client.GetReplicationSessionState(new ReplicationSessionId("ReplicationSession||vol-db.gone")));
+        }
+
+        [Fact]
+        public void RollbackOfAnOlderReplicatedSnapshotDestroysItWithoutTheReplicationFlag()
+        {
+            var (client, older, session) = Replicate();
+            using (client)
+            {
+                var (next, _, nextSession) = Replicate();
+                using (next)
+                    Assert.Equal(SessionState.Completed, Poll(() => next.GetReplicationSessionState(nextSession), SessionState.Completed));
+                Assert.Equal(SessionState.Completed, client.GetReplicationSessionState(session));
+
+                int before;
+                lock (f.World.Lock) before = B.Snapshots.Count;
+
+                Assert.True(client.RollbackReplicationSession(session));
+
+                lock (f.World.Lock)
+                {
+                    Assert.False(B.Snapshots.ContainsKey("array-a:" + older.Name));
+                    Assert.Equal(before - 1, B.Snapshots.Count);
+                }
+            }
+        }
+
+        [Fact]
+        public void RollbackWithSafeModeOnTheTargetLeavesTheSnapshotDestroyedUnderANewNameTaggedWithTheOriginal()
+        {
+            var (client, snapshot, session) = Replicate();
+            using (client)
+            {
+                lock (f.World.Lock) B.SafeMode = true;
+                try
+                {
+                    Assert.True(client.RollbackReplicationSession(session));
+                }
+                finally
+                {
+                    lock (f.World.Lock) B.SafeMode = false;
+                }
+
+                lock (f.World.Lock)
+                {
+                    var original = "array-a:" + snapshot.Name;
+                    Assert.False(B.Snapshots.ContainsKey(original));
+                    var tag = Assert.Single(B.Tags, t => t.OnSnapshot && t.Key == "CYLENO-OriginalName" && t.Value == original);
+                    Assert.Equal("CYLENO_PLUGIN", tag.Namespace);
+                    var renamed = B.GetSnapshot(tag.Resource);
+                    Assert.True(renamed.Destroyed);
+                    Assert.StartsWith("array-a:vol-db.", renamed.Name);
+                    Assert.Equal("array-a:vol-db", renamed.Source);
+                }
+            }
+        }
+
+        [Fact]
+        public void RollbackOfASessionWhoseReplicatedSnapshotIsGoneSucceeds()
+        {
+            var (client, _) = Session();
+            using (client)
+                Assert.True(client.RollbackReplicationSession(new ReplicationSessionId("ReplicationSession||vol-db.gone")));
+        }
     }
 }
