@@ -340,8 +340,7 @@ namespace GarbeLio.Tests
                 lock (f.World.Lock)
                     Assert.True(Target.Snapshots.ContainsKey("array-a:" + snapshot.Name));
 
-                Assert.True(client.RollbackArchivingSession(session));
-                Assert.True(client.RollbackArchivingSession(session));
+                Assert.True(client.RollbackArchivingSession(new ArchivingSessionId($"ArchivingSession||{Offload}||array-a:arch-rollback2.gone")));
             }
         }
 

@@ -25,20 +25,18 @@ namespace GarbeLio.Tests
                 return new VolumeId(A.GetVolume(name).Serial);
         }
 
-        /// <summary>A production snapshot of vol-db for a new session, and a replication client for that session.</summary>
-        (ISnapshotReplicationClient Client, Snapshot Snapshot) Session()
-        {
-            var session = new SnapshotCreationSessionId(Guid.NewGuid().ToString());
-            var vol = Volume("vol-db");
-            using var storage = f.Client();
-            var snapshot = storage.CreateProductionSnapshot(vol, "job", session);
-            return (Feature.CreateClient(f.Connect(f.A), f.Connect(f.B), new SnapshotReplicationContext("job", session, new[] { vol })), snapshot);
-        }
+        /// <summary>A replication client from array-a to array-b for the session.</summary>
+        ISnapshotReplicationClient Client(SnapshotCreationSessionId session) =>
+            Feature.CreateClient(f.Connect(f.A), f.Connect(f.B), new SnapshotReplicationContext("job", session, new[] { Volume("vol-db") }));
 
-        /// <summary>The session's snapshot sent to array-b.</summary>
+        /// <summary>A production snapshot of vol-db for a new session, sent to array-b.</summary>
         (ISnapshotReplicationClient Client, Snapshot Snapshot, ReplicationSessionId Session) Replicate()
         {
-            var (client, snapshot) = Session();
+            var session = new SnapshotCreationSessionId(Guid.NewGuid().ToString());
+            Snapshot snapshot;
+            using (var storage = f.Client())
+                snapshot = storage.CreateProductionSnapshot(Volume("vol-db"), "job", session);
+            var client = Client(session);
             var profile = Feature.CreateDetector(f.Connect(f.A)).Detect(new[] { Volume("vol-db") }).Single();
             return (client, snapshot, client.InitializeReplicationSession(profile.Id).Id);
         }
@@ -173,7 +171,7 @@ namespace GarbeLio.Tests
             using (var storage = f.Client())
                 backup = storage.CreateBackupSnapshot(vol, "job", default(SnapshotAccessMode), session);
             var profile = Feature.CreateDetector(f.Connect(f.A)).Detect(new[] { vol }).Single();
-            using var client = Feature.CreateClient(f.Connect(f.A), f.Connect(f.B), new SnapshotReplicationContext("job", session, new[] { vol }));
+            using var client = Client(session);
 
             var sent = client.InitializeReplicationSession(profile.Id).Id.Value.Substring("ReplicationSession||".Length);
 
@@ -189,9 +187,8 @@ namespace GarbeLio.Tests
         [Fact]
         public void GetReplicationSessionStateIsErrorWhenBothSnapshotsAreGone()
         {
-            var (client, _) = Session();
-            using (client)
-                Assert.Equal(SessionState.Error, client.GetReplicationSessionState(new ReplicationSessionId("ReplicationSession||vol-db.gone")));
+            using var client = Client(new SnapshotCreationSessionId(Guid.NewGuid().ToString()));
+            Assert.Equal(SessionState.Error, client.GetReplicationSessionState(new ReplicationSessionId("ReplicationSession||vol-db.gone")));
         }
 
         [Fact]
@@ -251,9 +248,8 @@ namespace GarbeLio.Tests
         [Fact]
         public void RollbackOfASessionWhoseReplicatedSnapshotIsGoneSucceeds()
         {
-            var (client, _) = Session();
-            using (client)
-                Assert.True(client.RollbackReplicationSession(new ReplicationSessionId("ReplicationSession||vol-db.gone")));
+            using var client = Client(new SnapshotCreationSessionId(Guid.NewGuid().ToString()));
+            Assert.True(client.RollbackReplicationSession(new ReplicationSessionId("ReplicationSession||vol-db.gone")));
         }
     }
 }
