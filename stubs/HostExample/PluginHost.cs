@@ -1,6 +1,7 @@
 // Host example (stubs/): the backup host's part - load the plug-in assembly by path, find its classes by their attributes,
 // create the plug-in, a connection and the clients. Not part of the product.
 using System;
+using System.Collections.Concurrent;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.Loader;
@@ -14,9 +15,14 @@ namespace HostExample
         public IArchivingFeature Archiving { get; }
         public ISnapshotReplicationFeature Replication { get; }
 
+        /// <summary>A plug-in is loaded once per process: the default context's Resolving handler of a second load context
+        /// would never be reached, and the plug-in's resources would get the first context's types.</summary>
+        static readonly ConcurrentDictionary<string, Lazy<Assembly>> Loaded = new ConcurrentDictionary<string, Lazy<Assembly>>();
+
         public PluginHost(string pluginPath, IStoragePluginLogger logger, Version hostVersion)
         {
-            var assembly = new PluginLoadContext(pluginPath).LoadFromAssemblyPath(System.IO.Path.GetFullPath(pluginPath));
+            var path = System.IO.Path.GetFullPath(pluginPath);
+            var assembly = Loaded.GetOrAdd(path, p => new Lazy<Assembly>(() => new PluginLoadContext(p).LoadFromAssemblyPath(p))).Value;
             var activator = (IStoragePluginActivator)Create<PluginActivatorAttribute>(assembly);
             Plugin = activator.Create(new PluginEnvironment(logger, hostVersion));
             Archiving = (IArchivingFeature)Create<PluginArchivingFeatureAttribute>(assembly);
