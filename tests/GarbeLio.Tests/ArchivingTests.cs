@@ -276,6 +276,14 @@ namespace GarbeLio.Tests
         }
 
         [Fact]
+        public void DetectSkipsAVolumeThatIsGone()
+        {
+            var vol = OffloadedVolume("arch-gone");
+            var profiles = Feature.CreateDetector(f.Connect()).Detect(new[] { new VolumeId("A0000000000000000000FFFF"), vol });
+            Assert.Equal(vol.Value, Assert.Single(profiles).VolumeId.Value);
+        }
+
+        [Fact]
         public void DetectSkipsVolumeGroupVolumesBelowPurity62()
         {
             var plain = OffloadedVolume("arch-vg-plain");

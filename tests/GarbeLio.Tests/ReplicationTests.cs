@@ -148,6 +148,13 @@ namespace GarbeLio.Tests
         // ---------- the rules the jobs rest on ----------
 
         [Fact]
+        public void DetectSkipsAVolumeThatIsGone()
+        {
+            var profiles = Feature.CreateDetector(f.Connect(f.A)).Detect(new[] { new VolumeId("A0000000000000000000FFFF"), Volume("vol-db") });
+            Assert.Equal(Volume("vol-db").Value, Assert.Single(profiles).SourceVolumeId.Value);
+        }
+
+        [Fact]
         public void DetectSkipsATargetBelowPurity61()
         {
             string version;
@@ -250,6 +257,7 @@ namespace GarbeLio.Tests
         {
             using var client = Client(new SnapshotCreationSessionId(Guid.NewGuid().ToString()));
             Assert.True(client.RollbackReplicationSession(new ReplicationSessionId("ReplicationSession||vol-db.gone")));
+            Assert.Contains(f.Log.Lines, l => l.StartsWith("[warning]") && l.Contains("No replicated snapshots exist") && l.EndsWith("ReplicationSession||vol-db.gone"));
         }
     }
 }
