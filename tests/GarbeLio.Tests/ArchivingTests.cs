@@ -138,6 +138,9 @@ namespace GarbeLio.Tests
                 Assert.Equal("array-a:" + snapshot.Name, archived.Name);
                 Assert.Equal(vol.Value, archived.VolumeId.Value);
                 Assert.StartsWith($"ARCHIVEDSNAPSHOT|{A.Id}|{Offload}|array-a:{snapshot.Name}|{vol.Value}|", archived.SnapshotId.Value);
+                lock (f.World.Lock)
+                    Assert.InRange((archived.CreationTimeUtc - Target.Snapshots[archived.Name].Created).TotalSeconds, -1, 1);
+                Assert.InRange((archived.CreationTimeUtc - snapshot.CreationTimeUtc).TotalSeconds, -1, 1);
             }
         }
 
