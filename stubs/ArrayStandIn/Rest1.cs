@@ -221,6 +221,12 @@ namespace ArrayStandIn
                         return a.Volumes.TryGetValue(name, out var uv) ? VolJson(a, uv) : SnapJson(a, a.GetSnapshot(name));
                     }
                     case "DELETE":
+                        // REST 1.x has no replication_snapshot flag, and a snapshot of a protection group snapshot goes only with its group.
+                        if (!r.Flag("eradicate") && a.Snapshots.TryGetValue(name, out var ds) && !ds.Destroyed)
+                        {
+                            if (ds.PgroupSnapshot != null) throw new ArrayError(400, "Cannot destroy a volume snapshot of a protection group snapshot.", name);
+                            ArrayState.CheckReplicationFlag(a.InUseByReplication(ds), null, name);
+                        }
                         a.Destroy(name, r.Flag("eradicate"));
                         return O("name", name);
                 }
