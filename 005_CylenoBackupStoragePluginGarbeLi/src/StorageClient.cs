@@ -285,7 +285,7 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio
         try
         {
           foreach (GarbeLio.PureVolumeConnection hostGroupConnection in this.PureClient.GetVolumeHostGroupConnections(pureVolume.Name))
-            this.PureClient.DisconnectVolumeFromHostGroup(hostGroupConnection.Host, pureVolume.Name);
+            this.PureClient.DisconnectVolumeFromHostGroup(hostGroupConnection.HostGroupName, pureVolume.Name);
           foreach (GarbeLio.PureVolumeConnection hostConnection in this.PureClient.GetVolumeHostConnections(pureVolume.Name))
             this.PureClient.SafeDisconnectVolume(hostConnection.Host, pureVolume.Name, this.Logger);
           this.PureClient.DestroyAndEradicateVolumeIgnoreErrors(pureVolume.Name, this.Logger);
