@@ -16,11 +16,25 @@ namespace HostExample
 
         public PluginHost(string pluginPath, IStoragePluginLogger logger, Version hostVersion)
         {
-            var assembly = new PluginLoadContext(pluginPath).LoadFromAssemblyPath(System.IO.Path.GetFullPath(pluginPath));
+            var assembly = Load(System.IO.Path.GetFullPath(pluginPath));
             var activator = (IStoragePluginActivator)Create<PluginActivatorAttribute>(assembly);
             Plugin = activator.Create(new PluginEnvironment(logger, hostVersion));
             Archiving = (IArchivingFeature)Create<PluginArchivingFeatureAttribute>(assembly);
             Replication = (ISnapshotReplicationFeature)Create<SnapshotReplicationFeatureAttribute>(assembly);
+        }
+
+        static readonly System.Collections.Generic.Dictionary<string, Assembly> Loaded = new System.Collections.Generic.Dictionary<string, Assembly>();
+
+        /// <summary>One load context per plug-in file in a process (several hosts, e.g. test classes, share it): the default
+        /// context hands what it resolves (the resource reader) to the first context that answers.</summary>
+        static Assembly Load(string path)
+        {
+            lock (Loaded)
+            {
+                if (!Loaded.TryGetValue(path, out var assembly))
+                    Loaded[path] = assembly = new PluginLoadContext(path).LoadFromAssemblyPath(path);
+                return assembly;
+            }
         }
 
         public IConnection Connect(string host, int port, string user, string password) =>
