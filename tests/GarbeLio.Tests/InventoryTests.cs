@@ -42,7 +42,7 @@ namespace GarbeLio.Tests
             using var client = f.Client();
             // The plug-in's own temporary volume, made by a job.
             var daily1 = a.Snapshots["vol-db.daily1"].Serial;
-            var lunSnap = client.CreateBackupSnapshotLun(new SnapshotId(daily1), new LunId(Serial("array-a", "vol-db") + "-StorageLun"), new SnapshotCreationSessionId(Guid.NewGuid().ToString()));
+            client.CreateBackupSnapshotLun(new SnapshotId(daily1), new LunId(Serial("array-a", "vol-db") + "-StorageLun"), new SnapshotCreationSessionId(Guid.NewGuid().ToString()));
             lock (f.World.Lock) Assert.Contains(a.Volumes.Keys, n => n.StartsWith("CYLENO-StorageLUNSnap-"));
 
             var names = client.GetVolumes().Select(v => v.Name).ToList();
@@ -65,14 +65,21 @@ namespace GarbeLio.Tests
             // A snapshot of vol-db sent to array-b by the replication job ...
             var session = new SnapshotCreationSessionId(Guid.NewGuid().ToString());
             ReplicateToB("vol-db", session);
-            // ... and a replicated protection group that array-b sees (the stand-in lists no source groups on targets).
+            // ... a replicated protection group snapshot of another volume (no job makes one) ...
+            var a = Array("array-a");
+            AddVolume(a, "vol-web");
             lock (f.World.Lock)
+            {
+                a.PGroups["pg-web"] = new PGroup { Name = "pg-web", Volumes = { "vol-web" }, Targets = { "array-b" } };
+                a.CreatePGroupSnapshots(new[] { "pg-web" }, null, true);
+                // ... and a replicated protection group that array-b sees (the stand-in lists no source groups on targets).
                 Array("array-b").PGroups["array-a:pg-logs"] = new PGroup { Name = "array-a:pg-logs", Source = "array-a", Volumes = { "array-a:vol-logs" }, Targets = { "array-b" } };
+            }
 
             using var client = f.Client(f.B);
             var volumes = client.GetVolumes();
 
-            Assert.Equal(new[] { "array-a:vol-db", "array-a:vol-logs", "vol-dr" }, volumes.Select(v => v.Name).OrderBy(n => n));
+            Assert.Equal(new[] { "array-a:vol-db", "array-a:vol-logs", "array-a:vol-web", "vol-dr" }, volumes.Select(v => v.Name).OrderBy(n => n));
             Assert.Equal("CYLENO-ShadowReplica|array-a:vol-db", volumes.Single(v => v.Name == "array-a:vol-db").Id.Value);
         }
 
