@@ -1,7 +1,6 @@
 // Host example (stubs/): the backup host's part - load the plug-in assembly by path, find its classes by their attributes,
 // create the plug-in, a connection and the clients. Not part of the product.
 using System;
-using System.Collections.Concurrent;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.Loader;
@@ -15,18 +14,27 @@ namespace HostExample
         public IArchivingFeature Archiving { get; }
         public ISnapshotReplicationFeature Replication { get; }
 
-        /// <summary>A plug-in is loaded once per process: the default context's Resolving handler of a second load context
-        /// would never be reached, and the plug-in's resources would get the first context's types.</summary>
-        static readonly ConcurrentDictionary<string, Lazy<Assembly>> Loaded = new ConcurrentDictionary<string, Lazy<Assembly>>();
-
         public PluginHost(string pluginPath, IStoragePluginLogger logger, Version hostVersion)
         {
-            var path = System.IO.Path.GetFullPath(pluginPath);
-            var assembly = Loaded.GetOrAdd(path, p => new Lazy<Assembly>(() => new PluginLoadContext(p).LoadFromAssemblyPath(p))).Value;
+            var assembly = Load(System.IO.Path.GetFullPath(pluginPath));
             var activator = (IStoragePluginActivator)Create<PluginActivatorAttribute>(assembly);
             Plugin = activator.Create(new PluginEnvironment(logger, hostVersion));
             Archiving = (IArchivingFeature)Create<PluginArchivingFeatureAttribute>(assembly);
             Replication = (ISnapshotReplicationFeature)Create<SnapshotReplicationFeatureAttribute>(assembly);
+        }
+
+        static readonly System.Collections.Generic.Dictionary<string, Assembly> Loaded = new System.Collections.Generic.Dictionary<string, Assembly>();
+
+        /// <summary>One load context per plug-in file in a process (several hosts, e.g. test classes, share it): the default
+        /// context hands what it resolves (the resource reader) to the first context that answers.</summary>
+        static Assembly Load(string path)
+        {
+            lock (Loaded)
+            {
+                if (!Loaded.TryGetValue(path, out var assembly))
+                    Loaded[path] = assembly = new PluginLoadContext(path).LoadFromAssemblyPath(path);
+                return assembly;
+            }
         }
 
         public IConnection Connect(string host, int port, string user, string password) =>
