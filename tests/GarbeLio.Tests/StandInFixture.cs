@@ -26,14 +26,19 @@ namespace GarbeLio.Tests
 
         public StandInFixture()
         {
-            int n = 100 + Interlocked.Increment(ref next) + Environment.ProcessId % 50 * 2;
-            A = $"127.0.{n}.1";
-            B = $"127.0.{n}.2";
             var settings = StandIn.LoadSettings(Path.Combine(AppContext.BaseDirectory, "standin.sample.json"));
-            settings.Arrays[0].Address = A;
-            settings.Arrays[1].Address = B;
             settings.TransferSeconds = 0.5;
-            StandIn = StandIn.Start(settings, line => Log.Lines.Enqueue(line));
+            // Other test runs (other worktrees) may hold an address at the same time: then the next one is taken.
+            for (int tries = 0; ; tries++)
+            {
+                int n = 100 + Interlocked.Increment(ref next);
+                A = $"127.{1 + Environment.ProcessId % 250}.{n}.1";
+                B = $"127.{1 + Environment.ProcessId % 250}.{n}.2";
+                settings.Arrays[0].Address = A;
+                settings.Arrays[1].Address = B;
+                try { StandIn = StandIn.Start(settings, line => Log.Lines.Enqueue(line)); break; }
+                catch (IOException) when (tries < 20) { }
+            }
             Host = new PluginHost(PluginPath, Log, new Version(12, 0));
         }
 
