@@ -54,15 +54,9 @@ namespace HostExample
             public PluginLoadContext(string pluginPath)
             {
                 resolver = new AssemblyDependencyResolver(System.IO.Path.GetFullPath(pluginPath));
-                // Names that the plug-in resolves through the default context (the reader of its resources) come from its folder too;
-                // with the plug-in loaded more than once (tests), the context whose code is asking answers.
-                Default.Resolving += (_, name) => name.Name == typeof(IStoragePlugin).Assembly.GetName().Name || Asking() is PluginLoadContext other && other != this ? null : Load(name);
+                // Names that the plug-in resolves through the default context (the reader of its resources) come from its folder too.
+                Default.Resolving += (_, name) => name.Name == typeof(IStoragePlugin).Assembly.GetName().Name ? null : Load(name);
             }
-
-            /// <summary>The load context of the innermost plug-in code on the calling stack, if any.</summary>
-            static AssemblyLoadContext Asking() =>
-                new System.Diagnostics.StackTrace().GetFrames().Select(f => f.GetMethod()?.DeclaringType?.Assembly)
-                    .Select(a => a == null ? null : GetLoadContext(a)).FirstOrDefault(c => c is PluginLoadContext);
 
             protected override Assembly Load(AssemblyName name)
             {
