@@ -76,14 +76,6 @@ namespace GarbeLio.Rest
         }
 
         /// <summary>
-        /// The options PureRest2XOptions adds for clients that manage API clients over SSH.
-        /// </summary>
-        public static PureRest2XOptions CreatePureRestClientOptions()
-        {
-            return new PureRest2XOptions();
-        }
-
-        /// <summary>
         /// The REST 2.x operations.
         /// </summary>
         public Rest2Api API { get { return _api; } }
