@@ -4,11 +4,10 @@ namespace GarbeLio.Rest
 {
     /// <summary>
     /// Eradicates a protection group snapshot on the offload target named by OffloadTargetName (sent
-    /// with DELETE). The eradicate flag is fixed in the URI; Eradicate is carried on the request but
-    /// not sent.
+    /// with DELETE).
     /// </summary>
     [DataContract]
-    [PureRequest(RelativeUri = "/pgroup/{0}?on={1}&eradicate=true")]
+    [PureRequest(RelativeUri = "/pgroup/{0}?on={1}&eradicate={2}")]
     public class EradicateProtectionGroupOffloadSnapshotRequestv1Dot14 : PureRequest
     {
         [PureRequestParam(Order = 0, ParameterName = "name")]
@@ -17,11 +16,12 @@ namespace GarbeLio.Rest
         [PureRequestParam(Order = 1, ParameterName = "on")]
         public string OffloadTargetName { get; set; }
 
+        [PureRequestParam(Order = 2, ParameterName = "eradicate")]
         public bool Eradicate { get; set; }
     }
 
     [DataContract]
-    [PureRequest(RelativeUri = "/pgroup/{0}?on={1}&eradicate=true")]
+    [PureRequest(RelativeUri = "/pgroup/{0}?on={1}&eradicate={2}")]
     public class EradicateProtectionGroupOffloadSnapshotRequestv1Dot15 : PureRequest
     {
         [PureRequestParam(Order = 0, ParameterName = "name")]
@@ -30,11 +30,12 @@ namespace GarbeLio.Rest
         [PureRequestParam(Order = 1, ParameterName = "on")]
         public string OffloadTargetName { get; set; }
 
+        [PureRequestParam(Order = 2, ParameterName = "eradicate")]
         public bool Eradicate { get; set; }
     }
 
     [DataContract]
-    [PureRequest(RelativeUri = "/pgroup/{0}?on={1}&eradicate=true")]
+    [PureRequest(RelativeUri = "/pgroup/{0}?on={1}&eradicate={2}")]
     public class EradicateProtectionGroupOffloadSnapshotRequestv1Dot16 : PureRequest
     {
         [PureRequestParam(Order = 0, ParameterName = "name")]
@@ -43,11 +44,12 @@ namespace GarbeLio.Rest
         [PureRequestParam(Order = 1, ParameterName = "on")]
         public string OffloadTargetName { get; set; }
 
+        [PureRequestParam(Order = 2, ParameterName = "eradicate")]
         public bool Eradicate { get; set; }
     }
 
     [DataContract]
-    [PureRequest(RelativeUri = "/pgroup/{0}?on={1}&eradicate=true")]
+    [PureRequest(RelativeUri = "/pgroup/{0}?on={1}&eradicate={2}")]
     public class EradicateProtectionGroupOffloadSnapshotRequestv1Dot17 : PureRequest
     {
         [PureRequestParam(Order = 0, ParameterName = "name")]
@@ -56,11 +58,12 @@ namespace GarbeLio.Rest
         [PureRequestParam(Order = 1, ParameterName = "on")]
         public string OffloadTargetName { get; set; }
 
+        [PureRequestParam(Order = 2, ParameterName = "eradicate")]
         public bool Eradicate { get; set; }
     }
 
     [DataContract]
-    [PureRequest(RelativeUri = "/pgroup/{0}?on={1}&eradicate=true")]
+    [PureRequest(RelativeUri = "/pgroup/{0}?on={1}&eradicate={2}")]
     public class EradicateProtectionGroupOffloadSnapshotRequestv1Dot18 : PureRequest
     {
         [PureRequestParam(Order = 0, ParameterName = "name")]
@@ -69,11 +72,12 @@ namespace GarbeLio.Rest
         [PureRequestParam(Order = 1, ParameterName = "on")]
         public string OffloadTargetName { get; set; }
 
+        [PureRequestParam(Order = 2, ParameterName = "eradicate")]
         public bool Eradicate { get; set; }
     }
 
     [DataContract]
-    [PureRequest(RelativeUri = "/pgroup/{0}?on={1}&eradicate=true")]
+    [PureRequest(RelativeUri = "/pgroup/{0}?on={1}&eradicate={2}")]
     public class EradicateProtectionGroupOffloadSnapshotRequestv1Dot19 : PureRequest
     {
         [PureRequestParam(Order = 0, ParameterName = "name")]
@@ -82,6 +86,7 @@ namespace GarbeLio.Rest
         [PureRequestParam(Order = 1, ParameterName = "on")]
         public string OffloadTargetName { get; set; }
 
+        [PureRequestParam(Order = 2, ParameterName = "eradicate")]
         public bool Eradicate { get; set; }
     }
 }

@@ -84,6 +84,27 @@ namespace GarbeLio.Tests
         }
 
         [Fact]
+        public void Rest2ErrorWithoutContextKeepsTheArrayMessage()
+        {
+            using var client = new PureClient(f.A, StandInFixture.User, StandInFixture.Password, new PureRestClientOptions { IgnoreCertificateError = true, NoOfRetries = 1 }, "2.4", null);
+            lock (f.World.Lock) f.World.Arrays.First(a => a.Address == f.A).Rest2Sessions.Clear();
+            var ex = Assert.Throws<ApiReturnedException>(() => client.API.Get_VolumeSnapshots());
+            Assert.Equal(System.Net.HttpStatusCode.Unauthorized, ex.HttpStatusCodeFromPurity);
+            Assert.Equal("Authentication failed: no valid x-auth-token.", ex.Details.Single().Message);
+            Assert.EndsWith("Message from Purity=Authentication failed: no valid x-auth-token.", ex.Message);
+        }
+
+        [Fact]
+        public void PluginDisposesItsClientQuietlyAfterTheArrayEndedTheSession()
+        {
+            var client = f.Client();
+            lock (f.World.Lock) f.World.Arrays.First(a => a.Address == f.A).Rest2Sessions.Clear();
+            int before = f.Log.Lines.Count;
+            client.Dispose();
+            Assert.DoesNotContain(f.Log.Lines.Skip(before), l => l.Contains("Failed to disconnect"));
+        }
+
+        [Fact]
         public void Rest2DatesAreEpochMilliseconds()
         {
             var snapshot = JsonConvert.DeserializeObject<VolumeSnapshot>("{\"name\":\"v.s\",\"created\":1700000000000}");

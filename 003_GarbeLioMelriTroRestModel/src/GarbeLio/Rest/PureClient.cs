@@ -180,6 +180,10 @@ namespace GarbeLio.Rest
             {
                 _api.Post_Logout(token);
             }
+            catch (ApiReturnedException e) when (e.HttpStatusCodeFromPurity == HttpStatusCode.Unauthorized)
+            {
+                // The array has already ended the session: nothing to log out of.
+            }
             finally
             {
                 _inSessionCall = false;

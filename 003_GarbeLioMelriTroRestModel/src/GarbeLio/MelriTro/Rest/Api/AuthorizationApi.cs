@@ -84,7 +84,7 @@ namespace GarbeLio.MelriTro.Rest.Api
             String httpHeaderAccept = Configuration.ApiClient.SelectHeaderAccept(httpHeaderAccepts);
             if (httpHeaderAccept != null)
                 headerParams.Add("Accept", httpHeaderAccept);
-            if (xAuthToken != null) headerParams.Add("x-auth-token", Configuration.ApiClient.ParameterToString(xAuthToken)); // header parameter
+            if (xAuthToken != null) headerParams["x-auth-token"] = Configuration.ApiClient.ParameterToString(xAuthToken); // header parameter
             if (xRequestID != null) headerParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID)); // header parameter
 
             // make the HTTP request

@@ -795,32 +795,8 @@ namespace GarbeLio.MelriTro.Rest.Api
         /// <summary>
         /// Sends GET /api/2.26/policies/quota/members and returns the PolicyMemberGetResponse.
         /// </summary>
-        internal ApiResponse<GarbeLio.MelriTro.Rest.Model.PolicyMemberGetResponse> Api226PoliciesQuotaMembersGetWithHttpInfo (string continuationToken, bool? destroyed, string filter, int? limit, List<string> memberIds, List<string> memberNames, List<string> memberTypes, List<string> policyIds, List<string> policyNames, int? offset, List<string> sort, bool? totalItemCount, string authorization = null, string xRequestID = null, string apiVersion = null)
+        internal ApiResponse<GarbeLio.MelriTro.Rest.Model.PolicyMemberGetResponse> Api226PoliciesQuotaMembersGetWithHttpInfo (string authorization = null, string xRequestID = null, string continuationToken = null, bool? destroyed = null, string filter = null, int? limit = null, List<string> memberIds = null, List<string> memberNames = null, List<string> memberTypes = null, List<string> policyIds = null, List<string> policyNames = null, int? offset = null, List<string> sort = null, bool? totalItemCount = null, string apiVersion = null)
         {
-            // verify the required parameter 'continuationToken' is set
-            if (continuationToken == null) throw new ApiMissingParameterException(400, "continuationToken", "PoliciesApi", "Api226PoliciesQuotaMembersGet");
-            // verify the required parameter 'destroyed' is set
-            if (destroyed == null) throw new ApiMissingParameterException(400, "destroyed", "PoliciesApi", "Api226PoliciesQuotaMembersGet");
-            // verify the required parameter 'filter' is set
-            if (filter == null) throw new ApiMissingParameterException(400, "filter", "PoliciesApi", "Api226PoliciesQuotaMembersGet");
-            // verify the required parameter 'limit' is set
-            if (limit == null) throw new ApiMissingParameterException(400, "limit", "PoliciesApi", "Api226PoliciesQuotaMembersGet");
-            // verify the required parameter 'memberIds' is set
-            if (memberIds == null) throw new ApiMissingParameterException(400, "memberIds", "PoliciesApi", "Api226PoliciesQuotaMembersGet");
-            // verify the required parameter 'memberNames' is set
-            if (memberNames == null) throw new ApiMissingParameterException(400, "memberNames", "PoliciesApi", "Api226PoliciesQuotaMembersGet");
-            // verify the required parameter 'memberTypes' is set
-            if (memberTypes == null) throw new ApiMissingParameterException(400, "memberTypes", "PoliciesApi", "Api226PoliciesQuotaMembersGet");
-            // verify the required parameter 'policyIds' is set
-            if (policyIds == null) throw new ApiMissingParameterException(400, "policyIds", "PoliciesApi", "Api226PoliciesQuotaMembersGet");
-            // verify the required parameter 'policyNames' is set
-            if (policyNames == null) throw new ApiMissingParameterException(400, "policyNames", "PoliciesApi", "Api226PoliciesQuotaMembersGet");
-            // verify the required parameter 'offset' is set
-            if (offset == null) throw new ApiMissingParameterException(400, "offset", "PoliciesApi", "Api226PoliciesQuotaMembersGet");
-            // verify the required parameter 'sort' is set
-            if (sort == null) throw new ApiMissingParameterException(400, "sort", "PoliciesApi", "Api226PoliciesQuotaMembersGet");
-            // verify the required parameter 'totalItemCount' is set
-            if (totalItemCount == null) throw new ApiMissingParameterException(400, "totalItemCount", "PoliciesApi", "Api226PoliciesQuotaMembersGet");
             var localVarPath = "/api/2.26/policies/quota/members";
             Dictionary<string, string> pathParams = new Dictionary<string, string>();
             var queryParams = new List<KeyValuePair<string, string>>();
@@ -1001,28 +977,8 @@ namespace GarbeLio.MelriTro.Rest.Api
         /// <summary>
         /// Sends GET /api/2.26/policies/quota/rules and returns the PolicyRuleQuotaGetResponse.
         /// </summary>
-        internal ApiResponse<GarbeLio.MelriTro.Rest.Model.PolicyRuleQuotaGetResponse> Api226PoliciesQuotaRulesGetWithHttpInfo (string continuationToken, bool? destroyed, string filter, int? limit, List<string> names, int? offset, List<string> policyIds, List<string> policyNames, List<string> sort, bool? totalItemCount, string authorization = null, string xRequestID = null, string apiVersion = null)
+        internal ApiResponse<GarbeLio.MelriTro.Rest.Model.PolicyRuleQuotaGetResponse> Api226PoliciesQuotaRulesGetWithHttpInfo (string authorization = null, string xRequestID = null, string continuationToken = null, bool? destroyed = null, string filter = null, int? limit = null, List<string> names = null, int? offset = null, List<string> policyIds = null, List<string> policyNames = null, List<string> sort = null, bool? totalItemCount = null, string apiVersion = null)
         {
-            // verify the required parameter 'continuationToken' is set
-            if (continuationToken == null) throw new ApiMissingParameterException(400, "continuationToken", "PoliciesApi", "Api226PoliciesQuotaRulesGet");
-            // verify the required parameter 'destroyed' is set
-            if (destroyed == null) throw new ApiMissingParameterException(400, "destroyed", "PoliciesApi", "Api226PoliciesQuotaRulesGet");
-            // verify the required parameter 'filter' is set
-            if (filter == null) throw new ApiMissingParameterException(400, "filter", "PoliciesApi", "Api226PoliciesQuotaRulesGet");
-            // verify the required parameter 'limit' is set
-            if (limit == null) throw new ApiMissingParameterException(400, "limit", "PoliciesApi", "Api226PoliciesQuotaRulesGet");
-            // verify the required parameter 'names' is set
-            if (names == null) throw new ApiMissingParameterException(400, "names", "PoliciesApi", "Api226PoliciesQuotaRulesGet");
-            // verify the required parameter 'offset' is set
-            if (offset == null) throw new ApiMissingParameterException(400, "offset", "PoliciesApi", "Api226PoliciesQuotaRulesGet");
-            // verify the required parameter 'policyIds' is set
-            if (policyIds == null) throw new ApiMissingParameterException(400, "policyIds", "PoliciesApi", "Api226PoliciesQuotaRulesGet");
-            // verify the required parameter 'policyNames' is set
-            if (policyNames == null) throw new ApiMissingParameterException(400, "policyNames", "PoliciesApi", "Api226PoliciesQuotaRulesGet");
-            // verify the required parameter 'sort' is set
-            if (sort == null) throw new ApiMissingParameterException(400, "sort", "PoliciesApi", "Api226PoliciesQuotaRulesGet");
-            // verify the required parameter 'totalItemCount' is set
-            if (totalItemCount == null) throw new ApiMissingParameterException(400, "totalItemCount", "PoliciesApi", "Api226PoliciesQuotaRulesGet");
             var localVarPath = "/api/2.26/policies/quota/rules";
             Dictionary<string, string> pathParams = new Dictionary<string, string>();
             var queryParams = new List<KeyValuePair<string, string>>();
@@ -1165,28 +1121,8 @@ namespace GarbeLio.MelriTro.Rest.Api
         /// <summary>
         /// Sends GET /api/2.26/policies/smb/client-rules and returns the PolicyRuleSmbClientGetResponse.
         /// </summary>
-        internal ApiResponse<GarbeLio.MelriTro.Rest.Model.PolicyRuleSmbClientGetResponse> Api226PoliciesSmbClientRulesGetWithHttpInfo (string continuationToken, bool? destroyed, string filter, int? limit, List<string> names, int? offset, List<string> policyIds, List<string> policyNames, List<string> sort, bool? totalItemCount, string authorization = null, string xRequestID = null, string apiVersion = null)
+        internal ApiResponse<GarbeLio.MelriTro.Rest.Model.PolicyRuleSmbClientGetResponse> Api226PoliciesSmbClientRulesGetWithHttpInfo (string authorization = null, string xRequestID = null, string continuationToken = null, bool? destroyed = null, string filter = null, int? limit = null, List<string> names = null, int? offset = null, List<string> policyIds = null, List<string> policyNames = null, List<string> sort = null, bool? totalItemCount = null, string apiVersion = null)
         {
-            // verify the required parameter 'continuationToken' is set
-            if (continuationToken == null) throw new ApiMissingParameterException(400, "continuationToken", "PoliciesApi", "Api226PoliciesSmbClientRulesGet");
-            // verify the required parameter 'destroyed' is set
-            if (destroyed == null) throw new ApiMissingParameterException(400, "destroyed", "PoliciesApi", "Api226PoliciesSmbClientRulesGet");
-            // verify the required parameter 'filter' is set
-            if (filter == null) throw new ApiMissingParameterException(400, "filter", "PoliciesApi", "Api226PoliciesSmbClientRulesGet");
-            // verify the required parameter 'limit' is set
-            if (limit == null) throw new ApiMissingParameterException(400, "limit", "PoliciesApi", "Api226PoliciesSmbClientRulesGet");
-            // verify the required parameter 'names' is set
-            if (names == null) throw new ApiMissingParameterException(400, "names", "PoliciesApi", "Api226PoliciesSmbClientRulesGet");
-            // verify the required parameter 'offset' is set
-            if (offset == null) throw new ApiMissingParameterException(400, "offset", "PoliciesApi", "Api226PoliciesSmbClientRulesGet");
-            // verify the required parameter 'policyIds' is set
-            if (policyIds == null) throw new ApiMissingParameterException(400, "policyIds", "PoliciesApi", "Api226PoliciesSmbClientRulesGet");
-            // verify the required parameter 'policyNames' is set
-            if (policyNames == null) throw new ApiMissingParameterException(400, "policyNames", "PoliciesApi", "Api226PoliciesSmbClientRulesGet");
-            // verify the required parameter 'sort' is set
-            if (sort == null) throw new ApiMissingParameterException(400, "sort", "PoliciesApi", "Api226PoliciesSmbClientRulesGet");
-            // verify the required parameter 'totalItemCount' is set
-            if (totalItemCount == null) throw new ApiMissingParameterException(400, "totalItemCount", "PoliciesApi", "Api226PoliciesSmbClientRulesGet");
             var localVarPath = "/api/2.26/policies/smb/client-rules";
             Dictionary<string, string> pathParams = new Dictionary<string, string>();
             var queryParams = new List<KeyValuePair<string, string>>();
@@ -1287,26 +1223,8 @@ namespace GarbeLio.MelriTro.Rest.Api
         /// <summary>
         /// Sends GET /api/2.26/policies/smb and returns the PolicySmbGetResponse.
         /// </summary>
-        internal ApiResponse<GarbeLio.MelriTro.Rest.Model.PolicySmbGetResponse> Api226PoliciesSmbGetWithHttpInfo (string continuationToken, bool? destroyed, string filter, List<string> ids, int? limit, List<string> names, int? offset, List<string> sort, bool? totalItemCount, string authorization = null, string xRequestID = null, string apiVersion = null)
+        internal ApiResponse<GarbeLio.MelriTro.Rest.Model.PolicySmbGetResponse> Api226PoliciesSmbGetWithHttpInfo (string authorization = null, string xRequestID = null, string continuationToken = null, bool? destroyed = null, string filter = null, List<string> ids = null, int? limit = null, List<string> names = null, int? offset = null, List<string> sort = null, bool? totalItemCount = null, string apiVersion = null)
         {
-            // verify the required parameter 'continuationToken' is set
-            if (continuationToken == null) throw new ApiMissingParameterException(400, "continuationToken", "PoliciesApi", "Api226PoliciesSmbGet");
-            // verify the required parameter 'destroyed' is set
-            if (destroyed == null) throw new ApiMissingParameterException(400, "destroyed", "PoliciesApi", "Api226PoliciesSmbGet");
-            // verify the required parameter 'filter' is set
-            if (filter == null) throw new ApiMissingParameterException(400, "filter", "PoliciesApi", "Api226PoliciesSmbGet");
-            // verify the required parameter 'ids' is set
-            if (ids == null) throw new ApiMissingParameterException(400, "ids", "PoliciesApi", "Api226PoliciesSmbGet");
-            // verify the required parameter 'limit' is set
-            if (limit == null) throw new ApiMissingParameterException(400, "limit", "PoliciesApi", "Api226PoliciesSmbGet");
-            // verify the required parameter 'names' is set
-            if (names == null) throw new ApiMissingParameterException(400, "names", "PoliciesApi", "Api226PoliciesSmbGet");
-            // verify the required parameter 'offset' is set
-            if (offset == null) throw new ApiMissingParameterException(400, "offset", "PoliciesApi", "Api226PoliciesSmbGet");
-            // verify the required parameter 'sort' is set
-            if (sort == null) throw new ApiMissingParameterException(400, "sort", "PoliciesApi", "Api226PoliciesSmbGet");
-            // verify the required parameter 'totalItemCount' is set
-            if (totalItemCount == null) throw new ApiMissingParameterException(400, "totalItemCount", "PoliciesApi", "Api226PoliciesSmbGet");
             var localVarPath = "/api/2.26/policies/smb";
             Dictionary<string, string> pathParams = new Dictionary<string, string>();
             var queryParams = new List<KeyValuePair<string, string>>();
@@ -1371,32 +1289,8 @@ namespace GarbeLio.MelriTro.Rest.Api
         /// <summary>
         /// Sends GET /api/2.26/policies/smb/members and returns the PolicyMemberExportGetResponse.
         /// </summary>
-        internal ApiResponse<GarbeLio.MelriTro.Rest.Model.PolicyMemberExportGetResponse> Api226PoliciesSmbMembersGetWithHttpInfo (string continuationToken, bool? destroyed, string filter, int? limit, List<string> memberIds, List<string> memberNames, List<string> memberTypes, List<string> policyIds, List<string> policyNames, int? offset, List<string> sort, bool? totalItemCount, string authorization = null, string xRequestID = null, string apiVersion = null)
+        internal ApiResponse<GarbeLio.MelriTro.Rest.Model.PolicyMemberExportGetResponse> Api226PoliciesSmbMembersGetWithHttpInfo (string authorization = null, string xRequestID = null, string continuationToken = null, bool? destroyed = null, string filter = null, int? limit = null, List<string> memberIds = null, List<string> memberNames = null, List<string> memberTypes = null, List<string> policyIds = null, List<string> policyNames = null, int? offset = null, List<string> sort = null, bool? totalItemCount = null, string apiVersion = null)
         {
-            // verify the required parameter 'continuationToken' is set
-            if (continuationToken == null) throw new ApiMissingParameterException(400, "continuationToken", "PoliciesApi", "Api226PoliciesSmbMembersGet");
-            // verify the required parameter 'destroyed' is set
-            if (destroyed == null) throw new ApiMissingParameterException(400, "destroyed", "PoliciesApi", "Api226PoliciesSmbMembersGet");
-            // verify the required parameter 'filter' is set
-            if (filter == null) throw new ApiMissingParameterException(400, "filter", "PoliciesApi", "Api226PoliciesSmbMembersGet");
-            // verify the required parameter 'limit' is set
-            if (limit == null) throw new ApiMissingParameterException(400, "limit", "PoliciesApi", "Api226PoliciesSmbMembersGet");
-            // verify the required parameter 'memberIds' is set
-            if (memberIds == null) throw new ApiMissingParameterException(400, "memberIds", "PoliciesApi", "Api226PoliciesSmbMembersGet");
-            // verify the required parameter 'memberNames' is set
-            if (memberNames == null) throw new ApiMissingParameterException(400, "memberNames", "PoliciesApi", "Api226PoliciesSmbMembersGet");
-            // verify the required parameter 'memberTypes' is set
-            if (memberTypes == null) throw new ApiMissingParameterException(400, "memberTypes", "PoliciesApi", "Api226PoliciesSmbMembersGet");
-            // verify the required parameter 'policyIds' is set
-            if (policyIds == null) throw new ApiMissingParameterException(400, "policyIds", "PoliciesApi", "Api226PoliciesSmbMembersGet");
-            // verify the required parameter 'policyNames' is set
-            if (policyNames == null) throw new ApiMissingParameterException(400, "policyNames", "PoliciesApi", "Api226PoliciesSmbMembersGet");
-            // verify the required parameter 'offset' is set
-            if (offset == null) throw new ApiMissingParameterException(400, "offset", "PoliciesApi", "Api226PoliciesSmbMembersGet");
-            // verify the required parameter 'sort' is set
-            if (sort == null) throw new ApiMissingParameterException(400, "sort", "PoliciesApi", "Api226PoliciesSmbMembersGet");
-            // verify the required parameter 'totalItemCount' is set
-            if (totalItemCount == null) throw new ApiMissingParameterException(400, "totalItemCount", "PoliciesApi", "Api226PoliciesSmbMembersGet");
             var localVarPath = "/api/2.26/policies/smb/members";
             Dictionary<string, string> pathParams = new Dictionary<string, string>();
             var queryParams = new List<KeyValuePair<string, string>>();
@@ -1574,26 +1468,8 @@ namespace GarbeLio.MelriTro.Rest.Api
         /// <summary>
         /// Sends GET /api/2.26/policies/snapshot and returns the PolicyGetResponse.
         /// </summary>
-        internal ApiResponse<GarbeLio.MelriTro.Rest.Model.PolicyGetResponse> Api226PoliciesSnapshotGetWithHttpInfo (string continuationToken, bool? destroyed, string filter, List<string> ids, int? limit, List<string> names, int? offset, List<string> sort, bool? totalItemCount, string authorization = null, string xRequestID = null, string apiVersion = null)
+        internal ApiResponse<GarbeLio.MelriTro.Rest.Model.PolicyGetResponse> Api226PoliciesSnapshotGetWithHttpInfo (string authorization = null, string xRequestID = null, string continuationToken = null, bool? destroyed = null, string filter = null, List<string> ids = null, int? limit = null, List<string> names = null, int? offset = null, List<string> sort = null, bool? totalItemCount = null, string apiVersion = null)
         {
-            // verify the required parameter 'continuationToken' is set
-            if (continuationToken == null) throw new ApiMissingParameterException(400, "continuationToken", "PoliciesApi", "Api226PoliciesSnapshotGet");
-            // verify the required parameter 'destroyed' is set
-            if (destroyed == null) throw new ApiMissingParameterException(400, "destroyed", "PoliciesApi", "Api226PoliciesSnapshotGet");
-            // verify the required parameter 'filter' is set
-            if (filter == null) throw new ApiMissingParameterException(400, "filter", "PoliciesApi", "Api226PoliciesSnapshotGet");
-            // verify the required parameter 'ids' is set
-            if (ids == null) throw new ApiMissingParameterException(400, "ids", "PoliciesApi", "Api226PoliciesSnapshotGet");
-            // verify the required parameter 'limit' is set
-            if (limit == null) throw new ApiMissingParameterException(400, "limit", "PoliciesApi", "Api226PoliciesSnapshotGet");
-            // verify the required parameter 'names' is set
-            if (names == null) throw new ApiMissingParameterException(400, "names", "PoliciesApi", "Api226PoliciesSnapshotGet");
-            // verify the required parameter 'offset' is set
-            if (offset == null) throw new ApiMissingParameterException(400, "offset", "PoliciesApi", "Api226PoliciesSnapshotGet");
-            // verify the required parameter 'sort' is set
-            if (sort == null) throw new ApiMissingParameterException(400, "sort", "PoliciesApi", "Api226PoliciesSnapshotGet");
-            // verify the required parameter 'totalItemCount' is set
-            if (totalItemCount == null) throw new ApiMissingParameterException(400, "totalItemCount", "PoliciesApi", "Api226PoliciesSnapshotGet");
             var localVarPath = "/api/2.26/policies/snapshot";
             Dictionary<string, string> pathParams = new Dictionary<string, string>();
             var queryParams = new List<KeyValuePair<string, string>>();
@@ -1658,32 +1534,8 @@ namespace GarbeLio.MelriTro.Rest.Api
         /// <summary>
         /// Sends GET /api/2.26/policies/snapshot/members and returns the PolicyMemberGetResponse.
         /// </summary>
-        internal ApiResponse<GarbeLio.MelriTro.Rest.Model.PolicyMemberGetResponse> Api226PoliciesSnapshotMembersGetWithHttpInfo (string continuationToken, bool? destroyed, string filter, int? limit, List<string> memberIds, List<string> memberNames, List<string> memberTypes, List<string> policyIds, List<string> policyNames, int? offset, List<string> sort, bool? totalItemCount, string authorization = null, string xRequestID = null, string apiVersion = null)
+        internal ApiResponse<GarbeLio.MelriTro.Rest.Model.PolicyMemberGetResponse> Api226PoliciesSnapshotMembersGetWithHttpInfo (string authorization = null, string xRequestID = null, string continuationToken = null, bool? destroyed = null, string filter = null, int? limit = null, List<string> memberIds = null, List<string> memberNames = null, List<string> memberTypes = null, List<string> policyIds = null, List<string> policyNames = null, int? offset = null, List<string> sort = null, bool? totalItemCount = null, string apiVersion = null)
         {
-            // verify the required parameter 'continuationToken' is set
-            if (continuationToken == null) throw new ApiMissingParameterException(400, "continuationToken", "PoliciesApi", "Api226PoliciesSnapshotMembersGet");
-            // verify the required parameter 'destroyed' is set
-            if (destroyed == null) throw new ApiMissingParameterException(400, "destroyed", "PoliciesApi", "Api226PoliciesSnapshotMembersGet");
-            // verify the required parameter 'filter' is set
-            if (filter == null) throw new ApiMissingParameterException(400, "filter", "PoliciesApi", "Api226PoliciesSnapshotMembersGet");
-            // verify the required parameter 'limit' is set
-            if (limit == null) throw new ApiMissingParameterException(400, "limit", "PoliciesApi", "Api226PoliciesSnapshotMembersGet");
-            // verify the required parameter 'memberIds' is set
-            if (memberIds == null) throw new ApiMissingParameterException(400, "memberIds", "PoliciesApi", "Api226PoliciesSnapshotMembersGet");
-            // verify the required parameter 'memberNames' is set
-            if (memberNames == null) throw new ApiMissingParameterException(400, "memberNames", "PoliciesApi", "Api226PoliciesSnapshotMembersGet");
-            // verify the required parameter 'memberTypes' is set
-            if (memberTypes == null) throw new ApiMissingParameterException(400, "memberTypes", "PoliciesApi", "Api226PoliciesSnapshotMembersGet");
-            // verify the required parameter 'policyIds' is set
-            if (policyIds == null) throw new ApiMissingParameterException(400, "policyIds", "PoliciesApi", "Api226PoliciesSnapshotMembersGet");
-            // verify the required parameter 'policyNames' is set
-            if (policyNames == null) throw new ApiMissingParameterException(400, "policyNames", "PoliciesApi", "Api226PoliciesSnapshotMembersGet");
-            // verify the required parameter 'offset' is set
-            if (offset == null) throw new ApiMissingParameterException(400, "offset", "PoliciesApi", "Api226PoliciesSnapshotMembersGet");
-            // verify the required parameter 'sort' is set
-            if (sort == null) throw new ApiMissingParameterException(400, "sort", "PoliciesApi", "Api226PoliciesSnapshotMembersGet");
-            // verify the required parameter 'totalItemCount' is set
-            if (totalItemCount == null) throw new ApiMissingParameterException(400, "totalItemCount", "PoliciesApi", "Api226PoliciesSnapshotMembersGet");
             var localVarPath = "/api/2.26/policies/snapshot/members";
             Dictionary<string, string> pathParams = new Dictionary<string, string>();
             var queryParams = new List<KeyValuePair<string, string>>();
@@ -1862,28 +1714,8 @@ namespace GarbeLio.MelriTro.Rest.Api
         /// <summary>
         /// Sends GET /api/2.26/policies/snapshot/rules and returns the PolicyRuleSnapshotGetResponse.
         /// </summary>
-        internal ApiResponse<GarbeLio.MelriTro.Rest.Model.PolicyRuleSnapshotGetResponse> Api226PoliciesSnapshotRulesGetWithHttpInfo (string continuationToken, bool? destroyed, string filter, int? limit, List<string> names, int? offset, List<string> policyIds, List<string> policyNames, List<string> sort, bool? totalItemCount, string authorization = null, string xRequestID = null, string apiVersion = null)
+        internal ApiResponse<GarbeLio.MelriTro.Rest.Model.PolicyRuleSnapshotGetResponse> Api226PoliciesSnapshotRulesGetWithHttpInfo (string authorization = null, string xRequestID = null, string continuationToken = null, bool? destroyed = null, string filter = null, int? limit = null, List<string> names = null, int? offset = null, List<string> policyIds = null, List<string> policyNames = null, List<string> sort = null, bool? totalItemCount = null, string apiVersion = null)
         {
-            // verify the required parameter 'continuationToken' is set
-            if (continuationToken == null) throw new ApiMissingParameterException(400, "continuationToken", "PoliciesApi", "Api226PoliciesSnapshotRulesGet");
-            // verify the required parameter 'destroyed' is set
-            if (destroyed == null) throw new ApiMissingParameterException(400, "destroyed", "PoliciesApi", "Api226PoliciesSnapshotRulesGet");
-            // verify the required parameter 'filter' is set
-            if (filter == null) throw new ApiMissingParameterException(400, "filter", "PoliciesApi", "Api226PoliciesSnapshotRulesGet");
-            // verify the required parameter 'limit' is set
-            if (limit == null) throw new ApiMissingParameterException(400, "limit", "PoliciesApi", "Api226PoliciesSnapshotRulesGet");
-            // verify the required parameter 'names' is set
-            if (names == null) throw new ApiMissingParameterException(400, "names", "PoliciesApi", "Api226PoliciesSnapshotRulesGet");
-            // verify the required parameter 'offset' is set
-            if (offset == null) throw new ApiMissingParameterException(400, "offset", "PoliciesApi", "Api226PoliciesSnapshotRulesGet");
-            // verify the required parameter 'policyIds' is set
-            if (policyIds == null) throw new ApiMissingParameterException(400, "policyIds", "PoliciesApi", "Api226PoliciesSnapshotRulesGet");
-            // verify the required parameter 'policyNames' is set
-            if (policyNames == null) throw new ApiMissingParameterException(400, "policyNames", "PoliciesApi", "Api226PoliciesSnapshotRulesGet");
-            // verify the required parameter 'sort' is set
-            if (sort == null) throw new ApiMissingParameterException(400, "sort", "PoliciesApi", "Api226PoliciesSnapshotRulesGet");
-            // verify the required parameter 'totalItemCount' is set
-            if (totalItemCount == null) throw new ApiMissingParameterException(400, "totalItemCount", "PoliciesApi", "Api226PoliciesSnapshotRulesGet");
             var localVarPath = "/api/2.26/policies/snapshot/rules";
             Dictionary<string, string> pathParams = new Dictionary<string, string>();
             var queryParams = new List<KeyValuePair<string, string>>();

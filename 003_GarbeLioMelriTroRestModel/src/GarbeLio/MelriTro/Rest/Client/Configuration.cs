@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Net;
 using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 using RestSharp;
 using GarbeLio.Rest;
 using GarbeLio.Rest.Exceptions;
@@ -94,9 +95,10 @@ namespace GarbeLio.MelriTro.Rest.Client
                 return null;
             try
             {
-                var errors = JsonConvert.DeserializeObject<ApiErrorResponse>(content);
-                if (errors?.Errors != null)
-                    return errors.Errors.Cast<IErrorDetail>().ToList();
+                // Items are read by hand: an item may carry a message and no context (the 401 answer).
+                var errors = JObject.Parse(content)["errors"] as JArray;
+                if (errors != null)
+                    return errors.Select(e => (IErrorDetail)new ApiErrorMessageResponse((string)e["context"], (string)e["message"])).ToList();
             }
             catch (JsonException) { /* Try the OAuth error format. */ }
             try
