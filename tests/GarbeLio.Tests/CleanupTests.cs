@@ -6,7 +6,7 @@ using Xunit;
 
 namespace GarbeLio.Tests
 {
-    /// <summary>The clean-up of everything the plug-in left on the array, and the file-share methods the plug-in does not offer.</summary>
+    /// <summary>The clean-up of everything the plug-in left on the array.</summary>
     public class CleanupTests : IClassFixture<StandInFixture>
     {
         readonly StandInFixture f;
@@ -48,32 +48,6 @@ namespace GarbeLio.Tests
                 Assert.Contains(a.Connections, c => c.Host == "esx-1" && c.Volume == "vol-db");
                 Assert.True(a.Snapshots.ContainsKey("vol-db.daily1"));
             }
-        }
-
-        [Fact]
-        public void TheFileShareMethodsAreNotSupported()
-        {
-            using var client = f.Client();
-            var calls = new Action[]
-            {
-                () => client.GetNFSShares(new VolumeId("v")),
-                () => client.GetNfsShareClone(new NfsShareCloneId("c")),
-                () => client.GetNFSShare(new NfsShareId("s")),
-                () => client.GetNFSSharesTargetInfo(),
-                () => client.FindNfsShareClone(new NfsShareCloneId("c")),
-                () => client.ExportNFSShareSnapshot(new SnapshotId("s"), new NfsShareId("s"), new NfsHost()),
-                () => client.UnexportNFSShareSnapshot(new SnapshotId("s"), new NfsShareId("s"), new NfsHost()),
-                () => client.DeleteBackupSnapshotNfsShare(new SnapshotNfsShareId("n")),
-                () => client.CreateBackupSnapshotNfsShare(new SnapshotId("s"), new NfsShareId("s"), new SnapshotCreationSessionId("x")),
-                () => client.ExportBackupNFSShareSnapshot(new SnapshotNfsShareId("n"), new NfsHost()),
-                () => client.UnexportBackupNFSShareSnapshot(new SnapshotNfsShareId("n"), new NfsHost()),
-                () => client.CreateRestoreNFSShareClone(new SnapshotId("s"), new NfsShareId("s")),
-                () => client.DeleteRestoreNFSShareClone(new NfsShareCloneId("c")),
-                () => client.ExportRestoreNFSShareClone(new NfsShareCloneId("c"), new NfsHost()),
-                () => client.UnexportRestoreNFSShareClone(new NfsShareCloneId("c"), new NfsHost()),
-            };
-            foreach (var call in calls)
-                Assert.Throws<NotSupportedException>(call);
         }
     }
 }

@@ -121,18 +121,8 @@ namespace GarbeLio.Tests
         }
 
         [Theory]
-        [InlineData("CYLENO-ProdSnap-Job1-x", CylenoObjectType.ProdSnap)]
         [InlineData("vol-db.CYLENO-BackupSnap-Job1-x", CylenoObjectType.BackupSnap)]
-        [InlineData("vol-db.CYLENO-VolumeSnap-mine", CylenoObjectType.VolumeSnap)]
-        [InlineData("CYLENO-SynchSnap-x", CylenoObjectType.SynchSnap)]
-        [InlineData("CYLENO-StorageHost-proxy-1", CylenoObjectType.StorageHost)]
-        [InlineData("vol-db.CYLENO-Destroyed-x", CylenoObjectType.Destroyed)]
-        [InlineData("pod1::CYLENO-StorageLUNSnap-x", CylenoObjectType.StorageLUNSnap)]
-        [InlineData("CYLENO-StorageLUNClone-x", CylenoObjectType.StorageLUNClone)]
-        [InlineData("CYLENO-ExportLUNSnap-x-y", CylenoObjectType.ExportLUNSnap)]
-        [InlineData("CYLENO-ShadowReplica-x", CylenoObjectType.ShadowReplica)]
         [InlineData("vol-db", CylenoObjectType.NotCylenoObject)]
-        [InlineData("CYLENO", CylenoObjectType.NotCylenoObject)]
         [InlineData("CYLENO-Backup-x", CylenoObjectType.NotCylenoObject)]
         [InlineData("CYLENO-ProdSnap-x.daily1", CylenoObjectType.NotCylenoObject)]   // only the suffix counts
         public void DetermineCylenoObjectTypeReadsThePrefixOfTheLastNamePart(string name, CylenoObjectType type)

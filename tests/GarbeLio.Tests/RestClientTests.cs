@@ -60,7 +60,9 @@ namespace GarbeLio.Tests
             var rest1 = Assert.Throws<PureRestException>(() => PureRestClient.Create(StandInFixture.User, "wrong", $"https://{f.A}:443/", "1.19",
                 new PureRestClientOptions { IgnoreCertificateError = true }, null));
             Assert.Equal(PureRestErrorCode.InvalidCredentials, rest1.ErrorCode);
-            Assert.ThrowsAny<Exception>(() => new PureClient(f.A, StandInFixture.User, "wrong", new PureRestClientOptions { IgnoreCertificateError = true }, "2.4", null));
+            // REST 2.x gets its API token as REST 1.x does, so the REST 1.x refusal is what it throws.
+            var rest2 = Assert.Throws<PureRestException>(() => new PureClient(f.A, StandInFixture.User, "wrong", new PureRestClientOptions { IgnoreCertificateError = true }, "2.4", null));
+            Assert.Equal(PureRestErrorCode.InvalidCredentials, rest2.ErrorCode);
         }
 
         [Fact]

@@ -87,10 +87,20 @@ namespace GarbeLio.Tests
         {
             using var client = f.Client();
             var snapshot = s.NewSnapshot();
+            var proxy = s.NewIScsiHost();
+            client.ExportLUNSnapshot(snapshot, s.Lun(), proxy);
+            var connector = s.VolumeByName(ConnectorName(snapshot));
             var unknownFc = new FibreChannelHost("fc-unknown", new FibreChannelAdapter("21:00:00:24:FF:99:99:99"));
+            string[] hosts;
+            lock (f.World.Lock) hosts = s.A.Hosts.Keys.ToArray();
 
             client.UnexportLUNSnapshot(snapshot, s.Lun(), s.NewIScsiHost());
             client.UnexportLUNSnapshot(snapshot, s.Lun(), unknownFc);
+
+            lock (f.World.Lock) Assert.Equal(hosts, s.A.Hosts.Keys);
+            Assert.Same(connector, s.VolumeByName(connector.Name));
+            Assert.False(connector.Destroyed);
+            Assert.Equal(connector.Name, Assert.Single(s.Connections(s.HostWithIqn(proxy.Iqn).Name)).Volume);
         }
 
         [Fact]
