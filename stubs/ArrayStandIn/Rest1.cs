@@ -89,9 +89,9 @@ namespace ArrayStandIn
             if (s.Length == 1)
                 return O("array_name", a.Name, "id", a.Id, "version", a.Version, "revision", a.Revision);
             if (s.Length == 2 && s[1] == "connection")
-                return r.List(a.ArrayConnections.Select(n => a.World.Arrays.First(x => Cmp.Equals(x.Name, n))).Select(o => (JsonNode)O(
-                    "id", o.Id, "array_name", o.Name, "version", o.Version, "connected", true, "status", "connected",
-                    "management_address", o.Address, "replication_address", new[] { o.Address }, "type", r.Minor >= 16 ? (object)"async-replication" : new[] { "async-replication" }, "throttled", false)));
+                return r.List(a.ArrayConnections.Select(c => (o: a.World.Arrays.First(x => Cmp.Equals(x.Name, c.Key)), status: c.Value)).Select(c => (JsonNode)O(
+                    "id", c.o.Id, "array_name", c.o.Name, "version", c.o.Version, "connected", c.status == "connected", "status", c.status,
+                    "management_address", c.o.Address, "replication_address", new[] { c.o.Address }, "type", r.Minor >= 16 ? (object)"async-replication" : new[] { "async-replication" }, "throttled", false)));
             throw new ArrayError(404, "Not found.", "array");
         }
 
@@ -115,10 +115,9 @@ namespace ArrayStandIn
 
         static int TimeRemaining(ArrayState a, DateTime? destroyedAt) => destroyedAt.HasValue ? Math.Max(0, 86400 - (int)(a.Now - destroyedAt.Value).TotalSeconds) : 0;
 
-        static JsonNode VolJson(ArrayState a, Volume v, bool qos = false) => O(
+        static JsonNode VolJson(ArrayState a, Volume v) => O(
             "name", v.Name, "serial", v.Serial, "size", v.Size, "source", v.Source, "created", v.Created,
-            "time_remaining", v.Destroyed ? (object)TimeRemaining(a, v.DestroyedAt) : null,
-            "bandwidth_limit", qos ? v.BandwidthLimit : null, "iops_limit", qos ? v.IopsLimit : null);
+            "time_remaining", v.Destroyed ? (object)TimeRemaining(a, v.DestroyedAt) : null);
 
         static JsonNode SnapJson(ArrayState a, Snapshot s) => O(
             "name", s.Name, "serial", s.Serial, "size", s.Size, "source", s.Source, "created", s.Created,
@@ -154,7 +153,7 @@ namespace ArrayStandIn
                         return r.List(t.Snapshots.Values.Where(x => !x.Destroyed).OrderBy(x => x.Created).Select(x => OffloadSnapJson(a, t, x)));
                     }
                     if (r.Flag("snap")) return r.List(Snaps(a, r).Select(x => SnapJson(a, x)));
-                    return r.List(a.Volumes.Values.Where(v => r.Flag("pending") || !v.Destroyed).OrderBy(v => v.Created).Select(v => VolJson(a, v, r.Flag("qos"))));
+                    return r.List(a.Volumes.Values.Where(v => r.Flag("pending") || !v.Destroyed).OrderBy(v => v.Created).Select(v => VolJson(a, v)));
                 }
                 if (r.Method == "POST" && Bool(r.Body, "snap") == true)
                 {
@@ -188,36 +187,14 @@ namespace ArrayStandIn
                                 throw new ArrayError(400, "Snapshot does not exist.", name);
                             return r.List(Snaps(a, r).Where(x => Cmp.Equals(x.Source, name)).Select(x => SnapJson(a, x)));
                         }
-                        return VolJson(a, a.GetVolume(name), r.Flag("qos"));
+                        return VolJson(a, a.GetVolume(name));
                     case "POST":
-                    {
-                        var src = Str(r.Body, "source");
-                        Volume v = src != null ? a.CopyVolume(name, src, Bool(r.Body, "overwrite") == true)
-                            : a.CreateVolume(name, ParseSize(Str(r.Body, "size") ?? throw new ArrayError(400, "size or source arguments is required.", name)));
-                        if (Long(r.Body, "bandwidth_limit") is long bw) v.BandwidthLimit = bw;
-                        if (Long(r.Body, "iops_limit") is long iops) v.IopsLimit = iops;
-                        return VolJson(a, v);
-                    }
+                        return VolJson(a, a.CopyVolume(name, Str(r.Body, "source") ?? throw new ArrayError(400, "source arguments is required.", name), Bool(r.Body, "overwrite") == true));
                     case "PUT":
                     {
                         var action = Str(r.Body, "action");
                         if (action == "recover") { a.Recover(name); return a.Volumes.TryGetValue(name, out var rv) ? VolJson(a, rv) : SnapJson(a, a.Snapshots[name]); }
-                        var newName = Str(r.Body, "name");
-                        var container = Str(r.Body, "container");
-                        if (container != null)
-                        {
-                            var bare = name.Contains("::") ? name.Substring(name.IndexOf("::", StringComparison.Ordinal) + 2) : name;
-                            newName = container.Length == 0 ? bare : container + "::" + (newName ?? bare);
-                            if (container.Length > 0 && !a.Pods.ContainsKey(container)) throw new ArrayError(400, "Container does not exist.", container);
-                        }
-                        if (newName != null) { a.Rename(name, newName); name = newName; }
-                        if (Str(r.Body, "size") is string size)
-                        {
-                            var v = a.GetVolume(name, false);
-                            var ns = ParseSize(size);
-                            if (ns < v.Size && Bool(r.Body, "truncate") != true) throw new ArrayError(400, "Implicit truncation not permitted.", name);
-                            v.Size = ns;
-                        }
+                        if (Str(r.Body, "name") is string newName) { a.Rename(name, newName); name = newName; }
                         return a.Volumes.TryGetValue(name, out var uv) ? VolJson(a, uv) : SnapJson(a, a.GetSnapshot(name));
                     }
                     case "DELETE":
@@ -259,7 +236,6 @@ namespace ArrayStandIn
             {
                 switch (r.Method)
                 {
-                    case "GET": return HostJson(a.GetHost(s[1]));
                     case "POST": return HostJson(a.CreateHost(s[1], List(r.Body, "iqnlist"), List(r.Body, "wwnlist"), List(r.Body, "nqnlist")));
                     case "DELETE": a.DeleteHost(s[1]); return O("name", s[1]);
                 }
@@ -284,17 +260,6 @@ namespace ArrayStandIn
             var s = r.Seg;
             if (s.Length == 1 && r.Method == "GET")
                 return r.List(a.HostGroups.Values.Select(g => (JsonNode)O("name", g.Name, "hosts", a.Hosts.Values.Where(h => Cmp.Equals(h.HostGroup, g.Name)).Select(h => h.Name).ToList())));
-            if (s.Length == 2 && r.Method == "DELETE") { a.DeleteHostGroup(s[1]); return O("name", s[1]); }
-            if (s.Length == 3 && s[2] == "volume" && r.Method == "GET")
-            {
-                var g = a.GetHostGroup(s[1]);
-                return r.List(a.Connections.Where(c => Cmp.Equals(c.HostGroup, g.Name)).Select(c => (JsonNode)O("name", g.Name, "vol", c.Volume, "lun", c.Lun)));
-            }
-            if (s.Length == 4 && s[2] == "volume" && r.Method == "POST")
-            {
-                var c = a.ConnectHostGroup(s[1], s[3], Long(r.Body, "lun"));
-                return O("name", c.HostGroup, "vol", c.Volume, "lun", c.Lun);
-            }
             if (s.Length == 4 && s[2] == "volume" && r.Method == "DELETE")
             {
                 var c = a.DisconnectHostGroup(s[1], s[3]);
@@ -305,64 +270,14 @@ namespace ArrayStandIn
 
         // ---------- protection groups ----------
 
-        static JsonNode PGroupJson(ArrayState a, PGroup g) => O(
+        static JsonNode PGroupJson(PGroup g) => O(
             "name", g.Name, "source", g.Source, "hosts", g.Hosts, "hgroups", g.HostGroups, "volumes", g.Volumes,
-            "targets", new JsonArray(g.Targets.Select(t => (JsonNode)O("name", t, "allowed", true)).ToArray()),
-            "time_remaining", g.Destroyed ? (object)TimeRemaining(a, g.DestroyedAt) : null);
+            "targets", new JsonArray(g.Targets.Select(t => (JsonNode)O("name", t, "allowed", true)).ToArray()));
 
         static JsonNode PGroupRoutes(ArrayState a, Req r)
         {
-            var s = r.Seg;
-            if (s.Length == 1 && r.Method == "GET")
-            {
-                if (r.Q("on") != null) { a.GetOffload(r.Q("on")); return r.List(new JsonNode[0]); }
-                return r.List(a.PGroups.Values.Where(g => r.Flag("pending") || !g.Destroyed).Select(g => PGroupJson(a, g)));
-            }
-            if (s.Length == 1 && r.Method == "POST" && Bool(r.Body, "snap") == true)
-            {
-                var made = a.CreatePGroupSnapshots(List(r.Body, "source") ?? throw new ArrayError(400, "source arguments is required.", null),
-                    Str(r.Body, "suffix"), Bool(r.Body, "replicate") == true || Bool(r.Body, "replicate_now") == true);
-                return new JsonArray(made.Select(p => (JsonNode)O("name", p.Name, "source", p.Source, "created", p.Created)).ToArray());
-            }
-            if (s.Length == 2)
-            {
-                var name = s[1];
-                switch (r.Method)
-                {
-                    case "GET":
-                        if (r.Flag("snap") && r.Flag("transfer"))
-                        {
-                            var g = a.PGroups.TryGetValue(name, out var pg) ? pg.Name : name;
-                            return r.List(a.PGroupSnapshots.Values.Where(p => Cmp.Equals(p.Source, g) || Cmp.Equals(p.Name, name)).OrderBy(p => p.Created).Select(p => (JsonNode)O(
-                                "name", p.Name, "source", p.Source, "created", p.Created,
-                                "started", p.Received?.Started ?? p.Created, "completed", p.Received == null ? p.Created : p.Received.Completed(a.Now),
-                                "progress", p.Received == null ? 1.0 : p.Received.Progress(a.Now),
-                                "data_transferred", p.Received?.Transferred(a.Now) ?? 0L, "physical_bytes_written", p.Received?.Transferred(a.Now) ?? 0L)));
-                        }
-                        if (r.Flag("snap"))
-                            return r.List(a.PGroupSnapshots.Values.Where(p => (Cmp.Equals(p.Source, name) || Cmp.Equals(p.Name, name)) && (r.Flag("pending") || !p.Destroyed))
-                                .Select(p => (JsonNode)O("name", p.Name, "source", p.Source, "created", p.Created)));
-                        return PGroupJson(a, a.GetPGroup(name));
-                    case "PUT":
-                        if (Str(r.Body, "name") is string newName) { a.RenamePGroup(name, newName); return O("name", newName); }
-                        if (Str(r.Body, "action") == "recover")
-                        {
-                            var g = a.GetPGroup(name);
-                            if (!g.Destroyed) throw new ArrayError(400, "Protection group is not destroyed.", name);
-                            g.Destroyed = false; g.DestroyedAt = null;
-                            return PGroupJson(a, g);
-                        }
-                        break;
-                    case "DELETE":
-                        if (r.Q("on") != null)
-                        {
-                            a.GetOffload(r.Q("on"));
-                            throw new ArrayError(400, "Protection group snapshot does not exist.", name);
-                        }
-                        a.DestroyPGroup(name, r.Flag("eradicate"));
-                        return O("name", name);
-                }
-            }
+            // Its own groups, and those of connected arrays that target it.
+            if (r.Seg.Length == 1 && r.Method == "GET") return r.List(a.PGroups.Values.Concat(a.ReplicatedPGroups()).Select(PGroupJson));
             throw new ArrayError(404, "Not found.", "pgroup");
         }
     }

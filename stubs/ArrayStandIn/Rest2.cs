@@ -25,7 +25,7 @@ namespace ArrayStandIn
                 return O("items", new JsonArray(O("username", u.Name)));
             }
 
-            var auth = r.Header("x-auth-token") ?? BearerOf(r.Header("Authorization"));
+            var auth = r.Header("x-auth-token");
             if (auth == null || !a.Rest2Sessions.ContainsKey(auth)) throw new ArrayError(401, "Authentication failed: no valid x-auth-token.", null);
 
             switch (path)
@@ -35,17 +35,11 @@ namespace ArrayStandIn
                     return null;
                 case "volume-snapshots": return VolumeSnapshots(a, r);
                 case "volume-snapshots/transfer" when r.Method == "GET":
-                    return r.Page(a.Snapshots.Values.Where(s => s.Received != null || s.Restored != null).Where(s => NameFilter(r, s.Name))
-                        .Where(s => r.Flag("destroyed") == s.Destroyed || r.Q("destroyed") == null).OrderBy(s => s.Created)
+                    return r.Page(a.Snapshots.Values.Where(s => s.Received != null || s.Restored != null).Where(s => NameFilter(r, s.Name)).OrderBy(s => s.Created)
                         .Select(s => TransferJson(a, s.Serial, s.Name, s.Destroyed, s.Received ?? s.Restored)));
                 case "volume-snapshots/tags/batch" when r.Method == "PUT": return PutTags(a, r, true);
                 case "volumes/tags/batch" when r.Method == "PUT": return PutTags(a, r, false);
-                case "volume-snapshots/tags" when r.Method == "GET": return GetTags(a, r, true);
-                case "volumes/tags" when r.Method == "GET": return GetTags(a, r, false);
-                case "volumes" when r.Method == "GET":
-                    return r.Page(a.Volumes.Values.Where(v => NameFilter(r, v.Name)).Where(v => r.Q("destroyed") == null || r.Flag("destroyed") == v.Destroyed)
-                        .OrderBy(v => v.Created).Select(v => (JsonNode)O("id", v.Serial, "name", v.Name, "serial", v.Serial, "provisioned", v.Size,
-                            "created", Ms(v.Created), "destroyed", v.Destroyed, "source", v.Source == null ? null : O("name", v.Source))));
+                case "volume-snapshots/tags" when r.Method == "GET": return GetSnapshotTags(a, r);
                 case "remote-volume-snapshots": return RemoteVolumeSnapshots(a, r);
                 case "remote-volume-snapshots/transfer" when r.Method == "GET":
                     return r.Page(Remotes(a, r).Where(x => x.Transfer != null).Select(x => TransferJson(a, x.Id, x.Name, x.Destroyed, x.Transfer)));
@@ -55,8 +49,6 @@ namespace ArrayStandIn
             }
             throw new ArrayError(404, "Not found.", "/" + path);
         }
-
-        static string BearerOf(string h) => h != null && h.StartsWith("Bearer ", StringComparison.OrdinalIgnoreCase) ? h.Substring(7).Trim() : null;
 
         static bool NameFilter(Req r, string name) => r.Csv("names") is List<string> n ? n.Contains(name, Cmp) : true;
 
@@ -83,26 +75,14 @@ namespace ArrayStandIn
         {
             switch (r.Method)
             {
-                case "GET":
-                    return r.Page(a.Snapshots.Values.Where(s => NameFilter(r, s.Name))
-                        .Where(s => r.Csv("source_names") is List<string> src ? src.Contains(s.Source, Cmp) : true)
-                        .Where(s => r.Q("destroyed") == null ? true : r.Flag("destroyed") == s.Destroyed)
-                        .OrderBy(s => s.Created).Select(s => SnapJson(a, s)));
                 case "PATCH":
                 {
                     var snaps = Named(a, r);
-                    var destroyed = Bool(r.Body, "destroyed");
-                    var newName = Str(r.Body, "name");
                     bool? replication = r.Q("replication_snapshot") == null ? (bool?)null : r.Flag("replication_snapshot");
-                    foreach (var s in snaps)
+                    foreach (var s in snaps.Where(s => Bool(r.Body, "destroyed") == true && !s.Destroyed))
                     {
-                        if (destroyed == true && !s.Destroyed)
-                        {
-                            ArrayState.CheckReplicationFlag(a.InUseByReplication(s), replication, s.Name);
-                            a.Destroy(s.Name, false);
-                        }
-                        else if (destroyed == false && s.Destroyed) a.Recover(s.Name);
-                        if (newName != null) a.Rename(s.Name, newName);
+                        ArrayState.CheckReplicationFlag(a.InUseByReplication(s), replication, s.Name);
+                        a.Destroy(s.Name, false);
                     }
                     return O("items", new JsonArray(snaps.Select(s => SnapJson(a, s)).ToArray()));
                 }
@@ -130,13 +110,11 @@ namespace ArrayStandIn
             return O("items", new JsonArray(made.Select(t => TagJson(a, t)).ToArray()));
         }
 
-        static JsonNode GetTags(ArrayState a, Req r, bool onSnapshot)
+        static JsonNode GetSnapshotTags(ArrayState a, Req r)
         {
             var ns = r.Csv("namespaces");
-            var res = r.Csv("resource_names");
-            return r.Page(a.Tags.Where(t => t.OnSnapshot == onSnapshot)
+            return r.Page(a.Tags.Where(t => t.OnSnapshot)
                 .Where(t => ns == null || ns.Contains(t.Namespace))
-                .Where(t => res == null || res.Contains(t.Resource, Cmp))
                 .Where(t => r.Q("resource_destroyed") == null || r.Flag("resource_destroyed") == a.IsResourceDestroyed(t))
                 .Select(t => TagJson(a, t)));
         }
@@ -151,7 +129,7 @@ namespace ArrayStandIn
             public bool Destroyed;
             public DateTime? DestroyedAt;
             public Transfer Transfer;
-            public Action<bool?> Destroy, Recover, Eradicate;
+            public Action<bool?> Destroy, Eradicate;
         }
 
         /// <summary>This array's snapshots held elsewhere: on its offload targets, and replicated copies on connected arrays.</summary>
@@ -169,11 +147,10 @@ namespace ArrayStandIn
                         Id = ArrayState.HashId(t.Name + s.Name), Name = s.Name, Source = s.Source, On = t.Name, Size = s.Size, Created = s.Created,
                         Destroyed = s.Destroyed, DestroyedAt = s.DestroyedAt, Transfer = s.Sent,
                         Destroy = rep => { if (s.Destroyed) return; ArrayState.CheckReplicationFlag(ArrayState.InUseByReplication(t, s, a.Now), rep, s.Name); s.Destroyed = true; s.DestroyedAt = a.Now; },
-                        Recover = _ => { s.Destroyed = false; s.DestroyedAt = null; },
                         Eradicate = _ => { if (!s.Destroyed) throw new ArrayError(400, "Snapshot is not destroyed.", s.Name); a.CheckSafeMode(s.Name); t.Snapshots.Remove(s.Name); }
                     });
             }
-            foreach (var other in a.World.Arrays.Where(x => a.ArrayConnections.Contains(x.Name, Cmp) && (on == null || on.Contains(x.Name, Cmp))))
+            foreach (var other in a.World.Arrays.Where(x => a.ArrayConnections.ContainsKey(x.Name) && (on == null || on.Contains(x.Name, Cmp))))
             {
                 foreach (var s in other.Snapshots.Values.Where(x => x.Received != null && x.Name.StartsWith(prefix, StringComparison.OrdinalIgnoreCase)))
                     list.Add(new Remote
@@ -181,7 +158,6 @@ namespace ArrayStandIn
                         Id = s.Serial, Name = s.Name, Source = s.Source, On = other.Name, Size = s.Size, Created = s.Created,
                         Destroyed = s.Destroyed, DestroyedAt = s.DestroyedAt, Transfer = s.Received,
                         Destroy = rep => { if (s.Destroyed) return; ArrayState.CheckReplicationFlag(other.InUseByReplication(s), rep, s.Name); other.Destroy(s.Name, false); },
-                        Recover = _ => other.Recover(s.Name),
                         Eradicate = _ => other.Eradicate(s.Name)
                     });
             }
@@ -203,7 +179,7 @@ namespace ArrayStandIn
                     // As on the array, a name asked for that is not there is an error, not an empty list.
                     foreach (var n in r.Csv("names") ?? new List<string>())
                         if (!found.Any(x => Cmp.Equals(x.Name, n))) throw new ArrayError(400, "Snapshot does not exist.", n);
-                    return r.Page(found.Where(x => r.Q("destroyed") == null || r.Flag("destroyed") == x.Destroyed).Select(x => RemoteJson(a, x)));
+                    return r.Page(found.Select(x => RemoteJson(a, x)));
                 }
                 case "POST":
                 {
@@ -223,12 +199,7 @@ namespace ArrayStandIn
                     var chosen = names.Select(n => all.FirstOrDefault(x => Cmp.Equals(x.Name, n)) ?? throw new ArrayError(400, "Snapshot does not exist.", n)).ToList();
                     bool? replication = r.Q("replication_snapshot") == null ? (bool?)null : r.Flag("replication_snapshot");
                     if (r.Method == "DELETE") { foreach (var x in chosen) x.Eradicate(replication); return null; }
-                    var destroyed = Bool(r.Body, "destroyed");
-                    foreach (var x in chosen)
-                    {
-                        if (destroyed == true) x.Destroy(replication);
-                        else if (destroyed == false && x.Destroyed) x.Recover(replication);
-                    }
+                    foreach (var x in chosen.Where(x => Bool(r.Body, "destroyed") == true)) x.Destroy(replication);
                     var after = Remotes(a, r).ToList();
                     return O("items", new JsonArray(chosen.Select(x => RemoteJson(a, after.FirstOrDefault(y => y.Name == x.Name) ?? x)).ToArray()));
                 }

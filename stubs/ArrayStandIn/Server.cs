@@ -39,6 +39,8 @@ namespace ArrayStandIn
         public bool SafeMode;
         public List<UserSettings> Users = new List<UserSettings>();
         public List<string> OffloadTargets = new List<string>(), Connections = new List<string>();
+        /// <summary>The status of a connection that is not "connected" (for instance "disconnected"): array name to status.</summary>
+        public Dictionary<string, string> ConnectionStatus = new Dictionary<string, string>();
         public List<VolumeSettings> Volumes = new List<VolumeSettings>();
         public List<HostSettings> Hosts = new List<HostSettings>();
         public List<string> HostGroups = new List<string>();
@@ -191,7 +193,7 @@ namespace ArrayStandIn
                     a.Ports.Add(($"CT{ct}.FC0", null, null, $"52:4A:93:{index:X2}:{ct:X2}:00:00:0{ct}"));
                 }
                 a.OffloadTargets.AddRange(c.OffloadTargets);
-                a.ArrayConnections.AddRange(c.Connections);
+                foreach (var n in c.Connections) a.ArrayConnections[n] = c.ConnectionStatus.GetValueOrDefault(n, "connected");
                 foreach (var p in c.Pods) a.Pods[p.Name] = new Pod { Name = p.Name, PromotionStatus = p.PromotionStatus, RequestedPromotionState = p.PromotionStatus };
                 foreach (var v in c.Volumes)
                 {
@@ -211,12 +213,12 @@ namespace ArrayStandIn
                     a.PGroups[g.Name] = new PGroup { Name = g.Name, Volumes = g.Volumes.ToList(), Hosts = g.Hosts.ToList(), HostGroups = g.HostGroups.ToList(), Targets = g.Targets.ToList() };
                 w.Arrays.Add(a);
             }
-            // array connections go both ways
+            // array connections go both ways, with the same status
             foreach (var a in w.Arrays)
-                foreach (var n in a.ArrayConnections.ToList())
+                foreach (var (n, status) in a.ArrayConnections.ToList())
                 {
                     var b = w.Arrays.FirstOrDefault(x => string.Equals(x.Name, n, StringComparison.OrdinalIgnoreCase)) ?? throw new InvalidOperationException("unknown array in connections: " + n);
-                    if (!b.ArrayConnections.Contains(a.Name, StringComparer.OrdinalIgnoreCase)) b.ArrayConnections.Add(a.Name);
+                    b.ArrayConnections.TryAdd(a.Name, status);
                 }
             return w;
         }

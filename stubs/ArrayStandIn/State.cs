@@ -35,7 +35,6 @@ namespace ArrayStandIn
         public DateTime Created;
         public bool Destroyed;
         public DateTime? DestroyedAt;
-        public long? BandwidthLimit, IopsLimit;
     }
 
     public class Snapshot
@@ -69,11 +68,9 @@ namespace ArrayStandIn
     {
         public string Name, Source;
         public List<string> Hosts = new List<string>(), HostGroups = new List<string>(), Volumes = new List<string>(), Targets = new List<string>();
-        public bool Destroyed;
-        public DateTime? DestroyedAt;
     }
 
-    public class PGroupSnapshot { public string Name, Source; public DateTime Created; public bool Destroyed; public DateTime? DestroyedAt; public Transfer Received; }
+    public class PGroupSnapshot { public string Name, Source; public DateTime Created; public bool Destroyed; public Transfer Received; }
 
     public class Tag { public string Resource, Namespace, Key, Value; public bool OnSnapshot, Copyable = true; }
 
@@ -118,7 +115,8 @@ namespace ArrayStandIn
         public Dictionary<string, PGroupSnapshot> PGroupSnapshots = new Dictionary<string, PGroupSnapshot>(StringComparer.OrdinalIgnoreCase);
         public List<Tag> Tags = new List<Tag>();
         public List<string> OffloadTargets = new List<string>();
-        public List<string> ArrayConnections = new List<string>();
+        /// <summary>The connected arrays and the status of each connection ("connected" unless set otherwise).</summary>
+        public Dictionary<string, string> ArrayConnections = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
 
         public DateTime Now => DateTime.UtcNow;
 
@@ -159,7 +157,7 @@ namespace ArrayStandIn
         public ArrayState GetConnectedArray(string name)
         {
             var a = World.Arrays.FirstOrDefault(x => string.Equals(x.Name, name, StringComparison.OrdinalIgnoreCase));
-            if (a == null || !ArrayConnections.Contains(a.Name, StringComparer.OrdinalIgnoreCase))
+            if (a == null || !ArrayConnections.ContainsKey(a.Name))
                 throw new ArrayError(400, "Array connection does not exist.", name);
             return a;
         }
@@ -441,16 +439,6 @@ namespace ArrayStandIn
             return c;
         }
 
-        public void DeleteHostGroup(string name)
-        {
-            var g = GetHostGroup(name);
-            if (Hosts.Values.Any(h => string.Equals(h.HostGroup, g.Name, StringComparison.OrdinalIgnoreCase)))
-                throw new ArrayError(400, "Cannot delete host group with hosts.", name);
-            if (Connections.Any(c => string.Equals(c.HostGroup, g.Name, StringComparison.OrdinalIgnoreCase)))
-                throw new ArrayError(400, "Cannot delete host group with existing connections.", name);
-            HostGroups.Remove(name);
-        }
-
         // ---------- tags ----------
 
         public List<Tag> PutTags(bool onSnapshot, IList<string> resources, IEnumerable<Tag> tags)
@@ -610,53 +598,12 @@ namespace ArrayStandIn
             return made;
         }
 
-        /// <summary>Destroys or eradicates a protection group or a protection group snapshot (with its volume snapshots).</summary>
-        public void DestroyPGroup(string name, bool eradicate)
-        {
-            if (PGroupSnapshots.TryGetValue(name, out var ps))
-            {
-                if (eradicate)
-                {
-                    if (!ps.Destroyed) throw new ArrayError(400, "Protection group snapshot is not destroyed.", name);
-                    CheckSafeMode(name);
-                    PGroupSnapshots.Remove(name);
-                    foreach (var s in Snapshots.Values.Where(s => s.PgroupSnapshot == ps.Name).ToList()) Snapshots.Remove(s.Name);
-                    return;
-                }
-                if (ps.Destroyed) throw new ArrayError(400, "Protection group snapshot has been destroyed.", name);
-                ps.Destroyed = true; ps.DestroyedAt = Now;
-                foreach (var s in Snapshots.Values.Where(s => s.PgroupSnapshot == ps.Name)) { s.Destroyed = true; s.DestroyedAt = Now; }
-                return;
-            }
-            var g = GetPGroup(name);
-            if (eradicate)
-            {
-                if (!g.Destroyed) throw new ArrayError(400, "Protection group is not destroyed.", name);
-                CheckSafeMode(name);
-                PGroups.Remove(name);
-                return;
-            }
-            if (g.Destroyed) throw new ArrayError(400, "Protection group has been destroyed.", name);
-            g.Destroyed = true; g.DestroyedAt = Now;
-        }
-
-        public void RenamePGroup(string name, string newName)
-        {
-            if (string.IsNullOrEmpty(newName)) throw new ArrayError(400, "Invalid name.", newName);
-            if (PGroups.ContainsKey(newName) || PGroupSnapshots.ContainsKey(newName)) throw new ArrayError(400, "Protection group name already in use.", newName);
-            if (PGroupSnapshots.TryGetValue(name, out var ps))
-            {
-                PGroupSnapshots.Remove(name); ps.Name = newName; PGroupSnapshots[newName] = ps;
-                foreach (var s in Snapshots.Values.Where(s => s.PgroupSnapshot == name).ToList())
-                {
-                    var vol = s.Name.Substring(name.Length + 1);
-                    Snapshots.Remove(s.Name); s.Name = newName + "." + vol; s.PgroupSnapshot = newName; Snapshots[s.Name] = s;
-                }
-                return;
-            }
-            var g = GetPGroup(name);
-            PGroups.Remove(name); g.Name = newName; PGroups[newName] = g;
-        }
+        /// <summary>The protection groups of connected arrays that target this array, as this array shows them:
+        /// "sourceArray:group", its source sourceArray and its volumes "sourceArray:vol".</summary>
+        public IEnumerable<PGroup> ReplicatedPGroups() =>
+            World.Arrays.Where(o => ArrayConnections.ContainsKey(o.Name)).SelectMany(o => o.PGroups.Values
+                .Where(g => g.Targets.Contains(Name, StringComparer.OrdinalIgnoreCase))
+                .Select(g => new PGroup { Name = o.Name + ":" + g.Name, Source = o.Name, Volumes = g.Volumes.Select(v => o.Name + ":" + v).ToList(), Targets = g.Targets.ToList() }));
     }
 
     /// <summary>All stand-in arrays and offload targets; one lock guards all of them.</summary>

@@ -72,8 +72,8 @@ namespace GarbeLio.Tests
             {
                 a.PGroups["pg-web"] = new PGroup { Name = "pg-web", Volumes = { "vol-web" }, Targets = { "array-b" } };
                 a.CreatePGroupSnapshots(new[] { "pg-web" }, null, true);
-                // ... and a replicated protection group that array-b sees (the stand-in lists no source groups on targets).
-                Array("array-b").PGroups["array-a:pg-logs"] = new PGroup { Name = "array-a:pg-logs", Source = "array-a", Volumes = { "array-a:vol-logs" }, Targets = { "array-b" } };
+                // ... and a protection group of vol-logs that targets array-b, which array-b shows as "array-a:pg-logs".
+                a.PGroups["pg-logs"] = new PGroup { Name = "pg-logs", Volumes = { "vol-logs" }, Targets = { "array-b" } };
             }
 
             using var client = f.Client(f.B);

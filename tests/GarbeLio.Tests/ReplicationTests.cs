@@ -170,6 +170,21 @@ namespace GarbeLio.Tests
         }
 
         [Fact]
+        public void DetectSkipsATargetWhoseConnectionIsNotConnected()
+        {
+            lock (f.World.Lock) A.ArrayConnections["array-b"] = "disconnected";
+            try
+            {
+                Assert.Empty(Feature.CreateDetector(f.Connect(f.A)).Detect(new[] { Volume("vol-db") }));
+                Assert.Contains(f.Log.Lines, l => l.StartsWith("[warning]") && l.Contains("Connection status: disconnected"));
+            }
+            finally
+            {
+                lock (f.World.Lock) A.ArrayConnections["array-b"] = "connected";
+            }
+        }
+
+        [Fact]
         public void InitializeReplicationSessionSendsANewSnapshotOfTheVolumeInsteadOfABackupSnapshot()
         {
             var session = new SnapshotCreationSessionId(Guid.NewGuid().ToString());

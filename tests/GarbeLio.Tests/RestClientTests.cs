@@ -69,7 +69,9 @@ namespace GarbeLio.Tests
             using var client = Rest2();
             var array = f.World.Arrays.First(a => a.Address == f.A);
             lock (f.World.Lock) array.Rest2Sessions.Clear();
-            Assert.Contains(client.API.Get_VolumeSnapshots().Data.Items, s => s.Name == "vol-db.daily1");
+            var tagged = client.API.Put_VolumeSnapshotsTagsBatch(new System.Collections.Generic.List<Tag> { new Tag(null, "k", "CYLENO_PLUGIN", null, "v") },
+                resourceNames: new System.Collections.Generic.List<string> { "vol-db.daily1" });
+            Assert.Contains(tagged.Data.Items, t => t.Resource.Name == "vol-db.daily1");
             Assert.Single(array.Rest2Sessions);
         }
 
