@@ -17,13 +17,15 @@ namespace ArrayStandIn
         public ArrayError(int status, string message, string context = null) : base(message) { Status = status; Context = context; }
     }
 
-    /// <summary>A transfer (replication to another array, send to or restore from an offload target) that runs for a fixed time.</summary>
+    /// <summary>A transfer (replication to another array, send to or restore from an offload target) that runs for a fixed time;
+    /// a held one (World.HoldTransfers) stays at its start until World.ReleaseTransfers.</summary>
     public class Transfer
     {
         public DateTime Started;
         public long DurationMs;
         public long Bytes;
-        public double Progress(DateTime now) => DurationMs <= 0 ? 1.0 : Math.Min(1.0, (now - Started).TotalMilliseconds / DurationMs);
+        public bool Held;
+        public double Progress(DateTime now) => Held ? 0.0 : DurationMs <= 0 ? 1.0 : Math.Min(1.0, (now - Started).TotalMilliseconds / DurationMs);
         public DateTime? Completed(DateTime now) => Progress(now) >= 1.0 ? Started.AddMilliseconds(DurationMs) : (DateTime?)null;
         public long Transferred(DateTime now) => (long)(Bytes * Progress(now));
     }
@@ -666,8 +668,24 @@ namespace ArrayStandIn
         public List<ArrayState> Arrays = new List<ArrayState>();
         public Dictionary<string, OffloadTarget> Offloads = new Dictionary<string, OffloadTarget>(StringComparer.OrdinalIgnoreCase);
         public long TransferMs = 3000;
+        /// <summary>Set by a test: new transfers are held at their start until ReleaseTransfers.</summary>
+        public bool HoldTransfers;
+        readonly List<Transfer> held = new List<Transfer>();
         public Action<string> Log = Console.WriteLine;
 
-        public Transfer NewTransfer(long bytes) => new Transfer { Started = DateTime.UtcNow, DurationMs = TransferMs, Bytes = bytes };
+        public Transfer NewTransfer(long bytes)
+        {
+            var t = new Transfer { Started = DateTime.UtcNow, DurationMs = TransferMs, Bytes = bytes, Held = HoldTransfers };
+            if (t.Held) held.Add(t);
+            return t;
+        }
+
+        /// <summary>Holds no more new transfers; the held ones run their time from now.</summary>
+        public void ReleaseTransfers()
+        {
+            HoldTransfers = false;
+            foreach (var t in held) { t.Held = false; t.Started = DateTime.UtcNow; }
+            held.Clear();
+        }
     }
 }

@@ -27,7 +27,7 @@ namespace HostExample
             }
             if (rest.Count < 4)
             {
-                Console.Error.WriteLine("usage: HostExample [--plugin DLL] [--target HOST[:PORT]] [--job NAME] [--session ID] [--volumes ID,ID] HOST[:PORT] USER PASSWORD OPERATION [ARG...]");
+                Console.Error.WriteLine("usage: HostExample [--plugin DLL] [--target HOST[:PORT][,USER,PASSWORD]] [--job NAME] [--session ID] [--volumes ID,ID] HOST[:PORT] USER PASSWORD OPERATION [ARG...]");
                 return 2;
             }
             try
@@ -47,11 +47,12 @@ namespace HostExample
         /// <summary>Runs OPERATION: "info", "images", an IStorageClient method, or "archiving.X.Method" / "replication.X.Method".</summary>
         public static object Run(PluginHost host, IDictionary<string, string> options, string endpoint, string user, string password, string operation, string[] args)
         {
-            IConnection Connect(string hostAndPort)
+            IConnection Connect(string array) // HOST[:PORT][,USER,PASSWORD]: the source's user and password when left out
             {
-                var parts = hostAndPort.Split(':');
+                var given = array.Split(',', 3);
+                var parts = given[0].Split(':');
                 var port = parts.Length > 1 ? int.Parse(parts[1]) : host.Plugin.Info.DefaultPluginPort;
-                return host.Connect(parts[0], port, user, password);
+                return host.Connect(parts[0], port, given.Length == 3 ? given[1] : user, given.Length == 3 ? given[2] : password);
             }
             var connection = Connect(endpoint);
             var session = new SnapshotCreationSessionId(options["--session"]);

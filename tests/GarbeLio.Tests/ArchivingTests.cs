@@ -115,10 +115,12 @@ namespace GarbeLio.Tests
         public void GetArchivingSessionStateFollowsTheTransfer()
         {
             var vol = OffloadedVolume("arch-state");
+            lock (f.World.Lock) f.World.HoldTransfers = true;
             var (client, _, session) = Archive(vol);
             using (client)
             {
                 Assert.Equal(SessionState.InProgress, client.GetArchivingSessionState(session));
+                lock (f.World.Lock) f.World.ReleaseTransfers();
                 Assert.Equal(SessionState.Success, Poll(() => client.GetArchivingSessionState(session), SessionState.Success));
 
                 // A session whose snapshot is gone on the array and on the offload target.
@@ -199,8 +201,10 @@ namespace GarbeLio.Tests
             var archived = Archived(OffloadedVolume("arch-unstate"));
             using (var client = Feature.CreateUnarchivingClient(f.Connect()))
             {
+                lock (f.World.Lock) f.World.HoldTransfers = true;
                 var session = client.ConvertToSnapshot(new ArchiveId("restore"), new[] { archived });
                 Assert.Equal(SessionState.Running, client.GetUnarchivingSessionState(session));
+                lock (f.World.Lock) f.World.ReleaseTransfers();
                 Assert.Equal(SessionState.Completed, Poll(() => client.GetUnarchivingSessionState(session), SessionState.Completed));
             }
         }

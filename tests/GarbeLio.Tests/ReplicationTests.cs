@@ -100,10 +100,12 @@ namespace GarbeLio.Tests
         [Fact]
         public void GetReplicationSessionStateFollowsTheTransfer()
         {
+            lock (f.World.Lock) f.World.HoldTransfers = true;
             var (client, _, session) = Replicate();
             using (client)
             {
                 Assert.Equal(SessionState.InProgress, client.GetReplicationSessionState(session));
+                lock (f.World.Lock) f.World.ReleaseTransfers();
                 Assert.Equal(SessionState.Completed, Poll(() => client.GetReplicationSessionState(session), SessionState.Completed));
             }
         }
