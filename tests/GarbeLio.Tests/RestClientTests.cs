@@ -92,7 +92,7 @@ namespace GarbeLio.Tests
         {
             using var client = new PureClient(f.A, StandInFixture.User, StandInFixture.Password, new PureRestClientOptions { IgnoreCertificateError = true, NoOfRetries = 1 }, "2.4", null);
             lock (f.World.Lock) f.World.Arrays.First(a => a.Address == f.A).Rest2Sessions.Clear();
-            var ex = Assert.Throws<ApiReturnedException>(() => client.API.Get_VolumeSnapshots());
+            var ex = Assert.Throws<ApiReturnedException>(() => client.API.Get_VolumeSnapshotsTransfer());
             Assert.Equal(System.Net.HttpStatusCode.Unauthorized, ex.HttpStatusCodeFromPurity);
             Assert.Equal("Authentication failed: no valid x-auth-token.", ex.Details.Single().Message);
             Assert.EndsWith("Message from Purity=Authentication failed: no valid x-auth-token.", ex.Message);
