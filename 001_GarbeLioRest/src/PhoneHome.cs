@@ -284,7 +284,10 @@ namespace GarbeLio.Rest
             {
                 foreach (var message in messages)
                 {
-                    MessageQueue.Enqueue(message.convertToLogMessage());
+                    if (MessageQueue.Count < PHConfig.maxQueueLength)
+                    {
+                        MessageQueue.Enqueue(message.convertToLogMessage());
+                    }
                 }
 
                 // The signal fires once the queue holds at least batchSize messages. Otherwise the

@@ -172,8 +172,6 @@ namespace GarbeLio.Rest
             {
                 foreach (var message in messages)
                 {
-                    // The cap applies only on requeue after a failed send; LogPhoneHomeMessages
-                    // adds to the queue without checking it.
                     if (MessageQueue.Count < PHConfig.maxQueueLength)
                     {
                         MessageQueue.Enqueue(message);
@@ -250,7 +248,10 @@ namespace GarbeLio.Rest
             {
                 foreach (var message in messages)
                 {
-                    MessageQueue.Enqueue(message.convertToPhoneHomeMessage());
+                    if (MessageQueue.Count < PHConfig.maxQueueLength)
+                    {
+                        MessageQueue.Enqueue(message.convertToPhoneHomeMessage());
+                    }
                 }
                 // The batch size only decides whether to wake the thread early; the thread always
                 // sends the whole queue.
