@@ -257,6 +257,7 @@ namespace GarbeLio.Rest
         /// Sampling time in ms since the UNIX epoch
         /// </summary>
         [DataMember(Name = "time")]
+        [JsonConverter(typeof(EpochMillisecondsConverter))]
         public DateTime Time
         { get; set; }
 
