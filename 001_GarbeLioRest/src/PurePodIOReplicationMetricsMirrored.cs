@@ -23,6 +23,7 @@ namespace GarbeLio.Rest
         /// </summary>
         /// <value>The time when the sample performance data was taken. Measured in milliseconds since the UNIX epoch.</value>
         [DataMember(Name = "time")]
+        [JsonConverter(typeof(EpochMillisecondsConverter))]
         public System.DateTime Time { get; set; }
 
         /// <summary>
