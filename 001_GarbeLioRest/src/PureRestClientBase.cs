@@ -61,7 +61,7 @@ namespace GarbeLio.Rest
         internal RequestResult SendWithRetryAndErrorHandling(String verb,
             String uri, PureRequest request)
         {
-            return SendWithRetryAndErrorHandling(verb, uri, request, Options.NoOfRetries, true);
+            return SendWithRetryAndErrorHandling(verb, uri, request, Options.NoOfRetries + 1, true);
         }
 
         internal RequestResult SendWithRetryAndErrorHandling(String verb,
@@ -341,7 +341,7 @@ namespace GarbeLio.Rest
                 string verb = "GET";
                 GetApiVersionsRequest req = new GetApiVersionsRequest();
                 string uri = req.GetUri(this.HttpEndpoint);
-                RequestResult result = SendWithRetryAndErrorHandling(verb, uri, req, Options.NoOfRetries,
+                RequestResult result = SendWithRetryAndErrorHandling(verb, uri, req, Options.NoOfRetries + 1,
                     convertToPureException: false);
                 ArraySupportedApis = ReadObject<ApiVersions>(result.WebResponseBody, logger);
             }

@@ -145,7 +145,7 @@ namespace GarbeLio.Rest
 
         internal RequestResult SendWithRetryAndErrorHandling(string verb, string uri, PureRequest request)
         {
-            return SendWithRetryAndErrorHandling(verb, uri, request, Options.NoOfRetries);
+            return SendWithRetryAndErrorHandling(verb, uri, request, Options.NoOfRetries + 1);
         }
 
         internal RequestResult SendWithRetryAndErrorHandling(string verb, string uri, PureRequest request, int maxAttempts, bool convertToPureException = true)
@@ -400,7 +400,7 @@ namespace GarbeLio.Rest
                 var verb = "GET";
                 GetApiVersionsRequest restApiVersionRequest = new GetApiVersionsRequest();
                 string uri = restApiVersionRequest.GetUri(HttpEndpoint);
-                RequestResult requestResult = SendWithRetryAndErrorHandling(verb, uri, restApiVersionRequest, Options.NoOfRetries, false);
+                RequestResult requestResult = SendWithRetryAndErrorHandling(verb, uri, restApiVersionRequest, Options.NoOfRetries + 1, false);
                 ArraySupportedApis = ReadObject<ApiVersions>(requestResult.WebResponseBody, Logger);
             }
             catch (WebException web)

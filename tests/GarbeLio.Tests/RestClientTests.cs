@@ -55,6 +55,14 @@ namespace GarbeLio.Tests
         }
 
         [Fact]
+        public void Rest1WithNoRetriesSendsEachRequestOnce()
+        {
+            using var client = PureRestClient.Create(StandInFixture.User, StandInFixture.Password, $"https://{f.A}:443/", "1.19",
+                new PureRestClientOptions { IgnoreCertificateError = true, NoOfRetries = 0 }, null);
+            Assert.Contains(client.Volumes.List(), v => v.Name == "vol-db");
+        }
+
+        [Fact]
         public void WrongPasswordIsRefusedByBothClients()
         {
             var rest1 = Assert.Throws<PureRestException>(() => PureRestClient.Create(StandInFixture.User, "wrong", $"https://{f.A}:443/", "1.19",
@@ -90,7 +98,7 @@ namespace GarbeLio.Tests
         [Fact]
         public void Rest2ErrorWithoutContextKeepsTheArrayMessage()
         {
-            using var client = new PureClient(f.A, StandInFixture.User, StandInFixture.Password, new PureRestClientOptions { IgnoreCertificateError = true, NoOfRetries = 1 }, "2.4", null);
+            using var client = new PureClient(f.A, StandInFixture.User, StandInFixture.Password, new PureRestClientOptions { IgnoreCertificateError = true, NoOfRetries = 0 }, "2.4", null);
             lock (f.World.Lock) f.World.Arrays.First(a => a.Address == f.A).Rest2Sessions.Clear();
             var ex = Assert.Throws<ApiReturnedException>(() => client.API.Get_VolumeSnapshotsTransfer());
             Assert.Equal(System.Net.HttpStatusCode.Unauthorized, ex.HttpStatusCodeFromPurity);

@@ -191,7 +191,7 @@ namespace GarbeLio.Rest
         }
 
         /// <summary>
-        /// Runs a call up to NoOfRetries times (from the options). A call that got no answer from the array is
+        /// Runs a call and retries it up to NoOfRetries times (from the options). A call that got no answer from the array is
         /// tried again after a growing pause; one refused for a missing or expired session (401)
         /// is tried again after a new login, when allowRefreshToken. Any other error is thrown at
         /// once.
@@ -209,7 +209,7 @@ namespace GarbeLio.Rest
                     logger?.Response(method, path, result.Response?.StatusCode.ToString(), sw.ElapsedMilliseconds);
                     return result;
                 }
-                catch (ApiReturnedException e) when (attempt < Options.NoOfRetries - 1)
+                catch (ApiReturnedException e) when (attempt < Options.NoOfRetries)
                 {
                     if (e.HttpStatusCodeFromPurity == HttpStatusCode.Unauthorized && allowRefreshToken && !_inSessionCall)
                     {
