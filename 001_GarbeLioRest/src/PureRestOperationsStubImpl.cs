@@ -124,12 +124,12 @@ namespace GarbeLio.Rest
             if (!offline)
             {
                 LansaRioRemoteAssistStatus response = PureOperations.GetResponseFromJson<LansaRioRemoteAssistStatus>(result.WebResponseBody);
-                // Connected and Disconnected become Enabled and Disabled. Any other status is
+                // Enabled and Disabled become Connected and Disconnected. Any other status is
                 // passed through unchanged.
-                if (response.Status == LansaRioStatus.Connected)
-                    response.Status = LansaRioStatus.Enabled;
-                else if (response.Status == LansaRioStatus.Disconnected)
-                    response.Status = LansaRioStatus.Disabled;
+                if (response.Status == LansaRioStatus.Enabled)
+                    response.Status = LansaRioStatus.Connected;
+                else if (response.Status == LansaRioStatus.Disabled)
+                    response.Status = LansaRioStatus.Disconnected;
                 
                 // Serializing with PureContractResolver writes the body back in the same shape the
                 // caller's deserializer reads.
