@@ -126,12 +126,12 @@ namespace GarbeLio.Rest
         public RequestResult GetChildSnapshots(string api_version, bool offline, string pGroupSnapshotName,string filter = null,
                                                 string sort = null, int? startElement = null, int? pageSize = null, string operationID = null)
         {
-            // Version 1.4 is not listed, so it throws here even though the other protection group
-            // methods accept it.
+            // Versions 1.2 to 1.4 use the older request; later listed versions use the 1.5 request.
             switch (api_version)
             {
                 case "1.2":
                 case "1.3":
+                case "1.4":
                 {
                     return this.client.DoWebRequest(offline, new GetProtectionGroupChildSnapshotRequestv1Dot2(){ 
                                                         Name = pGroupSnapshotName,
