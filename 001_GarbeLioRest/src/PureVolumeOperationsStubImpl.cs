@@ -19,9 +19,9 @@ namespace GarbeLio.Rest
         {
             string verb = "POST";
             PureRequest request = null;
-            // From 1.19 on, the IOPS limit is sent as well. From 1.14, the bandwidth limit is
+            // From 1.17 on, the IOPS limit is sent as well. From 1.14, the bandwidth limit is
             // sent. Below 1.14, both limits are silently dropped.
-            if (Utils.CompareRestApiVersions(api_version,"1.19") >= 0)
+            if (Utils.CompareRestApiVersions(api_version,"1.17") >= 0)
             {
                 request = new CreateVolumeWithUnitRequestv1Dot17()
                 {
