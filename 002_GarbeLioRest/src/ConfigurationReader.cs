@@ -59,7 +59,7 @@ namespace GarbeLio.Rest
 
         /// <summary>
         /// The check and the insert sit under one lock so two threads never parse the same file
-        /// twice; reads elsewhere do not take this lock.
+        /// twice; reads of the cache take the same lock.
         /// </summary>
         private static void ReadConfig(String classConfigFile)
         {
@@ -143,7 +143,10 @@ namespace GarbeLio.Rest
 
             try
             {
-                appConfigValues = appConfigJsonData[classConfigFile];
+                lock (lockObject)
+                {
+                    appConfigValues = appConfigJsonData[classConfigFile];
+                }
             }
             catch (KeyNotFoundException)
             {
@@ -158,9 +161,8 @@ namespace GarbeLio.Rest
             }
             catch (KeyNotFoundException)
             {
-                // A missing key yields an empty string, not null, so it is passed to the converter
-                // rather than skipped.
-                return "";
+                // A missing key yields null, so it is reported as not found and the Default is used.
+                return null;
             }
         }
 
