@@ -4,6 +4,7 @@ using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json;
 using System.Runtime.Serialization;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace GarbeLio.Rest
 {
@@ -74,13 +75,12 @@ namespace GarbeLio.Rest
                 return false;
             }
 
-            // List<T>.Equals is reference equality, so two responses with separate lists holding
-            // equal errors compare unequal; only the same list instance, or both null, matches.
+            // Errors are compared element by element, so separate lists holding equal errors match.
             return
             (
                 this.Errors == input.Errors ||
-                (this.Errors != null &&
-                this.Errors.Equals(input.Errors))
+                (this.Errors != null && input.Errors != null &&
+                this.Errors.SequenceEqual(input.Errors))
             );
         }
 
@@ -88,9 +88,11 @@ namespace GarbeLio.Rest
         {
             if (lhs != null)
             {
-                // List<T>.GetHashCode is reference-based, consistent with the reference comparison
-                // in Equals.
-                hashCode = hashCode * 59 + lhs.GetHashCode();
+                // Element hashes are combined, consistent with the element comparison in Equals.
+                foreach (var item in lhs)
+                {
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
+                }
             }
             return hashCode;
         }
