@@ -368,9 +368,9 @@ namespace Cyleno.Backup.PublicStoragePlugin.GarbeLio
             var shadowSnapshots = shadowSnapshotsIntermediate.Where(s =>
             {
                 var encPG = Utils.GetEnclosingProtectionGroupSnapshot(s);
-                if (unfinishedReplicationPGSnaps.Contains(encPG))
+                if (unfinishedReplicationPGSnaps.Contains(encPG) || erroredPGSnaps.Contains(encPG))
                 {
-                    Logger.Message(EStoragePluginLogLevels.Verbose, "filtering out snapshot {0} because its parent PG snap is still replicating", s.Name);
+                    Logger.Message(EStoragePluginLogLevels.Verbose, "filtering out snapshot {0} because its parent PG snap is still replicating or errored", s.Name);
                     return false;
                 }
                 return true;
