@@ -509,9 +509,9 @@ namespace Cyleno.Backup.PublicStoragePlugin.GarbeLio
 
             // LUN 0 counts as occupied, but it is never handed out because the search starts at 1.
             var allOccupiedLuns = (from x in existingLuns.Concat(occupiedLunNumbers) select x).Distinct();
-            // Max throws InvalidOperationException when there are neither connections nor planned
-            // LUNs.
-            var lastConnectedLun = allOccupiedLuns.Max();
+            // With neither connections nor planned LUNs the maximum is taken as 0, so LUN 1 is
+            // returned.
+            var lastConnectedLun = allOccupiedLuns.DefaultIfEmpty(0).Max();
 
             // Range(1, max + 1) covers 1..max+1, so at least one candidate is always free. For
             // example, occupied {1, 2, 4} gives candidates {3, 5}, and 3 is returned.
@@ -538,9 +538,9 @@ namespace Cyleno.Backup.PublicStoragePlugin.GarbeLio
             if (IsPartOfPGSnap(snapName))
             {
                 var parts = snapName.Split(':');
-                // A replicated snapshot name must contain exactly one ':'. Zero or two colons make
-                // it not replicated.
-                if (parts.Count() == 2)
+                // A replicated snapshot name contains at least one ':'. A restored PG snapshot
+                // carries a second one in its third dot-part. No colon makes it not replicated.
+                if (parts.Count() >= 2)
                 {
                     // we're part of a PGSnap whose name has a ":" which means we were created from another PG
                     return true;
