@@ -224,6 +224,18 @@ namespace GarbeLio.Tests
         }
 
         [Fact]
+        public void GetRestoredProductionSnapshotsGivesEverySnapshotOfTheSession()
+        {
+            var archived = new[] { Archived(OffloadedVolume("arch-restored-1")), Archived(OffloadedVolume("arch-restored-2")) };
+            using (var client = Feature.CreateUnarchivingClient(f.Connect()))
+            {
+                var session = client.ConvertToSnapshot(new ArchiveId("restore"), archived);
+                var restored = client.GetRestoredProductionSnapshots(session);
+                Assert.Equal(archived.Select(a => a.SnapshotId.Value), restored.Select(r => r.ArchivedSnapshotId.Value));
+            }
+        }
+
+        [Fact]
         public void DeleteRemovesAnArchivedSnapshotThatIsNotTheBaseline()
         {
             var vol = OffloadedVolume("arch-delete");

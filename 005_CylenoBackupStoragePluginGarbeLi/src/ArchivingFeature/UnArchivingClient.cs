@@ -71,30 +71,30 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio.ArchivingFeature
 
             UnarchivingSession Session = new UnarchivingSession(this.StorageClient, unarchivingSessionId);
 
-            // Only single-snapshot sessions are accepted here, even though ConvertToSnapshot can
-            // create sessions with several pairs.
-            if (Session.UnArchivingPairs.Count() != 1)
+            // Every pair of the session is reported; a session without pairs is rejected.
+            if (Session.UnArchivingPairs.Count() == 0)
             {
                 throw new GarbeLioPluginException(GarbeLioPluginException.ErrorCode.MULTIPLE_RECOVERY_SESSION_ERROR);
             }
-            var UnArchPair = Session.UnArchivingPairs.First();
-
-            // The snapshot name is placed inside single quotes in the filter, so it is expected to
-            // contain no quote.
-            IList<PureVolumeSnapshot> RetVolSnap = StorageClient.PureClient.GetVolumeSnapshotsByFilter($"name='{UnArchPair.pureVolumeSnapshot}'", false);
-            if (RetVolSnap.Count() != 1)
+            foreach (var UnArchPair in Session.UnArchivingPairs)
             {
-                throw new GarbeLioPluginException(GarbeLioPluginException.ErrorCode.MULTIPLE_RECOVERY_SESSION_ERROR);
-            }
+                // The snapshot name is placed inside single quotes in the filter, so it is expected to
+                // contain no quote.
+                IList<PureVolumeSnapshot> RetVolSnap = StorageClient.PureClient.GetVolumeSnapshotsByFilter($"name='{UnArchPair.pureVolumeSnapshot}'", false);
+                if (RetVolSnap.Count() != 1)
+                {
+                    throw new GarbeLioPluginException(GarbeLioPluginException.ErrorCode.MULTIPLE_RECOVERY_SESSION_ERROR);
+                }
 
-            PureArchivedSnapshot PureArchSnap = new PureArchivedSnapshot(StorageClient, UnArchPair.archivedSnapshotId);
-            PureVolumeSnapshot pureVolSnap = RetVolSnap.First();
-            StorageSnapshot CylenoSnap = new StorageSnapshot(StorageClient, pureVolSnap);
-            Snapshot CylenoSnapAux = CylenoSnap.ToSnapshot();
-            // The restored array snapshot is reported together with the archive id it came from so
-            // the caller can match them.
-            UnarchivedSnapshot unarproSnap = new UnarchivedSnapshot(CylenoSnapAux.Id, CylenoSnapAux.Name, CylenoSnapAux.Description, CylenoSnapAux.CreationTimeUtc, CylenoSnapAux.VolumeId, PureArchSnap.ArchiveSnapshotId);
-            unarchivedSnapshots.Add(unarproSnap);
+                PureArchivedSnapshot PureArchSnap = new PureArchivedSnapshot(StorageClient, UnArchPair.archivedSnapshotId);
+                PureVolumeSnapshot pureVolSnap = RetVolSnap.First();
+                StorageSnapshot CylenoSnap = new StorageSnapshot(StorageClient, pureVolSnap);
+                Snapshot CylenoSnapAux = CylenoSnap.ToSnapshot();
+                // The restored array snapshot is reported together with the archive id it came from so
+                // the caller can match them.
+                UnarchivedSnapshot unarproSnap = new UnarchivedSnapshot(CylenoSnapAux.Id, CylenoSnapAux.Name, CylenoSnapAux.Description, CylenoSnapAux.CreationTimeUtc, CylenoSnapAux.VolumeId, PureArchSnap.ArchiveSnapshotId);
+                unarchivedSnapshots.Add(unarproSnap);
+            }
 
             return unarchivedSnapshots;
         }
