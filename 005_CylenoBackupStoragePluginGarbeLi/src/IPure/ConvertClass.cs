@@ -44,9 +44,9 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio.IPure
 			{
 				this.Response = info.GetString("Response");
 				this.PureRestExceptionMessage = info.GetString("PureRestExceptionMessage");
-				// Stored as an int, so a status that was null on the sending side cannot
-				// round-trip as null.
-				this.HttpStatusCodeFromPurity = (HttpStatusCode?)info.GetInt32("HttpStatusCodeFromPurity");
+				// Stored as a nullable int, so a status that was null on the sending side
+				// round-trips as null.
+				this.HttpStatusCodeFromPurity = (HttpStatusCode?)(int?)info.GetValue("HttpStatusCodeFromPurity", typeof(int?));
 				this.ErrorCode = (PureRestErrorCode)info.GetInt32("ErrorCode");
 			}
 		}
@@ -59,8 +59,8 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio.IPure
 			{
 				info.AddValue("Response", this.Response);
 				info.AddValue("PureRestExceptionMessage", this.PureRestExceptionMessage);
-				// Casting the nullable status to int throws when HttpStatusCodeFromPurity is null.
-				info.AddValue("HttpStatusCodeFromPurity",(int)this.HttpStatusCodeFromPurity);
+				// The status is stored as a nullable int; a null status is stored as null.
+				info.AddValue("HttpStatusCodeFromPurity", (int?)this.HttpStatusCodeFromPurity);
 				info.AddValue("ErrorCode", (int)this.ErrorCode);
 
 			}
