@@ -630,6 +630,10 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio.IPure
                 {
                     DestroyAndEradicateRemoteVolumeSnapshot(replicatedOffloadVolumeSnapName, on, logger, true);
                 }
+                else
+                {
+                    throw;
+                }
             }
         }
 
