@@ -12,7 +12,7 @@ namespace ArrayStandIn
     public static class Json
     {
         /// <summary>REST 2.x dates are epoch milliseconds (REST 1.x ones, DateTime values below, ISO 8601 strings).</summary>
-        public static long? Ms(DateTime? t) => t.HasValue ? new DateTimeOffset(DateTime.SpecifyKind(t.Value, DateTimeKind.Utc)).ToUnixTimeMilliseconds() : (long?)null;
+        public static long? Ms(DateTime? t) => t.HasValue ? new DateTimeOffset(DateTime.SpecifyKind(t.Value, DateTimeKind.Utc)).ToUnixTimeMilliseconds() : null;
 
         /// <summary>Builds an object from name/value pairs; null values are left out.</summary>
         public static JsonObject O(params object[] kv)
@@ -49,13 +49,13 @@ namespace ArrayStandIn
         {
             if (!(body is JsonObject o) || !o.TryGetPropertyValue(name, out var n) || n == null) return null;
             if (n is JsonValue v && v.TryGetValue<bool>(out var b)) return b;
-            return bool.TryParse(n.ToString(), out var pb) ? pb : (bool?)null;
+            return bool.TryParse(n.ToString(), out var pb) ? pb : null;
         }
 
         public static long? Long(JsonNode body, string name)
         {
             if (!(body is JsonObject o) || !o.TryGetPropertyValue(name, out var n) || n == null) return null;
-            return long.TryParse(n.ToString(), NumberStyles.Integer, CultureInfo.InvariantCulture, out var l) ? l : (long?)null;
+            return long.TryParse(n.ToString(), NumberStyles.Integer, CultureInfo.InvariantCulture, out var l) ? l : null;
         }
 
         public static List<string> List(JsonNode body, string name)

@@ -63,12 +63,12 @@ namespace ArrayStandIn
                 case "array": return ArrayRoutes(a, r);
                 case "port":
                     if (s.Length == 1 && r.Method == "GET")
-                        return r.List(a.Ports.Select(p => (JsonNode)O("name", p.Name, "iqn", p.Iqn, "portal", p.Portal, "wwn", p.Wwn, "failover", null)));
+                        return r.List(a.Ports.Select(p => O("name", p.Name, "iqn", p.Iqn, "portal", p.Portal, "wwn", p.Wwn, "failover", null)));
                     break;
                 case "pod": return PodRoutes(a, r);
                 case "offload":
                     if (s.Length == 1 && r.Method == "GET")
-                        return r.List(a.OffloadTargets.Select(n => a.World.Offloads[n]).Select(o => (JsonNode)O("name", o.Name, "protocol", o.Protocol, "status", o.Status)));
+                        return r.List(a.OffloadTargets.Select(n => a.World.Offloads[n]).Select(o => O("name", o.Name, "protocol", o.Protocol, "status", o.Status)));
                     break;
                 case "volume": return VolumeRoutes(a, r);
                 case "host": return HostRoutes(a, r);
@@ -85,13 +85,13 @@ namespace ArrayStandIn
             var s = r.Seg;
             if (r.Method != "GET") throw new ArrayError(405, "Method not allowed.", "array");
             if (s.Length == 1 && r.Flag("controllers"))
-                return r.List(a.Controllers.Select(c => (JsonNode)O("name", c.Name, "mode", c.Mode, "model", c.Model, "status", "ready", "version", a.Version)));
+                return r.List(a.Controllers.Select(c => O("name", c.Name, "mode", c.Mode, "model", c.Model, "status", "ready", "version", a.Version)));
             if (s.Length == 1)
                 return O("array_name", a.Name, "id", a.Id, "version", a.Version, "revision", a.Revision);
             if (s.Length == 2 && s[1] == "connection")
-                return r.List(a.ArrayConnections.Select(c => (o: a.World.Arrays.First(x => Cmp.Equals(x.Name, c.Key)), status: c.Value)).Select(c => (JsonNode)O(
+                return r.List(a.ArrayConnections.Select(c => (o: a.World.Arrays.First(x => Cmp.Equals(x.Name, c.Key)), status: c.Value)).Select(c => O(
                     "id", c.o.Id, "array_name", c.o.Name, "version", c.o.Version, "connected", c.status == "connected", "status", c.status,
-                    "management_address", c.o.Address, "replication_address", new[] { c.o.Address }, "type", r.Minor >= 16 ? (object)"async-replication" : new[] { "async-replication" }, "throttled", false)));
+                    "management_address", c.o.Address, "replication_address", new[] { c.o.Address }, "type", r.Minor >= 16 ? "async-replication" : new[] { "async-replication" }, "throttled", false)));
             throw new ArrayError(404, "Not found.", "array");
         }
 
@@ -117,15 +117,15 @@ namespace ArrayStandIn
 
         static JsonNode VolJson(ArrayState a, Volume v) => O(
             "name", v.Name, "serial", v.Serial, "size", v.Size, "source", v.Source, "created", v.Created,
-            "time_remaining", v.Destroyed ? (object)TimeRemaining(a, v.DestroyedAt) : null);
+            "time_remaining", v.Destroyed ? TimeRemaining(a, v.DestroyedAt) : null);
 
         static JsonNode SnapJson(ArrayState a, Snapshot s) => O(
             "name", s.Name, "serial", s.Serial, "size", s.Size, "source", s.Source, "created", s.Created,
-            "time_remaining", s.Destroyed ? (object)TimeRemaining(a, s.DestroyedAt) : null);
+            "time_remaining", s.Destroyed ? TimeRemaining(a, s.DestroyedAt) : null);
 
         static JsonNode OffloadSnapJson(ArrayState a, OffloadTarget t, OffloadSnapshot s) => O(
             "name", s.Name, "source", s.Source, "size", s.Size, "created", s.Created, "remote", t.Name,
-            "time_remaining", s.Destroyed ? (object)TimeRemaining(a, s.DestroyedAt) : null);
+            "time_remaining", s.Destroyed ? TimeRemaining(a, s.DestroyedAt) : null);
 
         static JsonNode RestoreJson(ArrayState a, Snapshot s) => O(
             "name", s.Name, "source", s.Source, "serial", s.Serial, "size", s.Size, "created", s.Created,
@@ -145,7 +145,7 @@ namespace ArrayStandIn
                     {
                         var ns = r.Q("namespace") ?? "default";
                         return r.List(a.Tags.Where(t => !t.OnSnapshot && t.Namespace == ns && (r.Flag("pending") || !a.IsResourceDestroyed(t)))
-                            .Select(t => (JsonNode)O("name", t.Resource, "key", t.Key, "namespace", t.Namespace, "value", t.Value, "copyable", t.Copyable)));
+                            .Select(t => O("name", t.Resource, "key", t.Key, "namespace", t.Namespace, "value", t.Value, "copyable", t.Copyable)));
                     }
                     if (r.Flag("snap") && r.Q("on") != null)
                     {
@@ -214,10 +214,10 @@ namespace ArrayStandIn
                 if (s[2] == "host")
                     return r.List(a.Connections.Where(c => Cmp.Equals(c.Volume, v.Name))
                         .SelectMany(c => c.Host != null ? new[] { (c, a.Hosts[c.Host]) } : a.Hosts.Values.Where(h => Cmp.Equals(h.HostGroup, c.HostGroup)).Select(h => (c, h)))
-                        .Select(x => (JsonNode)O("name", v.Name, "host", x.Item2.Name, "lun", x.c.Lun, "hgroup", x.c.HostGroup)));
+                        .Select(x => O("name", v.Name, "host", x.Item2.Name, "lun", x.c.Lun, "hgroup", x.c.HostGroup)));
                 if (s[2] == "hgroup")
                     return r.List(a.Connections.Where(c => Cmp.Equals(c.Volume, v.Name) && c.HostGroup != null)
-                        .Select(c => (JsonNode)O("name", v.Name, "hgroup", c.HostGroup, "lun", c.Lun)));
+                        .Select(c => O("name", v.Name, "hgroup", c.HostGroup, "lun", c.Lun)));
             }
             throw new ArrayError(404, "Not found.", "volume");
         }
@@ -259,7 +259,7 @@ namespace ArrayStandIn
         {
             var s = r.Seg;
             if (s.Length == 1 && r.Method == "GET")
-                return r.List(a.HostGroups.Values.Select(g => (JsonNode)O("name", g.Name, "hosts", a.Hosts.Values.Where(h => Cmp.Equals(h.HostGroup, g.Name)).Select(h => h.Name).ToList())));
+                return r.List(a.HostGroups.Values.Select(g => O("name", g.Name, "hosts", a.Hosts.Values.Where(h => Cmp.Equals(h.HostGroup, g.Name)).Select(h => h.Name).ToList())));
             if (s.Length == 4 && s[2] == "volume" && r.Method == "DELETE")
             {
                 var c = a.DisconnectHostGroup(s[1], s[3]);
@@ -272,7 +272,7 @@ namespace ArrayStandIn
 
         static JsonNode PGroupJson(PGroup g) => O(
             "name", g.Name, "source", g.Source, "hosts", g.Hosts, "hgroups", g.HostGroups, "volumes", g.Volumes,
-            "targets", new JsonArray(g.Targets.Select(t => (JsonNode)O("name", t, "allowed", true)).ToArray()));
+            "targets", new JsonArray(g.Targets.Select(t => O("name", t, "allowed", true)).ToArray()));
 
         static JsonNode PGroupRoutes(ArrayState a, Req r)
         {

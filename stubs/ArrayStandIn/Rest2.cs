@@ -57,7 +57,7 @@ namespace ArrayStandIn
             "progress", t.Progress(a.Now), "data_transferred", t.Transferred(a.Now), "physical_bytes_written", t.Transferred(a.Now));
 
         static long? TimeRemainingMs(ArrayState a, bool destroyed, DateTime? at) =>
-            destroyed && at.HasValue ? Math.Max(0L, 86400000L - (long)(a.Now - at.Value).TotalMilliseconds) : (long?)null;
+            destroyed && at.HasValue ? Math.Max(0L, 86400000L - (long)(a.Now - at.Value).TotalMilliseconds) : null;
 
         // ---------- volume snapshots ----------
 
@@ -78,7 +78,7 @@ namespace ArrayStandIn
                 case "PATCH":
                 {
                     var snaps = Named(a, r);
-                    bool? replication = r.Q("replication_snapshot") == null ? (bool?)null : r.Flag("replication_snapshot");
+                    bool? replication = r.Q("replication_snapshot") == null ? null : r.Flag("replication_snapshot");
                     foreach (var s in snaps.Where(s => Bool(r.Body, "destroyed") == true && !s.Destroyed))
                     {
                         ArrayState.CheckReplicationFlag(a.InUseByReplication(s), replication, s.Name);
@@ -197,7 +197,7 @@ namespace ArrayStandIn
                     var names = r.Csv("names") ?? throw new ArrayError(400, "names is required.", "names");
                     var all = Remotes(a, r).ToList();
                     var chosen = names.Select(n => all.FirstOrDefault(x => Cmp.Equals(x.Name, n)) ?? throw new ArrayError(400, "Snapshot does not exist.", n)).ToList();
-                    bool? replication = r.Q("replication_snapshot") == null ? (bool?)null : r.Flag("replication_snapshot");
+                    bool? replication = r.Q("replication_snapshot") == null ? null : r.Flag("replication_snapshot");
                     if (r.Method == "DELETE") { foreach (var x in chosen) x.Eradicate(replication); return null; }
                     foreach (var x in chosen.Where(x => Bool(r.Body, "destroyed") == true)) x.Destroy(replication);
                     var after = Remotes(a, r).ToList();

@@ -26,7 +26,7 @@ namespace ArrayStandIn
         public long Bytes;
         public bool Held;
         public double Progress(DateTime now) => Held ? 0.0 : DurationMs <= 0 ? 1.0 : Math.Min(1.0, (now - Started).TotalMilliseconds / DurationMs);
-        public DateTime? Completed(DateTime now) => Progress(now) >= 1.0 ? Started.AddMilliseconds(DurationMs) : (DateTime?)null;
+        public DateTime? Completed(DateTime now) => Progress(now) >= 1.0 ? Started.AddMilliseconds(DurationMs) : null;
         public long Transferred(DateTime now) => (long)(Bytes * Progress(now));
     }
 
