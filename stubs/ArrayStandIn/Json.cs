@@ -89,8 +89,7 @@ namespace ArrayStandIn
         {
             if (string.IsNullOrWhiteSpace(filter)) return true;
             var p = new FilterParser(filter);
-            var r = p.Expr(item);
-            return r;
+            return p.Expr(item);
         }
 
         class FilterParser

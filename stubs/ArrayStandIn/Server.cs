@@ -253,8 +253,7 @@ namespace ArrayStandIn
                 string text;
                 using (var sr = new StreamReader(ctx.Request.Body, Encoding.UTF8)) text = await sr.ReadToEndAsync();
                 req.Body = string.IsNullOrWhiteSpace(text) ? null : JsonNode.Parse(text);
-                var cookie = ctx.Request.Cookies["session"];
-                req.SessionId = cookie;
+                req.SessionId = ctx.Request.Cookies["session"];
                 if (a == null) throw new ArrayError(404, "No array at this address.", local?.ToString());
                 if (seg.Length < 2 || seg[0] != "api") throw new ArrayError(404, "Not found.", ctx.Request.Path.Value);
                 if (seg.Length == 2 && seg[1] == "api_version" && req.Method == "GET") result = Json.O("version", Versions);

@@ -126,8 +126,7 @@ namespace ArrayStandIn
 
         public static string HashId(string seed)
         {
-            var h = MD5.HashData(Encoding.UTF8.GetBytes(seed));
-            return new Guid(h).ToString();
+            return new Guid(MD5.HashData(Encoding.UTF8.GetBytes(seed))).ToString();
         }
 
         // ---------- lookups ----------
