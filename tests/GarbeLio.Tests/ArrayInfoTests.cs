@@ -16,7 +16,7 @@ namespace GarbeLio.Tests
         [Fact]
         public void GetStorageOsVersionAsksTheArrayEachTime()
         {
-            using var client = f.Client(f.B);
+            using var client = f.Client(f.AddressB);
             lock (f.World.Lock) ArrayB.Version = "6.6.2";
             Assert.Equal("6.6.2", client.GetStorageOsVersion());
         }
@@ -52,7 +52,7 @@ namespace GarbeLio.Tests
             var b = ArrayB;
             int rest1, rest2;
             lock (f.World.Lock) (rest1, rest2) = (b.Sessions.Count, b.Rest2Sessions.Count);
-            var client = f.Client(f.B);
+            var client = f.Client(f.AddressB);
             lock (f.World.Lock) Assert.True(b.Sessions.Count > rest1 && b.Rest2Sessions.Count > rest2);
             client.Dispose();
             lock (f.World.Lock)

@@ -48,7 +48,7 @@ namespace GarbeLio.Tests
             Assert.All(exports, e =>
             {
                 Assert.Equal((int)connection.Lun, e.LunNumber);
-                Assert.Equal(f.A, e.Ip);
+                Assert.Equal(f.AddressA, e.Ip);
                 Assert.Equal(ports[0].Iqn, e.Iqn);
             });
         }

@@ -76,7 +76,7 @@ namespace GarbeLio.Tests
                 a.PGroups["pg-logs"] = new PGroup { Name = "pg-logs", Volumes = { "vol-logs" }, Targets = { "array-b" } };
             }
 
-            using var client = f.Client(f.B);
+            using var client = f.Client(f.AddressB);
             var volumes = client.GetVolumes();
 
             Assert.Equal(new[] { "array-a:vol-db", "array-a:vol-logs", "array-a:vol-web", "vol-dr" }, volumes.Select(v => v.Name).OrderBy(n => n));
@@ -89,7 +89,7 @@ namespace GarbeLio.Tests
             var volumeId = new VolumeId(Serial("array-a", volume));
             using (var a = f.Client()) a.CreateProductionSnapshot(volumeId, "Job1", session);
             var profile = f.Host.Replication.CreateDetector(f.Connect()).Detect(new[] { volumeId }).Single();
-            using var replication = f.Host.Replication.CreateClient(f.Connect(), f.Connect(f.B), new SnapshotReplicationContext("Job1", session, new[] { volumeId }));
+            using var replication = f.Host.Replication.CreateClient(f.Connect(), f.Connect(f.AddressB), new SnapshotReplicationContext("Job1", session, new[] { volumeId }));
             replication.InitializeReplicationSession(profile.Id);
         }
 
@@ -120,7 +120,7 @@ namespace GarbeLio.Tests
         {
             using var client = f.Client();
             var info = Assert.Single(client.GetiSCSILUNsTargetInfo());
-            Assert.Equal(f.A, info.Ips.Distinct().Single());
+            Assert.Equal(f.AddressA, info.Ips.Distinct().Single());
             var expected = client.GetVolumes().Select(v => v.Id.Value + "-StorageLun").OrderBy(x => x);
             Assert.Equal(expected, info.LunIds.Select(l => l.Value).OrderBy(x => x));
             Assert.Contains(Serial("array-a", "vol-db") + "-StorageLun", info.LunIds.Select(l => l.Value));

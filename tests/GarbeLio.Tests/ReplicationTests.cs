@@ -27,7 +27,7 @@ namespace GarbeLio.Tests
 
         /// <summary>A replication client from array-a to array-b for the session.</summary>
         ISnapshotReplicationClient Client(SnapshotCreationSessionId session) =>
-            Feature.CreateClient(f.Connect(f.A), f.Connect(f.B), new SnapshotReplicationContext("job", session, new[] { Volume("vol-db") }));
+            Feature.CreateClient(f.Connect(f.AddressA), f.Connect(f.AddressB), new SnapshotReplicationContext("job", session, new[] { Volume("vol-db") }));
 
         /// <summary>A production snapshot of vol-db for a new session, sent to array-b.</summary>
         (ISnapshotReplicationClient Client, Snapshot Snapshot, ReplicationSessionId Session) Replicate()
@@ -37,7 +37,7 @@ namespace GarbeLio.Tests
             using (var storage = f.Client())
                 snapshot = storage.CreateProductionSnapshot(Volume("vol-db"), "job", session);
             var client = Client(session);
-            var profile = Feature.CreateDetector(f.Connect(f.A)).Detect(new[] { Volume("vol-db") }).Single();
+            var profile = Feature.CreateDetector(f.Connect(f.AddressA)).Detect(new[] { Volume("vol-db") }).Single();
             return (client, snapshot, client.InitializeReplicationSession(profile.Id).Id);
         }
 
@@ -63,7 +63,7 @@ namespace GarbeLio.Tests
         {
             var db = Volume("vol-db");
 
-            var profiles = Feature.CreateDetector(f.Connect(f.A)).Detect(new[] { db, Volume("vol-logs") });
+            var profiles = Feature.CreateDetector(f.Connect(f.AddressA)).Detect(new[] { db, Volume("vol-logs") });
 
             var p = Assert.Single(profiles);
             Assert.Equal(db.Value, p.SourceVolumeId.Value);
@@ -152,7 +152,7 @@ namespace GarbeLio.Tests
         [Fact]
         public void DetectSkipsAVolumeThatIsGone()
         {
-            var profiles = Feature.CreateDetector(f.Connect(f.A)).Detect(new[] { new VolumeId("A0000000000000000000FFFF"), Volume("vol-db") });
+            var profiles = Feature.CreateDetector(f.Connect(f.AddressA)).Detect(new[] { new VolumeId("A0000000000000000000FFFF"), Volume("vol-db") });
             Assert.Equal(Volume("vol-db").Value, Assert.Single(profiles).SourceVolumeId.Value);
         }
 
@@ -163,7 +163,7 @@ namespace GarbeLio.Tests
             lock (f.World.Lock) { version = B.Version; B.Version = "6.0.9"; }
             try
             {
-                Assert.Empty(Feature.CreateDetector(f.Connect(f.A)).Detect(new[] { Volume("vol-db") }));
+                Assert.Empty(Feature.CreateDetector(f.Connect(f.AddressA)).Detect(new[] { Volume("vol-db") }));
             }
             finally
             {
@@ -177,7 +177,7 @@ namespace GarbeLio.Tests
             lock (f.World.Lock) A.ArrayConnections["array-b"] = "disconnected";
             try
             {
-                Assert.Empty(Feature.CreateDetector(f.Connect(f.A)).Detect(new[] { Volume("vol-db") }));
+                Assert.Empty(Feature.CreateDetector(f.Connect(f.AddressA)).Detect(new[] { Volume("vol-db") }));
                 Assert.Contains(f.Log.Lines, l => l.StartsWith("[warning]") && l.Contains("Connection status: disconnected"));
             }
             finally
@@ -194,7 +194,7 @@ namespace GarbeLio.Tests
             Snapshot backup;
             using (var storage = f.Client())
                 backup = storage.CreateBackupSnapshot(vol, "job", default(SnapshotAccessMode), session);
-            var profile = Feature.CreateDetector(f.Connect(f.A)).Detect(new[] { vol }).Single();
+            var profile = Feature.CreateDetector(f.Connect(f.AddressA)).Detect(new[] { vol }).Single();
             using var client = Client(session);
 
             var sent = client.InitializeReplicationSession(profile.Id).Id.Value.Substring("ReplicationSession||".Length);

@@ -14,10 +14,10 @@ namespace GarbeLio.Tests
         readonly StandInFixture f;
         public RestClientTests(StandInFixture f) => this.f = f;
 
-        PureRestClient Rest1() => PureRestClient.Create(StandInFixture.User, StandInFixture.Password, $"https://{f.A}:443/", "1.19",
+        PureRestClient Rest1() => PureRestClient.Create(StandInFixture.User, StandInFixture.Password, $"https://{f.AddressA}:443/", "1.19",
             new PureRestClientOptions { IgnoreCertificateError = true }, null);
 
-        PureClient Rest2() => new PureClient(f.A, StandInFixture.User, StandInFixture.Password, new PureRestClientOptions { IgnoreCertificateError = true }, "2.4", null);
+        PureClient Rest2() => new PureClient(f.AddressA, StandInFixture.User, StandInFixture.Password, new PureRestClientOptions { IgnoreCertificateError = true }, "2.4", null);
 
         [Fact]
         public void Rest1UriTakesPathPartsByOrderAndQueryParametersAfterTheTemplate()
@@ -48,7 +48,7 @@ namespace GarbeLio.Tests
         public void Rest1LogsInAgainWhenTheSessionExpires()
         {
             using var client = Rest1();
-            var array = f.World.Arrays.First(a => a.Address == f.A);
+            var array = f.World.Arrays.First(a => a.Address == f.AddressA);
             lock (f.World.Lock) array.Sessions.Clear();
             Assert.Contains(client.Volumes.List(), v => v.Name == "vol-db");
             Assert.Single(array.Sessions);
@@ -57,7 +57,7 @@ namespace GarbeLio.Tests
         [Fact]
         public void Rest1WithNoRetriesSendsEachRequestOnce()
         {
-            using var client = PureRestClient.Create(StandInFixture.User, StandInFixture.Password, $"https://{f.A}:443/", "1.19",
+            using var client = PureRestClient.Create(StandInFixture.User, StandInFixture.Password, $"https://{f.AddressA}:443/", "1.19",
                 new PureRestClientOptions { IgnoreCertificateError = true, NoOfRetries = 0 }, null);
             Assert.Contains(client.Volumes.List(), v => v.Name == "vol-db");
         }
@@ -65,11 +65,11 @@ namespace GarbeLio.Tests
         [Fact]
         public void WrongPasswordIsRefusedByBothClients()
         {
-            var rest1 = Assert.Throws<PureRestException>(() => PureRestClient.Create(StandInFixture.User, "wrong", $"https://{f.A}:443/", "1.19",
+            var rest1 = Assert.Throws<PureRestException>(() => PureRestClient.Create(StandInFixture.User, "wrong", $"https://{f.AddressA}:443/", "1.19",
                 new PureRestClientOptions { IgnoreCertificateError = true }, null));
             Assert.Equal(PureRestErrorCode.InvalidCredentials, rest1.ErrorCode);
             // REST 2.x gets its API token as REST 1.x does, so the REST 1.x refusal is what it throws.
-            var rest2 = Assert.Throws<PureRestException>(() => new PureClient(f.A, StandInFixture.User, "wrong", new PureRestClientOptions { IgnoreCertificateError = true }, "2.4", null));
+            var rest2 = Assert.Throws<PureRestException>(() => new PureClient(f.AddressA, StandInFixture.User, "wrong", new PureRestClientOptions { IgnoreCertificateError = true }, "2.4", null));
             Assert.Equal(PureRestErrorCode.InvalidCredentials, rest2.ErrorCode);
         }
 
@@ -77,7 +77,7 @@ namespace GarbeLio.Tests
         public void Rest2LogsInAgainWhenTheSessionExpires()
         {
             using var client = Rest2();
-            var array = f.World.Arrays.First(a => a.Address == f.A);
+            var array = f.World.Arrays.First(a => a.Address == f.AddressA);
             lock (f.World.Lock) array.Rest2Sessions.Clear();
             var tagged = client.API.Put_VolumeSnapshotsTagsBatch(new System.Collections.Generic.List<Tag> { new Tag(null, "k", "CYLENO_PLUGIN", null, "v") },
                 resourceNames: new System.Collections.Generic.List<string> { "vol-db.daily1" });
@@ -98,8 +98,8 @@ namespace GarbeLio.Tests
         [Fact]
         public void Rest2ErrorWithoutContextKeepsTheArrayMessage()
         {
-            using var client = new PureClient(f.A, StandInFixture.User, StandInFixture.Password, new PureRestClientOptions { IgnoreCertificateError = true, NoOfRetries = 0 }, "2.4", null);
-            lock (f.World.Lock) f.World.Arrays.First(a => a.Address == f.A).Rest2Sessions.Clear();
+            using var client = new PureClient(f.AddressA, StandInFixture.User, StandInFixture.Password, new PureRestClientOptions { IgnoreCertificateError = true, NoOfRetries = 0 }, "2.4", null);
+            lock (f.World.Lock) f.World.Arrays.First(a => a.Address == f.AddressA).Rest2Sessions.Clear();
             var ex = Assert.Throws<ApiReturnedException>(() => client.API.Get_VolumeSnapshotsTransfer());
             Assert.Equal(System.Net.HttpStatusCode.Unauthorized, ex.HttpStatusCodeFromPurity);
             Assert.Equal("Authentication failed: no valid x-auth-token.", ex.Details.Single().Message);
@@ -110,7 +110,7 @@ namespace GarbeLio.Tests
         public void PluginDisposesItsClientQuietlyAfterTheArrayEndedTheSession()
         {
             var client = f.Client();
-            lock (f.World.Lock) f.World.Arrays.First(a => a.Address == f.A).Rest2Sessions.Clear();
+            lock (f.World.Lock) f.World.Arrays.First(a => a.Address == f.AddressA).Rest2Sessions.Clear();
             int before = f.Log.Lines.Count;
             client.Dispose();
             Assert.DoesNotContain(f.Log.Lines.Skip(before), l => l.Contains("Failed to disconnect"));

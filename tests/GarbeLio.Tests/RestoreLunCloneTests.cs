@@ -56,7 +56,7 @@ namespace GarbeLio.Tests
             var connection = Assert.Single(s.Connections(s.HostWithIqn(proxy.Iqn).Name));
             Assert.Equal(clone.Name, connection.Volume);
             Assert.NotEmpty(exports);
-            Assert.All(exports, e => { Assert.Equal((int)connection.Lun, e.LunNumber); Assert.Equal(f.A, e.Ip); });
+            Assert.All(exports, e => { Assert.Equal((int)connection.Lun, e.LunNumber); Assert.Equal(f.AddressA, e.Ip); });
         }
 
         [Fact]

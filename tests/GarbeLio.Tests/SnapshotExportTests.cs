@@ -36,7 +36,7 @@ namespace GarbeLio.Tests
             var connection = Assert.Single(s.Connections(s.HostWithIqn(proxy.Iqn).Name));
             Assert.Equal(connector.Name, connection.Volume);
             Assert.Equal(s.A.Ports.Count(p => p.Portal != null), first.Exports.Count);
-            Assert.All(first.Exports, e => { Assert.Equal((int)connection.Lun, e.LunNumber); Assert.Equal(f.A, e.Ip); });
+            Assert.All(first.Exports, e => { Assert.Equal((int)connection.Lun, e.LunNumber); Assert.Equal(f.AddressA, e.Ip); });
         }
 
         [Fact]

@@ -58,7 +58,7 @@ namespace GarbeLio.Tests
             var arriving = ReplicateToB("vol-db", NewSession());
             lock (f.World.Lock) Array("array-b").Snapshots[arriving].Received.DurationMs = 600_000;
 
-            using var client = f.Client(f.B);
+            using var client = f.Client(f.AddressB);
             var shadow = new VolumeId("CYLENO-ShadowReplica|array-a:vol-db");
             var names = client.GetSnapshots(shadow).Select(s => s.Name).ToList();
 
@@ -74,7 +74,7 @@ namespace GarbeLio.Tests
             Cyleno.Backup.PublicStoragePlugin.Interaction.Snapshot prod;
             using (var a = f.Client()) prod = a.CreateProductionSnapshot(volumeId, "JobR", session);
             var profile = f.Host.Replication.CreateDetector(f.Connect()).Detect(new[] { volumeId }).Single();
-            using var replication = f.Host.Replication.CreateClient(f.Connect(), f.Connect(f.B), new SnapshotReplicationContext("JobR", session, new[] { volumeId }));
+            using var replication = f.Host.Replication.CreateClient(f.Connect(), f.Connect(f.AddressB), new SnapshotReplicationContext("JobR", session, new[] { volumeId }));
             replication.InitializeReplicationSession(profile.Id);
             return "array-a:" + prod.Name;
         }
@@ -207,7 +207,7 @@ namespace GarbeLio.Tests
             }
             // ... and the newest replicated copy on the target, the baseline of the next transfer.
             var copy = ReplicateToB("vol-db", NewSession());
-            using (var target = f.Client(f.B))
+            using (var target = f.Client(f.AddressB))
             {
                 string serial;
                 lock (f.World.Lock) serial = Array("array-b").Snapshots[copy].Serial;

@@ -17,8 +17,8 @@ namespace GarbeLio.Tests
         static int next;
         public const string User = "pureuser", Password = "pureuser";
 
-        public string A { get; }
-        public string B { get; }
+        public string AddressA { get; }
+        public string AddressB { get; }
         public StandIn StandIn { get; }
         public World World => StandIn.World;
         public PluginHost Host { get; }
@@ -32,10 +32,10 @@ namespace GarbeLio.Tests
             for (int tries = 0; ; tries++)
             {
                 int n = 100 + Interlocked.Increment(ref next);
-                A = $"127.{1 + Environment.ProcessId % 250}.{n}.1";
-                B = $"127.{1 + Environment.ProcessId % 250}.{n}.2";
-                settings.Arrays[0].Address = A;
-                settings.Arrays[1].Address = B;
+                AddressA = $"127.{1 + Environment.ProcessId % 250}.{n}.1";
+                AddressB = $"127.{1 + Environment.ProcessId % 250}.{n}.2";
+                settings.Arrays[0].Address = AddressA;
+                settings.Arrays[1].Address = AddressB;
                 try { StandIn = StandIn.Start(settings, line => Log.Lines.Enqueue(line)); break; }
                 catch (IOException) when (tries < 20) { }
             }
@@ -53,7 +53,7 @@ namespace GarbeLio.Tests
             }
         }
 
-        public IConnection Connect(string address = null, string password = Password) => Host.Connect(address ?? A, 443, User, password);
+        public IConnection Connect(string address = null, string password = Password) => Host.Connect(address ?? AddressA, 443, User, password);
 
         public IStorageClient Client(string address = null) => Host.Plugin.CreateClient(Connect(address));
 
