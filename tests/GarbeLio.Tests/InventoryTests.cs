@@ -87,7 +87,7 @@ namespace GarbeLio.Tests
         void ReplicateToB(string volume, SnapshotCreationSessionId session)
         {
             var volumeId = new VolumeId(Serial("array-a", volume));
-            using (var a = f.Client()) a.CreateProductionSnapshot(volumeId, "Job1", session);
+            using (var storage = f.Client()) storage.CreateProductionSnapshot(volumeId, "Job1", session);
             var profile = f.Host.Replication.CreateDetector(f.Connect()).Detect(new[] { volumeId }).Single();
             using var replication = f.Host.Replication.CreateClient(f.Connect(), f.Connect(f.AddressB), new SnapshotReplicationContext("Job1", session, new[] { volumeId }));
             replication.InitializeReplicationSession(profile.Id);

@@ -72,7 +72,7 @@ namespace GarbeLio.Tests
         {
             var volumeId = Vol(volume);
             Cyleno.Backup.PublicStoragePlugin.Interaction.Snapshot prod;
-            using (var a = f.Client()) prod = a.CreateProductionSnapshot(volumeId, "JobR", session);
+            using (var storage = f.Client()) prod = storage.CreateProductionSnapshot(volumeId, "JobR", session);
             var profile = f.Host.Replication.CreateDetector(f.Connect()).Detect(new[] { volumeId }).Single();
             using var replication = f.Host.Replication.CreateClient(f.Connect(), f.Connect(f.AddressB), new SnapshotReplicationContext("JobR", session, new[] { volumeId }));
             replication.InitializeReplicationSession(profile.Id);
