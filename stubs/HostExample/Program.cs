@@ -135,11 +135,11 @@ namespace HostExample
 
         static void Print(object result)
         {
-            var json = new JsonSerializerOptions { WriteIndented = true };
-            json.Converters.Add(new JsonStringEnumConverter());
-            json.Converters.Add(new IdConverter());
-            json.Converters.Add(new BytesConverter());
-            Console.WriteLine(result is string text ? text : JsonSerializer.Serialize(result, result?.GetType() ?? typeof(object), json));
+            var jsonOptions = new JsonSerializerOptions { WriteIndented = true };
+            jsonOptions.Converters.Add(new JsonStringEnumConverter());
+            jsonOptions.Converters.Add(new IdConverter());
+            jsonOptions.Converters.Add(new BytesConverter());
+            Console.WriteLine(result is string text ? text : JsonSerializer.Serialize(result, result?.GetType() ?? typeof(object), jsonOptions));
         }
 
         class IdConverter : JsonConverter<ObjectId>
