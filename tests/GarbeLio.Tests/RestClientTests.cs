@@ -14,7 +14,7 @@ namespace GarbeLio.Tests
         readonly StandInFixture f;
         public RestClientTests(StandInFixture f) => this.f = f;
 
-        PureRestClient Rest1() => PureRestClient.Create(StandInFixture.User, StandInFixture.Password, $"https://{f.AddressA}:443/", "1.19",
+        PureRestClient Rest1() => PureRestClient.Create(StandInFixture.User, StandInFixture.Password, $"https://{f.AddressA}:{f.StandIn.Settings.Port}/", "1.19",
             new PureRestClientOptions { IgnoreCertificateError = true }, null);
 
         PureClient Rest2() => new PureClient(f.AddressA, StandInFixture.User, StandInFixture.Password, new PureRestClientOptions { IgnoreCertificateError = true }, "2.4", null);
@@ -57,7 +57,7 @@ namespace GarbeLio.Tests
         [Fact]
         public void Rest1WithNoRetriesSendsEachRequestOnce()
         {
-            using var client = PureRestClient.Create(StandInFixture.User, StandInFixture.Password, $"https://{f.AddressA}:443/", "1.19",
+            using var client = PureRestClient.Create(StandInFixture.User, StandInFixture.Password, $"https://{f.AddressA}:{f.StandIn.Settings.Port}/", "1.19",
                 new PureRestClientOptions { IgnoreCertificateError = true, NoOfRetries = 0 }, null);
             Assert.Contains(client.Volumes.List(), v => v.Name == "vol-db");
         }
@@ -65,7 +65,7 @@ namespace GarbeLio.Tests
         [Fact]
         public void WrongPasswordIsRefusedByBothClients()
         {
-            var rest1 = Assert.Throws<PureRestException>(() => PureRestClient.Create(StandInFixture.User, "wrong", $"https://{f.AddressA}:443/", "1.19",
+            var rest1 = Assert.Throws<PureRestException>(() => PureRestClient.Create(StandInFixture.User, "wrong", $"https://{f.AddressA}:{f.StandIn.Settings.Port}/", "1.19",
                 new PureRestClientOptions { IgnoreCertificateError = true }, null));
             Assert.Equal(PureRestErrorCode.InvalidCredentials, rest1.ErrorCode);
             // REST 2.x gets its API token as REST 1.x does, so the REST 1.x refusal is what it throws.

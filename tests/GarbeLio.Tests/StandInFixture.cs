@@ -53,7 +53,7 @@ namespace GarbeLio.Tests
             }
         }
 
-        public IConnection Connect(string address = null, string password = Password) => Host.Connect(address ?? AddressA, 443, User, password);
+        public IConnection Connect(string address = null, string password = Password) => Host.Connect(address ?? AddressA, StandIn.Settings.Port, User, password);
 
         public IStorageClient Client(string address = null) => Host.Plugin.CreateClient(Connect(address));
 
