@@ -51,7 +51,7 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio
       this.PurityVersion = new Version(this.PureClient.GetAttributes().Version);
       // The model names of all controllers are joined with commas. For example, two controllers
       // give "M1,M1".
-      this.ModelName = string.Join(",", this.PureClient.GetControllers().Select<GarbeLio.LansaRioController, string>((Func<GarbeLio.LansaRioController, string>) (c => c.Model)));
+      this.ModelName = string.Join(",", this.PureClient.GetControllers().Select<GarbeLio.LansaRioController, string>(c => c.Model));
     }
 
     public void LogMethodAndParametersToPurity(MethodBase methodBase, params string[] parameters)
@@ -62,18 +62,18 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio
     private string GetArrayIQN()
     {
       // Only the first distinct non-blank IQN among the ports is used as the array's target name.
-      return this.PureClient.GetPorts().Where<GarbeLio.LansaRioPort>((Func<GarbeLio.LansaRioPort, bool>) (p => !string.IsNullOrWhiteSpace(p.Iqn))).Select<GarbeLio.LansaRioPort, string>((Func<GarbeLio.LansaRioPort, string>) (p => p.Iqn)).Distinct<string>().FirstOrDefault<string>();
+      return this.PureClient.GetPorts().Where<GarbeLio.LansaRioPort>(p => !string.IsNullOrWhiteSpace(p.Iqn)).Select<GarbeLio.LansaRioPort, string>(p => p.Iqn).Distinct<string>().FirstOrDefault<string>();
     }
 
     private string[] GetArrayWWNs()
     {
-      return this.PureClient.GetPorts().Where<GarbeLio.LansaRioPort>((Func<GarbeLio.LansaRioPort, bool>) (p => !string.IsNullOrWhiteSpace(p.Wwn))).Select<GarbeLio.LansaRioPort, string>((Func<GarbeLio.LansaRioPort, string>) (p => p.Wwn)).Distinct<string>().ToArray<string>();
+      return this.PureClient.GetPorts().Where<GarbeLio.LansaRioPort>(p => !string.IsNullOrWhiteSpace(p.Wwn)).Select<GarbeLio.LansaRioPort, string>(p => p.Wwn).Distinct<string>().ToArray<string>();
     }
 
     private string[] GetArrayIPs()
     {
       // Portal strings are parsed into bare IP addresses, and ports without a portal are skipped.
-      return Utils.ParseIPAddressesFromPortal((IEnumerable<string>) this.PureClient.GetPorts().Where<GarbeLio.LansaRioPort>((Func<GarbeLio.LansaRioPort, bool>) (p => !string.IsNullOrWhiteSpace(p.Portal))).Select<GarbeLio.LansaRioPort, string>((Func<GarbeLio.LansaRioPort, string>) (p => p.Portal)));
+      return Utils.ParseIPAddressesFromPortal(this.PureClient.GetPorts().Where<GarbeLio.LansaRioPort>(p => !string.IsNullOrWhiteSpace(p.Portal)).Select<GarbeLio.LansaRioPort, string>(p => p.Portal));
     }
 
     public void Dispose()
@@ -84,9 +84,9 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio
         // rather than thrown.
         if (this.PureClient == null)
           return;
-        this.Logger.Message("Disconnecting from storage '{0}'", (object) this.ArrayName);
+        this.Logger.Message("Disconnecting from storage '{0}'", this.ArrayName);
         this.PureClient.Dispose();
-        this.PureClient = (PureApi.IPureClient) null;
+        this.PureClient = null;
       }
       catch (Exception ex)
       {
@@ -104,7 +104,7 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio
     {
       // The config is refreshed before listing, so every enumeration sees the current settings.
       GarbeLioConfig.GetConfig().Refresh();
-      return (IReadOnlyCollection<PublicStoragePlugin.Interaction.Volume>) this.GetStorageVolumes().Select<StorageVolume, PublicStoragePlugin.Interaction.Volume>((Func<StorageVolume, PublicStoragePlugin.Interaction.Volume>) (sv => sv.ToVolume())).ToList<PublicStoragePlugin.Interaction.Volume>().AsReadOnly();
+      return this.GetStorageVolumes().Select<StorageVolume, PublicStoragePlugin.Interaction.Volume>(sv => sv.ToVolume()).ToList<PublicStoragePlugin.Interaction.Volume>().AsReadOnly();
     }
 
     private IEnumerable<StorageVolume> GetStorageVolumes()
@@ -113,34 +113,34 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio
       // Hidden volumes whose names start with '@' are dropped first, and then every name the
       // plugin itself classifies as a clone, LUN snap, export snap, shadow replica or destroyed
       // object, so that only real production volumes are reported.
-      List<GarbeLio.PureVolume> list1 = this.PureClient.GetVolumes().Where<GarbeLio.PureVolume>((Func<GarbeLio.PureVolume, bool>) (v => !v.Name.StartsWith("@"))).ToList<GarbeLio.PureVolume>().Where<GarbeLio.PureVolume>((Func<GarbeLio.PureVolume, bool>) (v => Utils.DetermineCylenoObjectType(v.Name) != CylenoObjectType.StorageLUNClone && Utils.DetermineCylenoObjectType(v.Name) != CylenoObjectType.StorageLUNSnap && Utils.DetermineCylenoObjectType(v.Name) != CylenoObjectType.ExportLUNSnap && Utils.DetermineCylenoObjectType(v.Name) != CylenoObjectType.ShadowReplica && Utils.DetermineCylenoObjectType(v.Name) != CylenoObjectType.Destroyed)).ToList<GarbeLio.PureVolume>();
+      List<GarbeLio.PureVolume> list1 = this.PureClient.GetVolumes().Where<GarbeLio.PureVolume>(v => !v.Name.StartsWith("@")).ToList<GarbeLio.PureVolume>().Where<GarbeLio.PureVolume>(v => Utils.DetermineCylenoObjectType(v.Name) != CylenoObjectType.StorageLUNClone && Utils.DetermineCylenoObjectType(v.Name) != CylenoObjectType.StorageLUNSnap && Utils.DetermineCylenoObjectType(v.Name) != CylenoObjectType.ExportLUNSnap && Utils.DetermineCylenoObjectType(v.Name) != CylenoObjectType.ShadowReplica && Utils.DetermineCylenoObjectType(v.Name) != CylenoObjectType.Destroyed).ToList<GarbeLio.PureVolume>();
       IList<string> vvVolVolumeNames = this.PureClient.GetvVolVolumeNames();
       // vVol volumes are removed by exact name match against the list the array reports for them.
-      List<GarbeLio.PureVolume> list2 = list1.Where<GarbeLio.PureVolume>((Func<GarbeLio.PureVolume, bool>) (v => !vvVolVolumeNames.Any<string>((Func<string, bool>) (vvv => vvv == v.Name)))).ToList<GarbeLio.PureVolume>();
+      List<GarbeLio.PureVolume> list2 = list1.Where<GarbeLio.PureVolume>(v => !vvVolVolumeNames.Any<string>(vvv => vvv == v.Name)).ToList<GarbeLio.PureVolume>();
       // Volumes that live in a demoted pod are hidden. A volume whose parsed name has no pod part
       // is always kept.
-      List<string> demotedPods = this.PureClient.GetPods().Where<GarbeLio.PurePod>((Func<GarbeLio.PurePod, bool>) (p => this.PureClient.IsPodDemoted(p))).Select<GarbeLio.PurePod, string>((Func<GarbeLio.PurePod, string>) (p => p.Name)).ToList<string>();
-      IEnumerable<StorageVolume> source = list2.Where<GarbeLio.PureVolume>((Func<GarbeLio.PureVolume, bool>) (v =>
+      List<string> demotedPods = this.PureClient.GetPods().Where<GarbeLio.PurePod>(p => this.PureClient.IsPodDemoted(p)).Select<GarbeLio.PurePod, string>(p => p.Name).ToList<string>();
+      IEnumerable<StorageVolume> source = list2.Where<GarbeLio.PureVolume>(v =>
       {
         PureNameParsing.VolumeName volumeName = PureNameParsing.NameParser.parseVolumeName(v.Name);
         return string.IsNullOrEmpty(volumeName.getPodName()) || !demotedPods.Contains(volumeName.getPodName());
-      })).Select<GarbeLio.PureVolume, StorageVolume>((Func<GarbeLio.PureVolume, StorageVolume>) (v => new StorageVolume(this, v))).ToList<StorageVolume>();
+      }).Select<GarbeLio.PureVolume, StorageVolume>(v => new StorageVolume(this, v)).ToList<StorageVolume>();
       List<StorageVolume> collection1 = this.CreateShadowVolumesFromReplicatedSnaps();
       List<StorageVolume> collection2 = this.CreateShadowFromReplicatedVolumes();
       List<StorageVolume> shadowVolumes = new List<StorageVolume>();
-      foreach (StorageVolume sv in collection1.Concat<StorageVolume>((IEnumerable<StorageVolume>) collection2))
+      foreach (StorageVolume sv in collection1.Concat<StorageVolume>(collection2))
       {
         (string tenant, string volName)? sourceArrayFromVolumeOrSnapshot = PureNameParsing.NameParserUtils.GetSourceArrayFromVolumeOrSnapshot(sv.Name);
         // A shadow volume is kept unless it points back to this same array and to a volume that is
         // already listed. This stops a locally present source from appearing twice, once as itself
         // and once as its replica.
-        if (!sourceArrayFromVolumeOrSnapshot.HasValue || !sourceArrayFromVolumeOrSnapshot.Value.tenant.Equals(this.ArrayName) || !source.Any<StorageVolume>((Func<StorageVolume, bool>) (v => v.Name.Equals(sourceArrayFromVolumeOrSnapshot.Value.volName))))
+        if (!sourceArrayFromVolumeOrSnapshot.HasValue || !sourceArrayFromVolumeOrSnapshot.Value.tenant.Equals(this.ArrayName) || !source.Any<StorageVolume>(v => v.Name.Equals(sourceArrayFromVolumeOrSnapshot.Value.volName)))
           shadowVolumes.Add(sv);
       }
       // Merging can still yield two entries with the same VolumeId. Grouping keeps the first one,
       // and because the real volumes are concatenated ahead of the shadows, a real volume wins
       // over a shadow with the same id.
-      return source.Concat<StorageVolume>((IEnumerable<StorageVolume>) shadowVolumes).GroupBy<StorageVolume, PublicStoragePlugin.Interaction.VolumeId>((Func<StorageVolume, PublicStoragePlugin.Interaction.VolumeId>) (v => v.Id)).Select<IGrouping<PublicStoragePlugin.Interaction.VolumeId, StorageVolume>, StorageVolume>((Func<IGrouping<PublicStoragePlugin.Interaction.VolumeId, StorageVolume>, StorageVolume>) (group => group.First<StorageVolume>()));
+      return source.Concat<StorageVolume>(shadowVolumes).GroupBy<StorageVolume, PublicStoragePlugin.Interaction.VolumeId>(v => v.Id).Select<IGrouping<PublicStoragePlugin.Interaction.VolumeId, StorageVolume>, StorageVolume>(group => group.First<StorageVolume>());
     }
 
     /// <summary>
@@ -148,7 +148,7 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio
     /// contribute. Each member volume name becomes one shadow volume, and Distinct ensures that a
     /// volume in several groups yields only one shadow.
     /// </summary>
-    private List<StorageVolume> CreateShadowFromReplicatedVolumes() => this.PureClient.GetProtectionGroups().Where<GarbeLio.PureProtectionGroup>((Func<GarbeLio.PureProtectionGroup, bool>) (pg => PureNameParsing.NameParserUtils.IsReplicatedProtectionGroup(pg) && Utils.IsPGroupTargetAllowed(pg, this.ArrayName))).ToList<GarbeLio.PureProtectionGroup>().SelectMany<GarbeLio.PureProtectionGroup, string>((Func<GarbeLio.PureProtectionGroup, IEnumerable<string>>) (pg => (IEnumerable<string>) pg.Volumes)).Distinct<string>().ToList<string>().Select<string, StorageVolume>((Func<string, StorageVolume>) (vName => StorageVolume.CreateFromSourceVolume(this, vName))).ToList<StorageVolume>();
+    private List<StorageVolume> CreateShadowFromReplicatedVolumes() => this.PureClient.GetProtectionGroups().Where<GarbeLio.PureProtectionGroup>(pg => PureNameParsing.NameParserUtils.IsReplicatedProtectionGroup(pg) && Utils.IsPGroupTargetAllowed(pg, this.ArrayName)).ToList<GarbeLio.PureProtectionGroup>().SelectMany<GarbeLio.PureProtectionGroup, string>(pg => pg.Volumes).Distinct<string>().ToList<string>().Select<string, StorageVolume>(vName => StorageVolume.CreateFromSourceVolume(this, vName)).ToList<StorageVolume>();
 
     /// <summary>
     /// Builds one virtual shadow volume per replicated source, taken from that source's newest
@@ -162,7 +162,7 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio
       // Grouping by Source and ordering by CreatedTimestamp descending picks the latest snapshot
       // per source. For example, snapshots at 10:00 and 11:00 of the same source yield only the
       // 11:00 one.
-      foreach (GarbeLio.PureVolumeSnapshot source2 in this.PureClient.GetVolumeSnapshotsByFilter("not(contains(name, '@')) and contains(name, ':')").Where<GarbeLio.PureVolumeSnapshot>((Func<GarbeLio.PureVolumeSnapshot, bool>) (s => PureNameParsing.NameParserUtils.IsReplicatedPgroupVolumeSnapshot(s) || PureNameParsing.NameParserUtils.IsReplicatedVolumeSnapshot(s))).GroupBy<GarbeLio.PureVolumeSnapshot, string>((Func<GarbeLio.PureVolumeSnapshot, string>) (s => s.Source)).Select<IGrouping<string, GarbeLio.PureVolumeSnapshot>, GarbeLio.PureVolumeSnapshot>((Func<IGrouping<string, GarbeLio.PureVolumeSnapshot>, GarbeLio.PureVolumeSnapshot>) (group => group.OrderByDescending<GarbeLio.PureVolumeSnapshot, DateTime>((Func<GarbeLio.PureVolumeSnapshot, DateTime>) (s => s.CreatedTimestamp)).First<GarbeLio.PureVolumeSnapshot>())))
+      foreach (GarbeLio.PureVolumeSnapshot source2 in this.PureClient.GetVolumeSnapshotsByFilter("not(contains(name, '@')) and contains(name, ':')").Where<GarbeLio.PureVolumeSnapshot>(s => PureNameParsing.NameParserUtils.IsReplicatedPgroupVolumeSnapshot(s) || PureNameParsing.NameParserUtils.IsReplicatedVolumeSnapshot(s)).GroupBy<GarbeLio.PureVolumeSnapshot, string>(s => s.Source).Select<IGrouping<string, GarbeLio.PureVolumeSnapshot>, GarbeLio.PureVolumeSnapshot>(group => group.OrderByDescending<GarbeLio.PureVolumeSnapshot, DateTime>(s => s.CreatedTimestamp).First<GarbeLio.PureVolumeSnapshot>()))
       {
         try
         {
@@ -170,14 +170,14 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio
           this.Logger.Message(StoragePluginLogLevels.Debug, "Created virtual shadow volume " + shadowVolume.Name + " from snapshot " + source2.Name);
           // Two sources can map to the same volume id. The first one found is kept and the later
           // one is only logged as an error.
-          if (!source1.Any<StorageVolume>((Func<StorageVolume, bool>) (sv => sv.Id == shadowVolume.Id)))
+          if (!source1.Any<StorageVolume>(sv => sv.Id == shadowVolume.Id))
             source1.Add(shadowVolume);
           else
-            this.Logger.Error(string.Format("Found duplicate volume with Id: {0} and name : {1}", (object) shadowVolume.Id, (object) shadowVolume.Name));
+            this.Logger.Error(string.Format("Found duplicate volume with Id: {0} and name : {1}", shadowVolume.Id, shadowVolume.Name));
         }
         catch (PureApi.PureClientException ex)
         {
-          this.Logger.Exception((Exception) ex, "Creating virtual shadow volume from snapshot " + source2.Name + " FAILED");
+          this.Logger.Exception(ex, "Creating virtual shadow volume from snapshot " + source2.Name + " FAILED");
         }
       }
       return source1;
@@ -194,7 +194,7 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio
     {
       this.LogMethodAndParametersToPurity(MethodInfo.GetCurrentMethod(), "volumeId", volumeId.Value);
       // Each Pure volume is exposed as exactly one LUN.
-      return (IReadOnlyCollection<PublicStoragePlugin.Interaction.Lun>) new PublicStoragePlugin.Interaction.Lun[1]
+      return new PublicStoragePlugin.Interaction.Lun[1]
       {
         new StorageLUN(new StorageVolume(this, volumeId)).ToLun()
       };
@@ -214,9 +214,9 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio
       // A shadow volume has no snapshots of its own on this array, so its snapshots are looked up
       // by source name and incomplete transfers are filtered out. Regular volumes list their own
       // snapshots, excluding hidden '@' names.
-      IEnumerable<GarbeLio.PureVolumeSnapshot> snapshots = storageVolume.IsShadowVolume ? this.FilterOutIncompleTransfersFromReplicatedSnaps((IEnumerable<GarbeLio.PureVolumeSnapshot>) this.PureClient.GetVolumeSnapshotsByFilter("source = '" + storageVolume.SourcePureVolumeName + "'")) : (IEnumerable<GarbeLio.PureVolumeSnapshot>) this.PureClient.GetVolumeSnapshots(storageVolume.PureVolumeName).Where<GarbeLio.PureVolumeSnapshot>((Func<GarbeLio.PureVolumeSnapshot, bool>) (snap => !snap.Name.StartsWith("@"))).ToList<GarbeLio.PureVolumeSnapshot>();
+      IEnumerable<GarbeLio.PureVolumeSnapshot> snapshots = storageVolume.IsShadowVolume ? this.FilterOutIncompleTransfersFromReplicatedSnaps(this.PureClient.GetVolumeSnapshotsByFilter("source = '" + storageVolume.SourcePureVolumeName + "'")) : this.PureClient.GetVolumeSnapshots(storageVolume.PureVolumeName).Where<GarbeLio.PureVolumeSnapshot>(snap => !snap.Name.StartsWith("@")).ToList<GarbeLio.PureVolumeSnapshot>();
       // Backup snapshots made by the plugin are never reported as user-visible snapshots.
-      return snapshots.Where<GarbeLio.PureVolumeSnapshot>((Func<GarbeLio.PureVolumeSnapshot, bool>) (snap => Utils.DetermineSnapshotType(snap) != CylenoObjectType.BackupSnap)).ToList<GarbeLio.PureVolumeSnapshot>().Select<GarbeLio.PureVolumeSnapshot, PublicStoragePlugin.Interaction.Snapshot>((Func<GarbeLio.PureVolumeSnapshot, PublicStoragePlugin.Interaction.Snapshot>) (s => new StorageSnapshot(this, s, storageVolume).ToSnapshot())).ToList<PublicStoragePlugin.Interaction.Snapshot>().AsReadOnly();
+      return snapshots.Where<GarbeLio.PureVolumeSnapshot>(snap => Utils.DetermineSnapshotType(snap) != CylenoObjectType.BackupSnap).ToList<GarbeLio.PureVolumeSnapshot>().Select<GarbeLio.PureVolumeSnapshot, PublicStoragePlugin.Interaction.Snapshot>(s => new StorageSnapshot(this, s, storageVolume).ToSnapshot()).ToList<PublicStoragePlugin.Interaction.Snapshot>().AsReadOnly();
     }
 
     /// <summary>
@@ -228,7 +228,7 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio
       IEnumerable<GarbeLio.PureVolumeSnapshot> replicatedSnapshots)
     {
       List<GarbeLio.PureVolumeSnapshot> snapshots = new List<GarbeLio.PureVolumeSnapshot>();
-      IEnumerable<GarbeLio.PureVolumeSnapshot> source1 = replicatedSnapshots.Where<GarbeLio.PureVolumeSnapshot>((Func<GarbeLio.PureVolumeSnapshot, bool>) (s => PureNameParsing.NameParserUtils.IsReplicatedPgroupVolumeSnapshot(s)));
+      IEnumerable<GarbeLio.PureVolumeSnapshot> source1 = replicatedSnapshots.Where<GarbeLio.PureVolumeSnapshot>(s => PureNameParsing.NameParserUtils.IsReplicatedPgroupVolumeSnapshot(s));
       // The status is fetched once before the loop rather than once per snapshot.
       IList<GarbeLio.PureSnapshotReplicationStatus> replicationSnapshotStatus = this.PureClient.GetProtectionGroupSnapshotReplicationStatus(true);
       foreach (GarbeLio.PureVolumeSnapshot pureVolumeSnapshot in source1)
@@ -236,7 +236,7 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio
         // Protection-group volume snapshots are judged by the status of the enclosing group
         // snapshot, not by their own name.
         string pgSnapName = PureNameParsing.NameParserUtils.GetEnclosingProtectionGroupSnapshot(pureVolumeSnapshot);
-        GarbeLio.PureSnapshotReplicationStatus replicationStatus = replicationSnapshotStatus.Where<GarbeLio.PureSnapshotReplicationStatus>((Func<GarbeLio.PureSnapshotReplicationStatus, bool>) (s => s.SnapshotName.Equals(pgSnapName))).FirstOrDefault<GarbeLio.PureSnapshotReplicationStatus>();
+        GarbeLio.PureSnapshotReplicationStatus replicationStatus = replicationSnapshotStatus.Where<GarbeLio.PureSnapshotReplicationStatus>(s => s.SnapshotName.Equals(pgSnapName)).FirstOrDefault<GarbeLio.PureSnapshotReplicationStatus>();
         if (replicationStatus == null)
         {
           this.Logger.Warning("filtering out PG vol Snaps " + pureVolumeSnapshot.Name + " because the protection group snap " + pgSnapName + " still replicating");
@@ -246,12 +246,12 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio
           snapshots.Add(pureVolumeSnapshot);
         }
       }
-      IEnumerable<GarbeLio.PureVolumeSnapshot> source2 = replicatedSnapshots.Where<GarbeLio.PureVolumeSnapshot>((Func<GarbeLio.PureVolumeSnapshot, bool>) (s => PureNameParsing.NameParserUtils.IsReplicatedVolumeSnapshot(s)));
+      IEnumerable<GarbeLio.PureVolumeSnapshot> source2 = replicatedSnapshots.Where<GarbeLio.PureVolumeSnapshot>(s => PureNameParsing.NameParserUtils.IsReplicatedVolumeSnapshot(s));
       IList<GarbeLio.PureSnapshotReplicationStatus> replicatedSnapStatus = this.PureClient.GetVolumeSnapshotReplicationStatus(true);
       foreach (GarbeLio.PureVolumeSnapshot volSnap in source2)
       {
         // Plain replicated volume snapshots are matched on their own full name.
-        GarbeLio.PureSnapshotReplicationStatus status = replicatedSnapStatus.Where<GarbeLio.PureSnapshotReplicationStatus>((Func<GarbeLio.PureSnapshotReplicationStatus, bool>) (s => s.SnapshotName.Equals(volSnap.Name))).FirstOrDefault<GarbeLio.PureSnapshotReplicationStatus>();
+        GarbeLio.PureSnapshotReplicationStatus status = replicatedSnapStatus.Where<GarbeLio.PureSnapshotReplicationStatus>(s => s.SnapshotName.Equals(volSnap.Name)).FirstOrDefault<GarbeLio.PureSnapshotReplicationStatus>();
         if (status == null)
         {
           this.Logger.Warning("Filtering out Vol Snap " + volSnap.Name + " because it's still replicating");
@@ -261,7 +261,7 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio
           snapshots.Add(volSnap);
         }
       }
-      return (IEnumerable<GarbeLio.PureVolumeSnapshot>) snapshots;
+      return snapshots;
     }
 
     public PublicStoragePlugin.Interaction.Snapshot FindSnapshot(PublicStoragePlugin.Interaction.SnapshotId snapshotId)
@@ -279,7 +279,7 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio
     {
       this.LogMethodAndParametersToPurity(MethodInfo.GetCurrentMethod());
       // Anything classified as NotCylenoObject is not plugin-owned and is never touched.
-      List<GarbeLio.PureVolume> list1 = this.PureClient.GetVolumes().Where<GarbeLio.PureVolume>((Func<GarbeLio.PureVolume, bool>) (v => Utils.DetermineCylenoObjectType(v.Name) != CylenoObjectType.NotCylenoObject)).ToList<GarbeLio.PureVolume>();
+      List<GarbeLio.PureVolume> list1 = this.PureClient.GetVolumes().Where<GarbeLio.PureVolume>(v => Utils.DetermineCylenoObjectType(v.Name) != CylenoObjectType.NotCylenoObject).ToList<GarbeLio.PureVolume>();
       foreach (GarbeLio.PureVolume pureVolume in list1)
       {
         try
@@ -295,14 +295,14 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio
           // The volume may vanish between listing and deletion. Those two messages are tolerated
           // and logged, and any other error is rethrown with its original stack trace.
           if (ex.Message.Contains("Volume does not exist") || ex.Message.Contains("Volume has been destroyed"))
-            this.Logger.Error("DeleteTempStorageInfrastructure: Volume {0} was already deleted", (object) pureVolume.Name);
+            this.Logger.Error("DeleteTempStorageInfrastructure: Volume {0} was already deleted", pureVolume.Name);
           else
             ExceptionDispatchInfo.Capture(ex).Throw();
         }
       }
       // Hosts are deleted only after their volumes are gone, so no host still has a connection
       // when it is removed.
-      List<GarbeLio.PureHost> list2 = this.PureClient.GetHosts().Where<GarbeLio.PureHost>((Func<GarbeLio.PureHost, bool>) (h => Utils.DetermineCylenoObjectType(h.Name) == CylenoObjectType.StorageHost)).ToList<GarbeLio.PureHost>();
+      List<GarbeLio.PureHost> list2 = this.PureClient.GetHosts().Where<GarbeLio.PureHost>(h => Utils.DetermineCylenoObjectType(h.Name) == CylenoObjectType.StorageHost).ToList<GarbeLio.PureHost>();
       foreach (GarbeLio.PureHost pureHost in list2)
         Utils.SafeDelete(this.PureClient.GetRestClient().Hosts, pureHost.Name, this.Logger);
     }
@@ -313,15 +313,15 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio
       List<IScsiTargetLunsInfo> source = new List<IScsiTargetLunsInfo>();
       IEnumerable<StorageVolume> storageVolumes = this.GetStorageVolumes();
       string[] arrayIps = this.GetArrayIPs();
-      source.Add(new IScsiTargetLunsInfo((IReadOnlyCollection<string>) arrayIps, (IReadOnlyCollection<LunId>) storageVolumes.Select<StorageVolume, LunId>((Func<StorageVolume, LunId>) (vol => new StorageLUN(vol).Id)).ToArray<LunId>()));
-      return (IReadOnlyCollection<IScsiTargetLunsInfo>) source.ToArray();
+      source.Add(new IScsiTargetLunsInfo(arrayIps, storageVolumes.Select<StorageVolume, LunId>(vol => new StorageLUN(vol).Id).ToArray<LunId>()));
+      return source.ToArray();
     }
 
     public IReadOnlyCollection<PublicStoragePlugin.Interaction.Lun> GetLUNsThatMayBeAccessedByIScsiHost(
       IScsiHost iscsiHost)
     {
       this.LogMethodAndParametersToPurity(MethodInfo.GetCurrentMethod(), "iscsiHost", Utils.ToString(iscsiHost));
-      return (IReadOnlyCollection<PublicStoragePlugin.Interaction.Lun>) this.GetStorageVolumes().Select<StorageVolume, PublicStoragePlugin.Interaction.Lun>((Func<StorageVolume, PublicStoragePlugin.Interaction.Lun>) (vol => new StorageLUN(vol).ToLun())).ToList<PublicStoragePlugin.Interaction.Lun>().AsReadOnly();
+      return this.GetStorageVolumes().Select<StorageVolume, PublicStoragePlugin.Interaction.Lun>(vol => new StorageLUN(vol).ToLun()).ToList<PublicStoragePlugin.Interaction.Lun>().AsReadOnly();
     }
 
     public IReadOnlyCollection<NfsTargetSharesInfo> GetNFSSharesTargetInfo() => throw new NotSupportedException();
@@ -333,9 +333,9 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio
       PublicStoragePlugin.Interaction.Lun[] array = new PublicStoragePlugin.Interaction.Lun[0];
       // An FC host unknown to the array can see nothing, so an empty array is returned instead of
       // the full volume list.
-      if (this.PureClient.FindHost(fcHost, (IStoragePluginLogger) this.Logger) != null)
-        array = this.GetStorageVolumes().Select<StorageVolume, PublicStoragePlugin.Interaction.Lun>((Func<StorageVolume, PublicStoragePlugin.Interaction.Lun>) (sv => new StorageLUN(sv).ToLun())).ToArray<PublicStoragePlugin.Interaction.Lun>();
-      return (IReadOnlyCollection<PublicStoragePlugin.Interaction.Lun>) array;
+      if (this.PureClient.FindHost(fcHost, this.Logger) != null)
+        array = this.GetStorageVolumes().Select<StorageVolume, PublicStoragePlugin.Interaction.Lun>(sv => new StorageLUN(sv).ToLun()).ToArray<PublicStoragePlugin.Interaction.Lun>();
+      return array;
     }
 
     public IScsiSnapshotExport ExportLUNSnapshot(
@@ -346,13 +346,13 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio
       this.LogMethodAndParametersToPurity(MethodInfo.GetCurrentMethod(), "snapshotId", snapshotId.Value, "lunId", lunId.Value, "iscsiHost", Utils.ToString(iscsiHost));
       // The iSCSI host is created on demand before exporting, while the FC paths require the host
       // to already exist.
-      this.PureClient.CreateHostIfNeeded(iscsiHost, (IStoragePluginLogger) this.Logger);
+      this.PureClient.CreateHostIfNeeded(iscsiHost, this.Logger);
       ExportLUNSnap exportLunSnap = new ExportLUNSnap(this, new StorageSnapshot(this, snapshotId), lunId);
       PureLUNExport lun = exportLunSnap.Export(iscsiHost);
       string arrayIqn = this.GetArrayIQN();
       // One export entry is produced per array portal IP. All entries share the same LUN number
       // and the first distinct array IQN.
-      return new IScsiSnapshotExport(((IEnumerable<string>) this.GetArrayIPs()).Select<string, IScsiExport>((Func<string, IScsiExport>) (ip => new IScsiExport(lun.LUNNumber, ip, arrayIqn, (IScsiTargetScope) 1))).ToArray<IScsiExport>(), lun.SCSIUniqueId);
+      return new IScsiSnapshotExport(this.GetArrayIPs().Select<string, IScsiExport>(ip => new IScsiExport(lun.LUNNumber, ip, arrayIqn, (IScsiTargetScope) 1)).ToArray<IScsiExport>(), lun.SCSIUniqueId);
     }
 
     public FibreChannelSnapshotExport ExportLUNSnapshot(
@@ -361,10 +361,10 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio
       FibreChannelHost fcHost)
     {
       this.LogMethodAndParametersToPurity(MethodInfo.GetCurrentMethod(), "snapshotId", snapshotId.Value, "lunId", lunId.Value, "fcHost", Utils.ToString(fcHost));
-      GarbeLio.PureHost pureHost = this.PureClient.FindHost(fcHost, (IStoragePluginLogger) this.Logger);
+      GarbeLio.PureHost pureHost = this.PureClient.FindHost(fcHost, this.Logger);
       if (pureHost == null)
       {
-        this.Logger.Error("IStorageFibreChannelSnapshotExport.ExportLUNSnapshot: unable to find existing Host with WWNs {0}", (object) Utils.ToString(fcHost));
+        this.Logger.Error("IStorageFibreChannelSnapshotExport.ExportLUNSnapshot: unable to find existing Host with WWNs {0}", Utils.ToString(fcHost));
         throw new GarbeLioPluginException(GarbeLioPluginException.ErrorCode.HOST_NOT_AVAILABLE_ERROR, Utils.ToString(fcHost));
       }
       string name = pureHost.Name;
@@ -388,14 +388,14 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio
         {
           if (ex.ErrorCode == GarbeLio.PureRestErrorCode.LUNIsInUse)
           {
-            this.Logger.Warning("Encountered a 'LUN is in use' exception trying to connect host {0} to snapshot {1} with LUN {2}. Retrying", (object) name, (object) snapshotId, (object) lun);
+            this.Logger.Warning("Encountered a 'LUN is in use' exception trying to connect host {0} to snapshot {1} with LUN {2}. Retrying", name, snapshotId, lun);
             continue;
           }
-          this.Logger.Exception((Exception) ex, "Encountered an exception trying to connect host {0} to snapshot {1} with LUN {2}", (object) name, (object) snapshotId, (object) lun);
+          this.Logger.Exception(ex, "Encountered an exception trying to connect host {0} to snapshot {1} with LUN {2}", name, snapshotId, lun);
           throw;
         }
       }
-      throw new GarbeLioPluginException(GarbeLioPluginException.ErrorCode.EXPORT_TO_HOST_LUN_ERROR, (object) snapshotId, (object) lunId, (object) fcHost.Name);
+      throw new GarbeLioPluginException(GarbeLioPluginException.ErrorCode.EXPORT_TO_HOST_LUN_ERROR, snapshotId, lunId, fcHost.Name);
     }
 
     public void UnexportLUNSnapshot(
@@ -406,7 +406,7 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio
       this.LogMethodAndParametersToPurity(MethodInfo.GetCurrentMethod(), "snapshotId", snapshotId.Value, "lunId", lunId.Value, "iscsiHost", Utils.ToString(iscsiHost));
       // When the host is not found there is nothing to unexport, and the call returns without
       // error.
-      if (this.PureClient.FindHost(iscsiHost, (IStoragePluginLogger) this.Logger) == null)
+      if (this.PureClient.FindHost(iscsiHost, this.Logger) == null)
         return;
       StorageSnapshot snapshot = new StorageSnapshot(this, snapshotId);
       ExportLUNSnap lun = ExportLUNSnap.RetrieveExportLUNSnap(this, snapshot.Id, lunId);
@@ -422,7 +422,7 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio
       FibreChannelHost fcHost)
     {
       this.LogMethodAndParametersToPurity(MethodInfo.GetCurrentMethod(), "snapshotId", snapshotId.Value, "lunId", lunId.Value, "fcHost", Utils.ToString(fcHost));
-      if (this.PureClient.FindHost(fcHost, (IStoragePluginLogger) this.Logger) == null)
+      if (this.PureClient.FindHost(fcHost, this.Logger) == null)
         return;
       StorageSnapshot snapshot = new StorageSnapshot(this, snapshotId);
       ExportLUNSnap lun = ExportLUNSnap.RetrieveExportLUNSnap(this, snapshot.Id, lunId);
@@ -463,7 +463,7 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio
           throw new GarbeLioPluginException(GarbeLioPluginException.ErrorCode.UNABLE_TO_SNAPSHOT_VOLUME_ERROR, storageVolume.Name);
         // The random GUID suffix keeps names unique when the same job snapshots the same volume
         // repeatedly.
-        string pureName = Utils.ToPureName(string.Format("{0}-{1}-{2}", (object) Utils.PureNamePrefix(CylenoObjectType.BackupSnap), (object) backupJobName, (object) Guid.NewGuid().ToString("N")));
+        string pureName = Utils.ToPureName(string.Format("{0}-{1}-{2}", Utils.PureNamePrefix(CylenoObjectType.BackupSnap), backupJobName, Guid.NewGuid().ToString("N")));
         GarbeLio.PureVolumeSnapshot producedSnapshot = this.PureClient.CreateVolumeSnapshot(storageVolume.PureVolumeName, pureName);
         // The session id tag lets the snapshot be traced back to the creation session that
         // produced it.
@@ -487,7 +487,7 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio
     {
       this.LogMethodAndParametersToPurity(MethodInfo.GetCurrentMethod(), "snapshotLunId", snapshotLunId.Value, "iscsiHost", Utils.ToString(iscsiHost));
       PureLUNExport lun = StorageLUNSnapshot.RetrieveStorageLunSnapshot(this, snapshotLunId).Export(iscsiHost);
-      return (IReadOnlyCollection<IScsiExport>) ((IEnumerable<string>) this.GetArrayIPs()).Select<string, IScsiExport>((Func<string, IScsiExport>) (ip => new IScsiExport(lun.LUNNumber, ip, this.GetArrayIQN(), (IScsiTargetScope) 1))).ToArray<IScsiExport>();
+      return this.GetArrayIPs().Select<string, IScsiExport>(ip => new IScsiExport(lun.LUNNumber, ip, this.GetArrayIQN(), (IScsiTargetScope) 1)).ToArray<IScsiExport>();
     }
 
     public void ExportBackupLUNSnapshot(
@@ -495,10 +495,10 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio
       FibreChannelHost fcHost)
     {
       this.LogMethodAndParametersToPurity(MethodInfo.GetCurrentMethod(), "snapshotLunId", snapshotLunId.Value, "fcHost", Utils.ToString(fcHost));
-      GarbeLio.PureHost pureHost = this.PureClient.FindHost(fcHost, (IStoragePluginLogger) this.Logger);
+      GarbeLio.PureHost pureHost = this.PureClient.FindHost(fcHost, this.Logger);
       if (pureHost == null)
       {
-        this.Logger.Error("ExportBackupLUNSnapshot: unable to find existing Host with WWNs {0}", (object) Utils.ToString(fcHost));
+        this.Logger.Error("ExportBackupLUNSnapshot: unable to find existing Host with WWNs {0}", Utils.ToString(fcHost));
         throw new GarbeLioPluginException(GarbeLioPluginException.ErrorCode.HOST_NOT_AVAILABLE_ERROR, Utils.ToString(fcHost));
       }
       string name = pureHost.Name;
@@ -516,14 +516,14 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio
         {
           if (ex.ErrorCode == GarbeLio.PureRestErrorCode.LUNIsInUse)
           {
-            this.Logger.Warning("Encountered a 'LUN is in use' exception trying to connection host {0} to lunSnapshotId {1} with LUN {2}. Retrying", (object) name, (object) snapshotLunId, (object) lun);
+            this.Logger.Warning("Encountered a 'LUN is in use' exception trying to connection host {0} to lunSnapshotId {1} with LUN {2}. Retrying", name, snapshotLunId, lun);
             continue;
           }
-          this.Logger.Exception((Exception) ex, "Encountered an exception trying to connection host {0} to lunSnapshotId {1} with LUN {2}", (object) name, (object) snapshotLunId, (object) lun);
+          this.Logger.Exception(ex, "Encountered an exception trying to connection host {0} to lunSnapshotId {1} with LUN {2}", name, snapshotLunId, lun);
           throw;
         }
       }
-      throw new GarbeLioPluginException(GarbeLioPluginException.ErrorCode.EXPORT_TO_HOST_ERROR, (object) snapshotLunId, (object) fcHost.Name);
+      throw new GarbeLioPluginException(GarbeLioPluginException.ErrorCode.EXPORT_TO_HOST_ERROR, snapshotLunId, fcHost.Name);
     }
 
     public void UnexportBackupLUNSnapshot(
@@ -558,8 +558,8 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio
       catch (GarbeLioPluginException ex)
       {
         if (ex.StatusCode != GarbeLioPluginException.ErrorCode.SERIAL_NOT_FOUND_ERROR)
-          ExceptionDispatchInfo.Capture((Exception) ex).Throw();
-        this.Logger.Warning(string.Format("StorageClient.DeleteBackupSnapshot() Snapshot not found for snapshotId {0}: {1}", (object) snapshotId, (object) ex.Message));
+          ExceptionDispatchInfo.Capture(ex).Throw();
+        this.Logger.Warning(string.Format("StorageClient.DeleteBackupSnapshot() Snapshot not found for snapshotId {0}: {1}", snapshotId, ex.Message));
         return;
       }
       this.PureClient.DestroyAndEradicateVolumeIgnoreErrors(pureSnapshotName, this.Logger);
@@ -610,7 +610,7 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio
         throw new GarbeLioPluginException(GarbeLioPluginException.ErrorCode.UNABLE_TO_SNAPSHOT_VOLUME_ERROR, storageVolume.Name);
       // The suffix combines the volume id with the current local time as a binary value, so
       // snapshots of the same volume taken at different moments get different names.
-      string pureName = Utils.ToPureName(string.Format("{0}-{1}-{2}", (object) Utils.PureNamePrefix(CylenoObjectType.ProdSnap), (object) backupJobName, (object) (volumeId.Value + DateTime.Now.ToBinary().ToString())));
+      string pureName = Utils.ToPureName(string.Format("{0}-{1}-{2}", Utils.PureNamePrefix(CylenoObjectType.ProdSnap), backupJobName, volumeId.Value + DateTime.Now.ToBinary().ToString()));
       GarbeLio.PureVolumeSnapshot producedSnapshot = this.PureClient.CreateVolumeSnapshot(storageVolume.PureVolumeName, pureName);
       this.PureClient.CreateSnapshotSessionIdTag(producedSnapshot.Name, snapshotCreationSessionId.Value);
       return new StorageSnapshot(this, producedSnapshot).ToSnapshot();
@@ -623,7 +623,7 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio
       StorageVolume storageVolume = new StorageVolume(this, volumeId);
       // The part after the first '.' in a snapshot name is the snapshot suffix, and only suffixes
       // classified as production snapshots are returned.
-      return (IReadOnlyCollection<PublicStoragePlugin.Interaction.Snapshot>) this.PureClient.GetSnapshotOfReplicatedVolume(storageVolume.PureVolumeName).Where<GarbeLio.PureVolumeSnapshot>((Func<GarbeLio.PureVolumeSnapshot, bool>) (snap => !snap.Name.StartsWith("@"))).ToList<GarbeLio.PureVolumeSnapshot>().Where<GarbeLio.PureVolumeSnapshot>((Func<GarbeLio.PureVolumeSnapshot, bool>) (aps => Utils.DetermineCylenoObjectType(aps.Name.Split('.')[1]) == CylenoObjectType.ProdSnap)).ToList<GarbeLio.PureVolumeSnapshot>().Select<GarbeLio.PureVolumeSnapshot, PublicStoragePlugin.Interaction.Snapshot>((Func<GarbeLio.PureVolumeSnapshot, PublicStoragePlugin.Interaction.Snapshot>) (ps => new StorageSnapshot(this, ps).ToSnapshot())).ToList<PublicStoragePlugin.Interaction.Snapshot>().AsReadOnly();
+      return this.PureClient.GetSnapshotOfReplicatedVolume(storageVolume.PureVolumeName).Where<GarbeLio.PureVolumeSnapshot>(snap => !snap.Name.StartsWith("@")).ToList<GarbeLio.PureVolumeSnapshot>().Where<GarbeLio.PureVolumeSnapshot>(aps => Utils.DetermineCylenoObjectType(aps.Name.Split('.')[1]) == CylenoObjectType.ProdSnap).ToList<GarbeLio.PureVolumeSnapshot>().Select<GarbeLio.PureVolumeSnapshot, PublicStoragePlugin.Interaction.Snapshot>(ps => new StorageSnapshot(this, ps).ToSnapshot()).ToList<PublicStoragePlugin.Interaction.Snapshot>().AsReadOnly();
     }
 
     public LunClone FindLunClone(LunCloneId lunCloneId)
@@ -644,7 +644,7 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio
     {
       this.LogMethodAndParametersToPurity(MethodInfo.GetCurrentMethod(), "lunCloneId", lunCloneId.Value, "iscsiHost", Utils.ToString(iscsiHost));
       PureLUNExport export = StorageLUNClone.RetrieveStorageLunClone(this, lunCloneId).Export(iscsiHost);
-      return (IReadOnlyCollection<IScsiExport>) ((IEnumerable<string>) this.GetArrayIPs()).Select<string, IScsiExport>((Func<string, IScsiExport>) (ip => new IScsiExport(export.LUNNumber, ip, this.GetArrayIQN(), (IScsiTargetScope) 1))).ToArray<IScsiExport>();
+      return this.GetArrayIPs().Select<string, IScsiExport>(ip => new IScsiExport(export.LUNNumber, ip, this.GetArrayIQN(), (IScsiTargetScope) 1)).ToArray<IScsiExport>();
     }
 
     public void ExportRestoreLUNSnapshotClone(LunCloneId lunCloneId, FibreChannelHost fcHost)
@@ -683,7 +683,7 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio
         // A clone that can no longer be found counts as deleted. Every other plugin error is
         // rethrown with its original stack trace.
         if (ex.StatusCode != GarbeLioPluginException.ErrorCode.SERIAL_NOT_FOUND_ERROR)
-          ExceptionDispatchInfo.Capture((Exception) ex).Throw();
+          ExceptionDispatchInfo.Capture(ex).Throw();
       }
     }
 
@@ -707,7 +707,7 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio
         throw new GarbeLioPluginException(GarbeLioPluginException.ErrorCode.UNABLE_TO_SNAPSHOT_VOLUME_ERROR, storageVolume.Name);
       // No Utils.ToPureName step is applied here, so the name must already have passed
       // ValidateSnapshotName.
-      string str = string.Format("{0}-{1}", (object) Utils.PureNamePrefix(CylenoObjectType.VolumeSnap), (object) snapshotName);
+      string str = string.Format("{0}-{1}", Utils.PureNamePrefix(CylenoObjectType.VolumeSnap), snapshotName);
       GarbeLio.PureVolumeSnapshot producedSnapshot = this.PureClient.CreateVolumeSnapshot(storageVolume.PureVolumeName, str);
       return new StorageSnapshot(this, producedSnapshot).ToSnapshot();
     }
@@ -725,20 +725,20 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio
       // num is the room left for the user part, and it is reported in the too-long error. For
       // example, a 4-character prefix plus '-' leaves 63 - 5 = 58 characters.
       int num = 63 - str1.Length;
-      string candidateName = string.Format("{0}{1}", (object) str1, (object) snapshotName);
+      string candidateName = string.Format("{0}{1}", str1, snapshotName);
       if (!Utils.ValidatePureNameLength(candidateName))
-        throw new GarbeLioPluginException(GarbeLioPluginException.ErrorCode.NAME_IS_TOO_LONG_ERROR, (object) "snapshot", (object) snapshotName, (object) num);
+        throw new GarbeLioPluginException(GarbeLioPluginException.ErrorCode.NAME_IS_TOO_LONG_ERROR, "snapshot", snapshotName, num);
       if (!Utils.ValidatePureNameValidChars(candidateName))
-        throw new GarbeLioPluginException(GarbeLioPluginException.ErrorCode.NAME_HAS_INVALID_CHARS_ERROR, (object) "snapshot", (object) snapshotName);
+        throw new GarbeLioPluginException(GarbeLioPluginException.ErrorCode.NAME_HAS_INVALID_CHARS_ERROR, "snapshot", snapshotName);
       if (!Utils.ValidatePureNameLastChar(candidateName))
-        throw new GarbeLioPluginException(GarbeLioPluginException.ErrorCode.NAME_INVALID_LAST_CHAR_ERROR, (object) "snapshot", (object) snapshotName);
+        throw new GarbeLioPluginException(GarbeLioPluginException.ErrorCode.NAME_INVALID_LAST_CHAR_ERROR, "snapshot", snapshotName);
       StorageVolume storageVolume = new StorageVolume(this, volumeId);
       if (storageVolume.IsShadowVolume)
-        throw new GarbeLioPluginException(GarbeLioPluginException.ErrorCode.SNAPSHOT_SHADOW_VOLUME_ERROR, (object) storageVolume.PureVolumeName);
+        throw new GarbeLioPluginException(GarbeLioPluginException.ErrorCode.SNAPSHOT_SHADOW_VOLUME_ERROR, storageVolume.PureVolumeName);
       // Uniqueness is case-insensitive and ignores snapshots that belong to a protection-group
       // snapshot and hidden '@' snapshots.
-      if (this.PureClient.GetVolumeSnapshots(storageVolume.PureVolumeName, true).Where<GarbeLio.PureVolumeSnapshot>((Func<GarbeLio.PureVolumeSnapshot, bool>) (snap => !snap.Name.StartsWith("@"))).ToList<GarbeLio.PureVolumeSnapshot>().Where<GarbeLio.PureVolumeSnapshot>((Func<GarbeLio.PureVolumeSnapshot, bool>) (s => !PureNameParsing.NameParserUtils.IsPartOfPGSnap(s))).Select<GarbeLio.PureVolumeSnapshot, string>((Func<GarbeLio.PureVolumeSnapshot, string>) (s => Utils.ExtractSnapshotSuffix(s.Name))).ToList<string>().Any<string>((Func<string, bool>) (sp => sp.Equals(candidateName, StringComparison.InvariantCultureIgnoreCase))))
-        throw new GarbeLioPluginException(GarbeLioPluginException.ErrorCode.SNAPSHOT_NOT_UNIQUE_ERROR, (object) snapshotName, (object) volumeId, (object) this.ArrayName);
+      if (this.PureClient.GetVolumeSnapshots(storageVolume.PureVolumeName, true).Where<GarbeLio.PureVolumeSnapshot>(snap => !snap.Name.StartsWith("@")).ToList<GarbeLio.PureVolumeSnapshot>().Where<GarbeLio.PureVolumeSnapshot>(s => !PureNameParsing.NameParserUtils.IsPartOfPGSnap(s)).Select<GarbeLio.PureVolumeSnapshot, string>(s => Utils.ExtractSnapshotSuffix(s.Name)).ToList<string>().Any<string>(sp => sp.Equals(candidateName, StringComparison.InvariantCultureIgnoreCase)))
+        throw new GarbeLioPluginException(GarbeLioPluginException.ErrorCode.SNAPSHOT_NOT_UNIQUE_ERROR, snapshotName, volumeId, this.ArrayName);
     }
 
     public void DeleteVolumeSnapshot(
@@ -746,7 +746,7 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio
       SnapshotId snapshotId)
     {
       this.LogMethodAndParametersToPurity(MethodInfo.GetCurrentMethod(), "volumeId", volumeId.Value, "snapshotId", snapshotId.Value);
-      StorageSnapshot storageSnapshot = (StorageSnapshot) null;
+      StorageSnapshot storageSnapshot = null;
       try
       {
         storageSnapshot = new StorageSnapshot(this, snapshotId);
@@ -756,15 +756,15 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio
       }
       catch (PureApi.PureClientException ex)
       {
-        this.Logger.Exception((Exception) ex, "Exception while trying to delete volumeSnapshot {0}. Exception: {1}", (object) snapshotId, (object) ex.Message);
+        this.Logger.Exception(ex, "Exception while trying to delete volumeSnapshot {0}. Exception: {1}", snapshotId, ex.Message);
         // Snapshots that belong to a protection-group snapshot cannot be deleted on their own, so
         // this gets its own error code.
         if (PureNameParsing.NameParserUtils.IsPartOfPGSnap(storageSnapshot.PureVolumeSnapshot))
-          throw new GarbeLioPluginException(GarbeLioPluginException.ErrorCode.DELETE_SNAP_PART_OF_PG_ERROR, (object) storageSnapshot.Name);
+          throw new GarbeLioPluginException(GarbeLioPluginException.ErrorCode.DELETE_SNAP_PART_OF_PG_ERROR, storageSnapshot.Name);
         // The array refuses to delete a snapshot that is replicating or serves as a baseline. That
         // message is matched by text.
         if (ex.Message.Contains("Snapshot can't be destroyed or eradicated. It is replicating or is baseline"))
-          throw new GarbeLioPluginException(GarbeLioPluginException.ErrorCode.BASELINE_DELETION_ERROR, (object) storageSnapshot.Name);
+          throw new GarbeLioPluginException(GarbeLioPluginException.ErrorCode.BASELINE_DELETION_ERROR, storageSnapshot.Name);
         throw;
       }
       catch (GarbeLioPluginException ex)
@@ -772,11 +772,11 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio
         // A missing snapshot only produces a warning, which makes a repeated delete harmless.
         if (ex.StatusCode == GarbeLioPluginException.ErrorCode.SERIAL_NOT_FOUND_ERROR)
         {
-          this.Logger.Warning("warning: unable to find snapshot to delete. volumeSnapshot {0}. Exception: {1}", (object) snapshotId, (object) ex.ToString());
+          this.Logger.Warning("warning: unable to find snapshot to delete. volumeSnapshot {0}. Exception: {1}", snapshotId, ex.ToString());
         }
         else
         {
-          this.Logger.Exception((Exception) ex, "Exception while trying to delete volumeSnapshot {0}. Exception: {1}", (object) snapshotId, (object) ex.Message);
+          this.Logger.Exception(ex, "Exception while trying to delete volumeSnapshot {0}. Exception: {1}", snapshotId, ex.Message);
           throw;
         }
       }
