@@ -724,7 +724,7 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio
       string str1 = Utils.PureNamePrefix(CylenoObjectType.VolumeSnap) + "-";
       // num is the room left for the user part, and it is reported in the too-long error. For
       // example, a 4-character prefix plus '-' leaves 63 - 5 = 58 characters.
-      int num = 63 - str1.Length;
+      int num = Utils.MAX_ALLOWED_OBJECT_NAME - str1.Length;
       string candidateName = string.Format("{0}{1}", str1, snapshotName);
       if (!Utils.ValidatePureNameLength(candidateName))
         throw new GarbeLioPluginException(GarbeLioPluginException.ErrorCode.NAME_IS_TOO_LONG_ERROR, "snapshot", snapshotName, num);

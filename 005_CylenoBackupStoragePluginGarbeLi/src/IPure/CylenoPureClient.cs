@@ -464,9 +464,9 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio.IPure
 
             var generatedName = Utils.ToPureName($"{Utils.PureNamePrefix(CylenoObjectType.Destroyed)}-{Guid.NewGuid().ToString("N")}");
             // If the name length exceeds 63 (max length for snapshot name) cut it to 63
-            if (generatedName.Length > 63)
+            if (generatedName.Length > Utils.MAX_ALLOWED_OBJECT_NAME)
             {
-                generatedName = generatedName.Substring(0, 63);
+                generatedName = generatedName.Substring(0, Utils.MAX_ALLOWED_OBJECT_NAME);
             }
 
             string newName = pureNameParts.Item1 + generatedName;
@@ -919,9 +919,9 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio.IPure
 
             var generatedName = Utils.ToPureName($"{Utils.PureNamePrefix(CylenoObjectType.Destroyed)}-{Guid.NewGuid().ToString("N")}");
             // If the name length exceeds 63 (max length for snapshot name) cut it to 63
-            if (generatedName.Length > 63)
+            if (generatedName.Length > Utils.MAX_ALLOWED_OBJECT_NAME)
             {
-                generatedName = generatedName.Substring(0, 63);
+                generatedName = generatedName.Substring(0, Utils.MAX_ALLOWED_OBJECT_NAME);
             }
 
             string newName = pureNameParts.Item1 + generatedName;
