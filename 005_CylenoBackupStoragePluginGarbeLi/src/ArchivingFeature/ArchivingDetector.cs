@@ -83,7 +83,7 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio.ArchivingFeature
                 {
                     // Volume group volumes are offered only when the array's Purity meets the
                     // 6.2.0 requirement.
-                    if (!Client.CheckPurityVersionRequirement("6.2.0"))
+                    if (!Client.CheckPurityVersionRequirement(Utils.MIN_PURITY_VERSION_VGROUP_PUREVOLSEND))
                     {
                         SourceStorageClient.Logger.Message(StoragePluginLogLevels.Info, "IArchivingDetector.Detect() skipped volume " + pure_volume_name + ": volume is in volume group. The plugin doesn't have replication support for the volume if purity is lower than 6.2");
                         continue;

@@ -208,7 +208,7 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio.IPure
 
         public bool CheckIfPureVolSendEnabled()
         {
-            if (!CheckPurityVersionRequirement("6.1.0"))
+            if (!CheckPurityVersionRequirement(Utils.MIN_PURITY_VERSION_PUREVOLSEND))
             {
                 return false;
             }

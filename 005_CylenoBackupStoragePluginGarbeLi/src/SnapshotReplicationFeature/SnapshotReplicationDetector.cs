@@ -50,7 +50,7 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio.SnapshotReplicationFeature
             var connFAs = new List<LansaRioConnectionCommon>();
             foreach (var arrConn in pureClient.GetArrayConnections())
             {
-                if (allowedArrayConnStatuses.Contains(arrConn.ConnectionStatus) && Utils.CheckPurityVersionRequirement(arrConn.Version, "6.1.0"))
+                if (allowedArrayConnStatuses.Contains(arrConn.ConnectionStatus) && Utils.CheckPurityVersionRequirement(arrConn.Version, Utils.MIN_PURITY_VERSION_PUREVOLSEND))
                 {
                     connFAs.Add(arrConn);
                 }
@@ -96,7 +96,7 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio.SnapshotReplicationFeature
                 }
 
                 // Volumes in a volume group need source Purity 6.2.0 or later.
-                if (PureNameParsing.NameParserUtils.IsVolumePartOfVgroup(cylenoVolArrayName) && !pureClient.CheckPurityVersionRequirement("6.2.0"))
+                if (PureNameParsing.NameParserUtils.IsVolumePartOfVgroup(cylenoVolArrayName) && !pureClient.CheckPurityVersionRequirement(Utils.MIN_PURITY_VERSION_VGROUP_PUREVOLSEND))
                 {
                     sourceStorageClient.Logger.Warning("ISnapshotReplicationDetector.Detect() skipped volume " + cylenoVolArrayName + ": volume is in volume group. The plugin doesn't have replication support for the volume if purity is lower than 6.2");
                     continue;
