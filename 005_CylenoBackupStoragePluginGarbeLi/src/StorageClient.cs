@@ -113,34 +113,34 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio
       // Hidden volumes whose names start with '@' are dropped first, and then every name the
       // plugin itself classifies as a clone, LUN snap, export snap, shadow replica or destroyed
       // object, so that only real production volumes are reported.
-      List<GarbeLio.PureVolume> list1 = this.PureClient.GetVolumes().Where<GarbeLio.PureVolume>(v => !v.Name.StartsWith("@")).ToList<GarbeLio.PureVolume>().Where<GarbeLio.PureVolume>(v => Utils.DetermineCylenoObjectType(v.Name) != CylenoObjectType.StorageLUNClone && Utils.DetermineCylenoObjectType(v.Name) != CylenoObjectType.StorageLUNSnap && Utils.DetermineCylenoObjectType(v.Name) != CylenoObjectType.ExportLUNSnap && Utils.DetermineCylenoObjectType(v.Name) != CylenoObjectType.ShadowReplica && Utils.DetermineCylenoObjectType(v.Name) != CylenoObjectType.Destroyed).ToList<GarbeLio.PureVolume>();
+      List<GarbeLio.PureVolume> visibleVolumes = this.PureClient.GetVolumes().Where<GarbeLio.PureVolume>(v => !v.Name.StartsWith("@")).ToList<GarbeLio.PureVolume>().Where<GarbeLio.PureVolume>(v => Utils.DetermineCylenoObjectType(v.Name) != CylenoObjectType.StorageLUNClone && Utils.DetermineCylenoObjectType(v.Name) != CylenoObjectType.StorageLUNSnap && Utils.DetermineCylenoObjectType(v.Name) != CylenoObjectType.ExportLUNSnap && Utils.DetermineCylenoObjectType(v.Name) != CylenoObjectType.ShadowReplica && Utils.DetermineCylenoObjectType(v.Name) != CylenoObjectType.Destroyed).ToList<GarbeLio.PureVolume>();
       IList<string> vvVolVolumeNames = this.PureClient.GetvVolVolumeNames();
       // vVol volumes are removed by exact name match against the list the array reports for them.
-      List<GarbeLio.PureVolume> list2 = list1.Where<GarbeLio.PureVolume>(v => !vvVolVolumeNames.Any<string>(vvv => vvv == v.Name)).ToList<GarbeLio.PureVolume>();
+      List<GarbeLio.PureVolume> nonVVolVolumes = visibleVolumes.Where<GarbeLio.PureVolume>(v => !vvVolVolumeNames.Any<string>(vvv => vvv == v.Name)).ToList<GarbeLio.PureVolume>();
       // Volumes that live in a demoted pod are hidden. A volume whose parsed name has no pod part
       // is always kept.
       List<string> demotedPods = this.PureClient.GetPods().Where<GarbeLio.PurePod>(p => this.PureClient.IsPodDemoted(p)).Select<GarbeLio.PurePod, string>(p => p.Name).ToList<string>();
-      IEnumerable<StorageVolume> source = list2.Where<GarbeLio.PureVolume>(v =>
+      IEnumerable<StorageVolume> storageVolumes = nonVVolVolumes.Where<GarbeLio.PureVolume>(v =>
       {
         PureNameParsing.VolumeName volumeName = PureNameParsing.NameParser.parseVolumeName(v.Name);
         return string.IsNullOrEmpty(volumeName.getPodName()) || !demotedPods.Contains(volumeName.getPodName());
       }).Select<GarbeLio.PureVolume, StorageVolume>(v => new StorageVolume(this, v)).ToList<StorageVolume>();
-      List<StorageVolume> collection1 = this.CreateShadowVolumesFromReplicatedSnaps();
-      List<StorageVolume> collection2 = this.CreateShadowFromReplicatedVolumes();
+      List<StorageVolume> shadowsFromSnapshots = this.CreateShadowVolumesFromReplicatedSnaps();
+      List<StorageVolume> shadowsFromProtectionGroups = this.CreateShadowFromReplicatedVolumes();
       List<StorageVolume> shadowVolumes = new List<StorageVolume>();
-      foreach (StorageVolume sv in collection1.Concat<StorageVolume>(collection2))
+      foreach (StorageVolume sv in shadowsFromSnapshots.Concat<StorageVolume>(shadowsFromProtectionGroups))
       {
         (string tenant, string volName)? sourceArrayFromVolumeOrSnapshot = PureNameParsing.NameParserUtils.GetSourceArrayFromVolumeOrSnapshot(sv.Name);
         // A shadow volume is kept unless it points back to this same array and to a volume that is
         // already listed. This stops a locally present source from appearing twice, once as itself
         // and once as its replica.
-        if (!sourceArrayFromVolumeOrSnapshot.HasValue || !sourceArrayFromVolumeOrSnapshot.Value.tenant.Equals(this.ArrayName) || !source.Any<StorageVolume>(v => v.Name.Equals(sourceArrayFromVolumeOrSnapshot.Value.volName)))
+        if (!sourceArrayFromVolumeOrSnapshot.HasValue || !sourceArrayFromVolumeOrSnapshot.Value.tenant.Equals(this.ArrayName) || !storageVolumes.Any<StorageVolume>(v => v.Name.Equals(sourceArrayFromVolumeOrSnapshot.Value.volName)))
           shadowVolumes.Add(sv);
       }
       // Merging can still yield two entries with the same VolumeId. Grouping keeps the first one,
       // and because the real volumes are concatenated ahead of the shadows, a real volume wins
       // over a shadow with the same id.
-      return source.Concat<StorageVolume>(shadowVolumes).GroupBy<StorageVolume, PublicStoragePlugin.Interaction.VolumeId>(v => v.Id).Select<IGrouping<PublicStoragePlugin.Interaction.VolumeId, StorageVolume>, StorageVolume>(group => group.First<StorageVolume>());
+      return storageVolumes.Concat<StorageVolume>(shadowVolumes).GroupBy<StorageVolume, PublicStoragePlugin.Interaction.VolumeId>(v => v.Id).Select<IGrouping<PublicStoragePlugin.Interaction.VolumeId, StorageVolume>, StorageVolume>(group => group.First<StorageVolume>());
     }
 
     /// <summary>
@@ -157,30 +157,30 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio
     /// </summary>
     private List<StorageVolume> CreateShadowVolumesFromReplicatedSnaps()
     {
-      List<StorageVolume> source1 = new List<StorageVolume>();
+      List<StorageVolume> shadowVolumes = new List<StorageVolume>();
       // The filter keeps names without '@' but with ':', which selects replicated snapshots.
       // Grouping by Source and ordering by CreatedTimestamp descending picks the latest snapshot
       // per source. For example, snapshots at 10:00 and 11:00 of the same source yield only the
       // 11:00 one.
-      foreach (GarbeLio.PureVolumeSnapshot source2 in this.PureClient.GetVolumeSnapshotsByFilter("not(contains(name, '@')) and contains(name, ':')").Where<GarbeLio.PureVolumeSnapshot>(s => PureNameParsing.NameParserUtils.IsReplicatedPgroupVolumeSnapshot(s) || PureNameParsing.NameParserUtils.IsReplicatedVolumeSnapshot(s)).GroupBy<GarbeLio.PureVolumeSnapshot, string>(s => s.Source).Select<IGrouping<string, GarbeLio.PureVolumeSnapshot>, GarbeLio.PureVolumeSnapshot>(group => group.OrderByDescending<GarbeLio.PureVolumeSnapshot, DateTime>(s => s.CreatedTimestamp).First<GarbeLio.PureVolumeSnapshot>()))
+      foreach (GarbeLio.PureVolumeSnapshot latestSnapshot in this.PureClient.GetVolumeSnapshotsByFilter("not(contains(name, '@')) and contains(name, ':')").Where<GarbeLio.PureVolumeSnapshot>(s => PureNameParsing.NameParserUtils.IsReplicatedPgroupVolumeSnapshot(s) || PureNameParsing.NameParserUtils.IsReplicatedVolumeSnapshot(s)).GroupBy<GarbeLio.PureVolumeSnapshot, string>(s => s.Source).Select<IGrouping<string, GarbeLio.PureVolumeSnapshot>, GarbeLio.PureVolumeSnapshot>(group => group.OrderByDescending<GarbeLio.PureVolumeSnapshot, DateTime>(s => s.CreatedTimestamp).First<GarbeLio.PureVolumeSnapshot>()))
       {
         try
         {
-          StorageVolume shadowVolume = new StorageVolume(this, source2);
-          this.Logger.Message(StoragePluginLogLevels.Debug, "Created virtual shadow volume " + shadowVolume.Name + " from snapshot " + source2.Name);
+          StorageVolume shadowVolume = new StorageVolume(this, latestSnapshot);
+          this.Logger.Message(StoragePluginLogLevels.Debug, "Created virtual shadow volume " + shadowVolume.Name + " from snapshot " + latestSnapshot.Name);
           // Two sources can map to the same volume id. The first one found is kept and the later
           // one is only logged as an error.
-          if (!source1.Any<StorageVolume>(sv => sv.Id == shadowVolume.Id))
-            source1.Add(shadowVolume);
+          if (!shadowVolumes.Any<StorageVolume>(sv => sv.Id == shadowVolume.Id))
+            shadowVolumes.Add(shadowVolume);
           else
             this.Logger.Error(string.Format("Found duplicate volume with Id: {0} and name : {1}", shadowVolume.Id, shadowVolume.Name));
         }
         catch (PureApi.PureClientException ex)
         {
-          this.Logger.Exception(ex, "Creating virtual shadow volume from snapshot " + source2.Name + " FAILED");
+          this.Logger.Exception(ex, "Creating virtual shadow volume from snapshot " + latestSnapshot.Name + " FAILED");
         }
       }
-      return source1;
+      return shadowVolumes;
     }
 
     public PublicStoragePlugin.Interaction.Volume FindVolume(PublicStoragePlugin.Interaction.VolumeId volumeId)
@@ -228,10 +228,10 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio
       IEnumerable<GarbeLio.PureVolumeSnapshot> replicatedSnapshots)
     {
       List<GarbeLio.PureVolumeSnapshot> snapshots = new List<GarbeLio.PureVolumeSnapshot>();
-      IEnumerable<GarbeLio.PureVolumeSnapshot> source1 = replicatedSnapshots.Where<GarbeLio.PureVolumeSnapshot>(s => PureNameParsing.NameParserUtils.IsReplicatedPgroupVolumeSnapshot(s));
+      IEnumerable<GarbeLio.PureVolumeSnapshot> pgroupVolumeSnapshots = replicatedSnapshots.Where<GarbeLio.PureVolumeSnapshot>(s => PureNameParsing.NameParserUtils.IsReplicatedPgroupVolumeSnapshot(s));
       // The status is fetched once before the loop rather than once per snapshot.
       IList<GarbeLio.PureSnapshotReplicationStatus> replicationSnapshotStatus = this.PureClient.GetProtectionGroupSnapshotReplicationStatus(true);
-      foreach (GarbeLio.PureVolumeSnapshot pureVolumeSnapshot in source1)
+      foreach (GarbeLio.PureVolumeSnapshot pureVolumeSnapshot in pgroupVolumeSnapshots)
       {
         // Protection-group volume snapshots are judged by the status of the enclosing group
         // snapshot, not by their own name.
@@ -246,9 +246,9 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio
           snapshots.Add(pureVolumeSnapshot);
         }
       }
-      IEnumerable<GarbeLio.PureVolumeSnapshot> source2 = replicatedSnapshots.Where<GarbeLio.PureVolumeSnapshot>(s => PureNameParsing.NameParserUtils.IsReplicatedVolumeSnapshot(s));
+      IEnumerable<GarbeLio.PureVolumeSnapshot> volumeSnapshots = replicatedSnapshots.Where<GarbeLio.PureVolumeSnapshot>(s => PureNameParsing.NameParserUtils.IsReplicatedVolumeSnapshot(s));
       IList<GarbeLio.PureSnapshotReplicationStatus> replicatedSnapStatus = this.PureClient.GetVolumeSnapshotReplicationStatus(true);
-      foreach (GarbeLio.PureVolumeSnapshot volSnap in source2)
+      foreach (GarbeLio.PureVolumeSnapshot volSnap in volumeSnapshots)
       {
         // Plain replicated volume snapshots are matched on their own full name.
         GarbeLio.PureSnapshotReplicationStatus status = replicatedSnapStatus.Where<GarbeLio.PureSnapshotReplicationStatus>(s => s.SnapshotName.Equals(volSnap.Name)).FirstOrDefault<GarbeLio.PureSnapshotReplicationStatus>();
@@ -279,8 +279,8 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio
     {
       this.LogMethodAndParametersToPurity(MethodInfo.GetCurrentMethod());
       // Anything classified as NotCylenoObject is not plugin-owned and is never touched.
-      List<GarbeLio.PureVolume> list1 = this.PureClient.GetVolumes().Where<GarbeLio.PureVolume>(v => Utils.DetermineCylenoObjectType(v.Name) != CylenoObjectType.NotCylenoObject).ToList<GarbeLio.PureVolume>();
-      foreach (GarbeLio.PureVolume pureVolume in list1)
+      List<GarbeLio.PureVolume> pluginVolumes = this.PureClient.GetVolumes().Where<GarbeLio.PureVolume>(v => Utils.DetermineCylenoObjectType(v.Name) != CylenoObjectType.NotCylenoObject).ToList<GarbeLio.PureVolume>();
+      foreach (GarbeLio.PureVolume pureVolume in pluginVolumes)
       {
         try
         {
@@ -302,19 +302,19 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio
       }
       // Hosts are deleted only after their volumes are gone, so no host still has a connection
       // when it is removed.
-      List<GarbeLio.PureHost> list2 = this.PureClient.GetHosts().Where<GarbeLio.PureHost>(h => Utils.DetermineCylenoObjectType(h.Name) == CylenoObjectType.StorageHost).ToList<GarbeLio.PureHost>();
-      foreach (GarbeLio.PureHost pureHost in list2)
+      List<GarbeLio.PureHost> pluginHosts = this.PureClient.GetHosts().Where<GarbeLio.PureHost>(h => Utils.DetermineCylenoObjectType(h.Name) == CylenoObjectType.StorageHost).ToList<GarbeLio.PureHost>();
+      foreach (GarbeLio.PureHost pureHost in pluginHosts)
         Utils.SafeDelete(this.PureClient.GetRestClient().Hosts, pureHost.Name, this.Logger);
     }
 
     public IReadOnlyCollection<IScsiTargetLunsInfo> GetiSCSILUNsTargetInfo()
     {
       this.LogMethodAndParametersToPurity(MethodInfo.GetCurrentMethod());
-      List<IScsiTargetLunsInfo> source = new List<IScsiTargetLunsInfo>();
+      List<IScsiTargetLunsInfo> targets = new List<IScsiTargetLunsInfo>();
       IEnumerable<StorageVolume> storageVolumes = this.GetStorageVolumes();
       string[] arrayIps = this.GetArrayIPs();
-      source.Add(new IScsiTargetLunsInfo(arrayIps, storageVolumes.Select<StorageVolume, LunId>(vol => new StorageLUN(vol).Id).ToArray<LunId>()));
-      return source.ToArray();
+      targets.Add(new IScsiTargetLunsInfo(arrayIps, storageVolumes.Select<StorageVolume, LunId>(vol => new StorageLUN(vol).Id).ToArray<LunId>()));
+      return targets.ToArray();
     }
 
     public IReadOnlyCollection<PublicStoragePlugin.Interaction.Lun> GetLUNsThatMayBeAccessedByIScsiHost(
@@ -330,12 +330,12 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio
       FibreChannelHost fcHost)
     {
       this.LogMethodAndParametersToPurity(MethodInfo.GetCurrentMethod(), "fcHost", Utils.ToString(fcHost));
-      PublicStoragePlugin.Interaction.Lun[] array = new PublicStoragePlugin.Interaction.Lun[0];
+      PublicStoragePlugin.Interaction.Lun[] luns = new PublicStoragePlugin.Interaction.Lun[0];
       // An FC host unknown to the array can see nothing, so an empty array is returned instead of
       // the full volume list.
       if (this.PureClient.FindHost(fcHost, this.Logger) != null)
-        array = this.GetStorageVolumes().Select<StorageVolume, PublicStoragePlugin.Interaction.Lun>(sv => new StorageLUN(sv).ToLun()).ToArray<PublicStoragePlugin.Interaction.Lun>();
-      return array;
+        luns = this.GetStorageVolumes().Select<StorageVolume, PublicStoragePlugin.Interaction.Lun>(sv => new StorageLUN(sv).ToLun()).ToArray<PublicStoragePlugin.Interaction.Lun>();
+      return luns;
     }
 
     public IScsiSnapshotExport ExportLUNSnapshot(
@@ -348,11 +348,11 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio
       // to already exist.
       this.PureClient.CreateHostIfNeeded(iscsiHost, this.Logger);
       ExportLUNSnap exportLunSnap = new ExportLUNSnap(this, new StorageSnapshot(this, snapshotId), lunId);
-      PureLUNExport lun = exportLunSnap.Export(iscsiHost);
+      PureLUNExport lunExport = exportLunSnap.Export(iscsiHost);
       string arrayIqn = this.GetArrayIQN();
       // One export entry is produced per array portal IP. All entries share the same LUN number
       // and the first distinct array IQN.
-      return new IScsiSnapshotExport(this.GetArrayIPs().Select<string, IScsiExport>(ip => new IScsiExport(lun.LUNNumber, ip, arrayIqn, (IScsiTargetScope) 1)).ToArray<IScsiExport>(), lun.SCSIUniqueId);
+      return new IScsiSnapshotExport(this.GetArrayIPs().Select<string, IScsiExport>(ip => new IScsiExport(lunExport.LUNNumber, ip, arrayIqn, (IScsiTargetScope) 1)).ToArray<IScsiExport>(), lunExport.SCSIUniqueId);
     }
 
     public FibreChannelSnapshotExport ExportLUNSnapshot(
@@ -409,11 +409,11 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio
       if (this.PureClient.FindHost(iscsiHost, this.Logger) == null)
         return;
       StorageSnapshot snapshot = new StorageSnapshot(this, snapshotId);
-      ExportLUNSnap lun = ExportLUNSnap.RetrieveExportLUNSnap(this, snapshot.Id, lunId);
+      ExportLUNSnap exportLunSnap = ExportLUNSnap.RetrieveExportLUNSnap(this, snapshot.Id, lunId);
       // Unexport runs before Delete because the export volume has to be disconnected from the host
       // before it can be removed.
-      lun.Unexport(iscsiHost);
-      lun.Delete();
+      exportLunSnap.Unexport(iscsiHost);
+      exportLunSnap.Delete();
     }
 
     public void UnexportLUNSnapshot(
@@ -425,9 +425,9 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio
       if (this.PureClient.FindHost(fcHost, this.Logger) == null)
         return;
       StorageSnapshot snapshot = new StorageSnapshot(this, snapshotId);
-      ExportLUNSnap lun = ExportLUNSnap.RetrieveExportLUNSnap(this, snapshot.Id, lunId);
-      lun.Unexport(fcHost);
-      lun.Delete();
+      ExportLUNSnap exportLunSnap = ExportLUNSnap.RetrieveExportLUNSnap(this, snapshot.Id, lunId);
+      exportLunSnap.Unexport(fcHost);
+      exportLunSnap.Delete();
     }
 
     public NfsSnapshotExport ExportNFSShareSnapshot(
@@ -486,8 +486,8 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio
       IScsiHost iscsiHost)
     {
       this.LogMethodAndParametersToPurity(MethodInfo.GetCurrentMethod(), "snapshotLunId", snapshotLunId.Value, "iscsiHost", Utils.ToString(iscsiHost));
-      PureLUNExport lun = StorageLUNSnapshot.RetrieveStorageLunSnapshot(this, snapshotLunId).Export(iscsiHost);
-      return this.GetArrayIPs().Select<string, IScsiExport>(ip => new IScsiExport(lun.LUNNumber, ip, this.GetArrayIQN(), (IScsiTargetScope) 1)).ToArray<IScsiExport>();
+      PureLUNExport lunExport = StorageLUNSnapshot.RetrieveStorageLunSnapshot(this, snapshotLunId).Export(iscsiHost);
+      return this.GetArrayIPs().Select<string, IScsiExport>(ip => new IScsiExport(lunExport.LUNNumber, ip, this.GetArrayIQN(), (IScsiTargetScope) 1)).ToArray<IScsiExport>();
     }
 
     public void ExportBackupLUNSnapshot(
@@ -707,8 +707,8 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio
         throw new GarbeLioPluginException(GarbeLioPluginException.ErrorCode.UNABLE_TO_SNAPSHOT_VOLUME_ERROR, storageVolume.Name);
       // No Utils.ToPureName step is applied here, so the name must already have passed
       // ValidateSnapshotName.
-      string str = string.Format("{0}-{1}", Utils.PureNamePrefix(CylenoObjectType.VolumeSnap), snapshotName);
-      GarbeLio.PureVolumeSnapshot producedSnapshot = this.PureClient.CreateVolumeSnapshot(storageVolume.PureVolumeName, str);
+      string snapshotSuffix = string.Format("{0}-{1}", Utils.PureNamePrefix(CylenoObjectType.VolumeSnap), snapshotName);
+      GarbeLio.PureVolumeSnapshot producedSnapshot = this.PureClient.CreateVolumeSnapshot(storageVolume.PureVolumeName, snapshotSuffix);
       return new StorageSnapshot(this, producedSnapshot).ToSnapshot();
     }
 
@@ -721,13 +721,13 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio
       PublicStoragePlugin.Interaction.VolumeId volumeId,
       string snapshotName)
     {
-      string str1 = Utils.PureNamePrefix(CylenoObjectType.VolumeSnap) + "-";
-      // num is the room left for the user part, and it is reported in the too-long error. For
-      // example, a 4-character prefix plus '-' leaves 63 - 5 = 58 characters.
-      int num = Utils.MAX_ALLOWED_OBJECT_NAME - str1.Length;
-      string candidateName = string.Format("{0}{1}", str1, snapshotName);
+      string prefix = Utils.PureNamePrefix(CylenoObjectType.VolumeSnap) + "-";
+      // remainingLength is the room left for the user part, and it is reported in the too-long
+      // error. For example, a 4-character prefix plus '-' leaves 63 - 5 = 58 characters.
+      int remainingLength = Utils.MAX_ALLOWED_OBJECT_NAME - prefix.Length;
+      string candidateName = string.Format("{0}{1}", prefix, snapshotName);
       if (!Utils.ValidatePureNameLength(candidateName))
-        throw new GarbeLioPluginException(GarbeLioPluginException.ErrorCode.NAME_IS_TOO_LONG_ERROR, "snapshot", snapshotName, num);
+        throw new GarbeLioPluginException(GarbeLioPluginException.ErrorCode.NAME_IS_TOO_LONG_ERROR, "snapshot", snapshotName, remainingLength);
       if (!Utils.ValidatePureNameValidChars(candidateName))
         throw new GarbeLioPluginException(GarbeLioPluginException.ErrorCode.NAME_HAS_INVALID_CHARS_ERROR, "snapshot", snapshotName);
       if (!Utils.ValidatePureNameLastChar(candidateName))
