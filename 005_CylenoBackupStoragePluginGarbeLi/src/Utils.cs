@@ -90,9 +90,8 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio
 
       public static bool ValidatePureNameFirstChar(this string name)
       {
-         // This takes the first character despite the variable name.
-         var lastChar = name.Substring(0, 1);
-         return !NonAlphanumericRegEx.IsMatch(lastChar);
+         var firstChar = name.Substring(0, 1);
+         return !NonAlphanumericRegEx.IsMatch(firstChar);
       }
 
       internal static string GetReplicatedPGSnapName(VolumeOffloadSnapshot volumeOffloadSnapshot)

@@ -108,13 +108,13 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio.ArchivingFeature
 
             public UnarchivingPair(string id)
             {
-                var UnarrchPair = id.Split('+');
-                if (UnarrchPair.Length != 2)
+                var pairParts = id.Split('+');
+                if (pairParts.Length != 2)
                 {
                     throw new GarbeLioPluginException(GarbeLioPluginException.ErrorCode.WRONG_ID_FORMAT_ERROR, "Unarchiving Pair", id);
                 }
-                this.archivedSnapshotId = new ArchivedSnapshotId(UnarrchPair[0]);
-                this.pureVolumeSnapshot = UnarrchPair[1];
+                this.archivedSnapshotId = new ArchivedSnapshotId(pairParts[0]);
+                this.pureVolumeSnapshot = pairParts[1];
             }
 
             public UnarchivingPair(string purevolumeSnapshot, ArchivedSnapshotId archiveSnapshotId)

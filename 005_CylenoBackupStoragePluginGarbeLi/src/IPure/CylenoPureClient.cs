@@ -414,9 +414,9 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio.IPure
             return ExtractPureRestExceptionError(() => _restClient.Volumes.StartPaginationGetSnapshots("name='" + snapshotName + "'", null, null, null, includePendingDeletes).currentPage.ToList()).FirstOrDefault();
         }
 
-        public virtual PureVolumeSnapshot FindVolumeSnapshotBySerial(string snapshotName)
+        public virtual PureVolumeSnapshot FindVolumeSnapshotBySerial(string serialNo)
         {
-            return ExtractPureRestExceptionError(() => _restClient.Volumes.StartPaginationGetSnapshots("serial='" + snapshotName + "'", null, null, null, false).currentPage.ToList()).FirstOrDefault();
+            return ExtractPureRestExceptionError(() => _restClient.Volumes.StartPaginationGetSnapshots("serial='" + serialNo + "'", null, null, null, false).currentPage.ToList()).FirstOrDefault();
         }
 
         public virtual IList<PureVolumeSnapshot> GetVolumeSnapshot(string snapshotName, bool includePendingDeletes = false)

@@ -115,9 +115,9 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio.PureNameParsing
             // The period count is taken only from the text after the source prefix, so periods in
             // the array name are not counted.
             var splitArray = Utils.Split(snapName, GlobalObjectName.SOURCE_DELIMITER);
-            var splitPeriodCount = Utils.Split(splitArray.Last(), GlobalObjectName.SNAPSHOT_DELIMITER);
+            var periodParts = Utils.Split(splitArray.Last(), GlobalObjectName.SNAPSHOT_DELIMITER);
 
-            if (splitArray.Count() == 2 && splitPeriodCount.Count() == 2)
+            if (splitArray.Count() == 2 && periodParts.Count() == 2)
             {
                 return true;
             }
@@ -224,17 +224,17 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio.PureNameParsing
         internal static bool IsPartOfPGSnap(string snapName)
         {
             var splitArray = Utils.Split(snapName, GlobalObjectName.SOURCE_DELIMITER);
-            var splitPeriodCount = Utils.Split(splitArray.Last(), GlobalObjectName.SNAPSHOT_DELIMITER);
+            var periodParts = Utils.Split(splitArray.Last(), GlobalObjectName.SNAPSHOT_DELIMITER);
 
             // More than two parts after the source prefix means a protection-group volume snapshot
             // of the form group.suffix.volume. A standalone volume snapshot has only
             // volume.suffix.
-            if (splitPeriodCount.Count() > 2)
+            if (periodParts.Count() > 2)
             {
                 // in case snap is restore snap, need to make sure we get the original pg snap
                 // nam_pod:PGroup1.restore-of.nam_pod:PGroup1.3
-                if (splitPeriodCount[1] == NameParser.OFFLOAD_RESTORE_SUFFIX &&
-                    splitPeriodCount[2].StartsWith(splitArray[0]))
+                if (periodParts[1] == NameParser.OFFLOAD_RESTORE_SUFFIX &&
+                    periodParts[2].StartsWith(splitArray[0]))
                 {
                     return false;
                 }

@@ -371,8 +371,8 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio.PureNameParsing
                 }
 
                 // This variable holds the first part, which is the volume with an optional volume
-                // group, not a group snapshot suffix.
-                var pgSnapSuffix = stringParts[0];
+                // group.
+                var source = stringParts[0];
                 if (String.IsNullOrEmpty(stringParts[1]))
                 {
                     throw CreateSnapshotException(fullName);
@@ -381,7 +381,7 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio.PureNameParsing
                 volumeSnapshotSuffix = stringParts[1];
 
                 // now check if there is vgroup embedded in there
-                stringParts = Utils.Split(pgSnapSuffix, GlobalObjectName.VGROUP_DELIMITER);
+                stringParts = Utils.Split(source, GlobalObjectName.VGROUP_DELIMITER);
                 string vgroupName;
 
                 if (stringParts.Length == 1)
@@ -392,10 +392,10 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio.PureNameParsing
                 else if (stringParts.Length == 2)
                 {
                     vgroupName = stringParts[0];
-                    pgSnapSuffix = stringParts[1];
+                    source = stringParts[1];
 
                     // only vgroup delimiter (no vgroup or source)
-                    if (String.IsNullOrEmpty(vgroupName) || String.IsNullOrEmpty(pgSnapSuffix))
+                    if (String.IsNullOrEmpty(vgroupName) || String.IsNullOrEmpty(source))
                     {
                         throw CreateSnapshotException(temp1);
                     }
@@ -406,7 +406,7 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio.PureNameParsing
                 }
 
                 return new NonPgroupSnapshotVolumeName(sourceAndPod.getSourceName(), sourceAndPod.getPodName(),
-                        vgroupName, pgSnapSuffix, volumeSnapshotSuffix);
+                        vgroupName, source, volumeSnapshotSuffix);
             }
             else if (stringParts.Length == 3)
             {
@@ -687,17 +687,17 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio.PureNameParsing
         string pgroupName;
         string pgroupSnapSuffix;
         string vgroupName;
-        string suffix;
+        string source;
 
         public PgroupSnapshotVolumeName(string arrayName, string podName, string pgroupName,
-                string pgroupSnapSuffix, string vgroupName, string suffix)
+                string pgroupSnapSuffix, string vgroupName, string source)
         {
             this.arrayName = arrayName;
             this.podName = podName;
             this.pgroupName = pgroupName;
             this.pgroupSnapSuffix = pgroupSnapSuffix;
             this.vgroupName = vgroupName;
-            this.suffix = suffix;
+            this.source = source;
 		}
 
         /// <returns> the full name of the volume snapshot. </returns>
@@ -705,7 +705,7 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio.PureNameParsing
         {
             // The volume group is folded into the volume part, which goes after the group name and
             // group snapshot suffix.
-            var volumeName = new VolumeName(this.arrayName, this.podName, this.vgroupName, this.suffix);
+            var volumeName = new VolumeName(this.arrayName, this.podName, this.vgroupName, this.source);
             return new GlobalObjectName(arrayName, podName, pgroupName, pgroupSnapSuffix,
                 volumeName.getName().getObjectName());
         }
@@ -728,8 +728,8 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio.PureNameParsing
         /// <returns> the volume name without any array prefix or volume group </returns>
         public string getVolumeName()
         {
-            // Despite the field name, this holds the volume part, with any volume group removed.
-            return this.suffix;
+            // This holds the volume part, with any volume group removed.
+            return this.source;
         }
 
         /// <returns> the pod name containing the source of the snapshot </returns>

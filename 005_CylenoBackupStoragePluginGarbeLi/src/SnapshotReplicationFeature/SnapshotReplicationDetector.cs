@@ -71,12 +71,12 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio.SnapshotReplicationFeature
 
                 var storageVolume = new StorageVolume(sourceStorageClient, volumeId);
 
-                var cylenoVolArrayName = "";
+                var pureVolumeName = "";
                 // A volume whose serial is not found is skipped with a warning. Any other plugin
                 // error is rethrown with its original stack.
                 try
                 {
-                    cylenoVolArrayName = storageVolume.PureVolumeName;
+                    pureVolumeName = storageVolume.PureVolumeName;
                 }
                 catch (GarbeLioPluginException e)
                 {
@@ -89,16 +89,16 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio.SnapshotReplicationFeature
                 }
 
                 // Pod volumes never get a profile.
-                if (PureNameParsing.NameParserUtils.IsVolumePartOfPod(cylenoVolArrayName))
+                if (PureNameParsing.NameParserUtils.IsVolumePartOfPod(pureVolumeName))
                 {
-                    sourceStorageClient.Logger.Warning("ISnapshotReplicationDetector.Detect() skipped volume " + cylenoVolArrayName + ": volume is a pod volume");
+                    sourceStorageClient.Logger.Warning("ISnapshotReplicationDetector.Detect() skipped volume " + pureVolumeName + ": volume is a pod volume");
                     continue;
                 }
 
                 // Volumes in a volume group need source Purity 6.2.0 or later.
-                if (PureNameParsing.NameParserUtils.IsVolumePartOfVgroup(cylenoVolArrayName) && !pureClient.CheckPurityVersionRequirement(Utils.MIN_PURITY_VERSION_VGROUP_PUREVOLSEND))
+                if (PureNameParsing.NameParserUtils.IsVolumePartOfVgroup(pureVolumeName) && !pureClient.CheckPurityVersionRequirement(Utils.MIN_PURITY_VERSION_VGROUP_PUREVOLSEND))
                 {
-                    sourceStorageClient.Logger.Warning("ISnapshotReplicationDetector.Detect() skipped volume " + cylenoVolArrayName + ": volume is in volume group. The plugin doesn't have replication support for the volume if purity is lower than 6.2");
+                    sourceStorageClient.Logger.Warning("ISnapshotReplicationDetector.Detect() skipped volume " + pureVolumeName + ": volume is in volume group. The plugin doesn't have replication support for the volume if purity is lower than 6.2");
                     continue;
                 }
 
@@ -106,7 +106,7 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio.SnapshotReplicationFeature
                 // replicates to with replication allowed. Group targets that are not among the
                 // qualifying connections are dropped.
                 List<string> targetFAsWithPgroup = new List<string>();
-                foreach (var pgroup in Utils.GetAllRelatedProtectionGroups(sourceStorageClient.PureClient, cylenoVolArrayName))
+                foreach (var pgroup in Utils.GetAllRelatedProtectionGroups(sourceStorageClient.PureClient, pureVolumeName))
                 {
                     foreach (var target in pgroup.Targets.Where(t => t.ReplicationAllowed))
                     {
