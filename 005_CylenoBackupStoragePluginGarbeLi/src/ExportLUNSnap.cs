@@ -59,8 +59,7 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio
                 throw pe;
             }
             
-            var storageVolume = new StorageVolume(StorageClient, pureVolume);
-            NewStorageVolume = storageVolume;
+            NewStorageVolume = new StorageVolume(StorageClient, pureVolume);
         }
 
         public ExportLUNSnap(StorageClient client, StorageSnapshot storageSnapshot, LunId lunId)
@@ -80,8 +79,7 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio
                 pureVolume = StorageClient.PureClient.CreateOrOverwriteVolumeIgnoreSafeMode(ConnectorVolumeName, OriginalStorageSnapshot.PureSnapshotName, Logger);
             }
 
-            var availableStorageVolume = new StorageVolume(StorageClient, pureVolume);
-            NewStorageVolume = availableStorageVolume;
+            NewStorageVolume = new StorageVolume(StorageClient, pureVolume);
         }
 
         public PureLUNExport Export(IScsiHost iscsiHost)
@@ -97,7 +95,6 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio
             // Connecting is skipped when the volume is already connected, so repeating the export
             // returns the existing connection.
             var pureHostConnection = StorageClient.PureClient.ConnectVolumeIfNotConnected(host.Name, NewStorageVolume.PureVolumeName, Logger);
-            new StorageLUN(NewStorageVolume);
 
             return new PureLUNExport(StorageClient, pureHostConnection);
         }

@@ -61,9 +61,8 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio.ArchivingFeature
 
         public ArchivedSnapshot ToArchivedSnapshot()
         {
-            var volId = VolumeId;
             // The offload snapshot name fills both name arguments.
-            return new ArchivedSnapshot(ArchiveSnapshotId, PureOffloadSnapshotName, PureOffloadSnapshotName, CreatedTimestamp, volId);
+            return new ArchivedSnapshot(ArchiveSnapshotId, PureOffloadSnapshotName, PureOffloadSnapshotName, CreatedTimestamp, VolumeId);
         }
     }
 }

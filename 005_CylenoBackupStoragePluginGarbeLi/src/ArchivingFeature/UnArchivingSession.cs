@@ -49,8 +49,7 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio.ArchivingFeature
             {
                 throw new GarbeLioPluginException(GarbeLioPluginException.ErrorCode.WRONG_ID_FORMAT_ERROR, "Archiving Session", unarchivingSessionId.Value);
             }
-            string chosenOffloadTarget = IDParts[1];
-            this.OffloadTarget = chosenOffloadTarget;
+            this.OffloadTarget = IDParts[1];
             // Pairs are split on ',' and each pair on '+', so neither character may appear in an
             // archive id or snapshot name.
             var pairs = IDParts[2].Split(',');

@@ -197,7 +197,6 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio.SnapshotReplicationFeature
             try
             {
 
-                var locArrayName = SourceStorageClient.ArrayName;
                 var arrayName = SourceStorageClient.ArrayName;
                 var snapName = PureNameParsing.NameParserUtils.GetReplicatedName(arrayName, replicationSession.sourcePureVolumeSnapshot, PureObjectType.VolumeSnapshot);
 
