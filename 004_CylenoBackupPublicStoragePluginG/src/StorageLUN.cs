@@ -9,11 +9,11 @@ namespace Cyleno.Backup.PublicStoragePlugin.GarbeLio
         /// <summary>
         /// A LUN id is the volume id plus this suffix, e.g. "V7" gives "V7-StorageLun".
         /// </summary>
-        const String LUNPrefix = "-StorageLun";
+        const String LUNPostfix = "-StorageLun";
 
         public StorageVolume StorageVolume { get; private set; }
-        public String Name => string.Format("{0}{1}", StorageVolume.Name, LUNPrefix);
-        public String Id => string.Format("{0}{1}", StorageVolume.Id, LUNPrefix);
+        public String Name => string.Format("{0}{1}", StorageVolume.Name, LUNPostfix);
+        public String Id => string.Format("{0}{1}", StorageVolume.Id, LUNPostfix);
         public String SCSIUniqueId => StorageVolume.SCSIUniqueId;
         public String VolumeId => StorageVolume.Id;
 
@@ -26,14 +26,14 @@ namespace Cyleno.Backup.PublicStoragePlugin.GarbeLio
         {
             Logger.Message(EStoragePluginLogLevels.SL_PL_LL_Info, "StorageLUN.ctor: lunID {0}", lunID);
             // Rejects ids without the suffix, so a bare volume id cannot be mistaken for a LUN id.
-            if (lunID.EndsWith(LUNPrefix, StringComparison.InvariantCulture) == false)
+            if (lunID.EndsWith(LUNPostfix, StringComparison.InvariantCulture) == false)
             {
                 Logger.Error("StorageLUN.ctor: Invalide LunID: {0}", lunID);
                 throw new ArgumentException("Invalide LunID: " + lunID);
             }
             // Replace removes every occurrence, not only the trailing one, so a volume id that
             // itself contains "-StorageLun" would not round-trip.
-            var volumeID = lunID.Replace(LUNPrefix, String.Empty);
+            var volumeID = lunID.Replace(LUNPostfix, String.Empty);
             StorageVolume = new StorageVolume(StorageClient, volumeID);
         }
     }

@@ -330,22 +330,22 @@ namespace Cyleno.Backup.PublicStoragePlugin.GarbeLio
         {
             // When several volumes match, the first is returned. When none match,
             // ArgumentException is thrown.
-            var paginatedRsult = pureVolumeOperations.StartPaginationList(string.Format("serial='{0}'", serialNo));
-            if (paginatedRsult.currentPage.Count() == 0)
+            var paginatedResult = pureVolumeOperations.StartPaginationList(string.Format("serial='{0}'", serialNo));
+            if (paginatedResult.currentPage.Count() == 0)
             {
                 throw new ArgumentException(string.Format("Unable to find volume with serial {0}", serialNo));
             }
-            return paginatedRsult.currentPage.First();
+            return paginatedResult.currentPage.First();
         }
 
         public static PureVolumeSnapshot GetSnapshotBySerial(this PureVolumeOperations pureVolumeOperations, string serialNo)
         {
-            var paginatedRsult = pureVolumeOperations.StartPaginationGetSnapshots(string.Format("serial='{0}'", serialNo));
-            if (paginatedRsult.currentPage.Count() == 0)
+            var paginatedResult = pureVolumeOperations.StartPaginationGetSnapshots(string.Format("serial='{0}'", serialNo));
+            if (paginatedResult.currentPage.Count() == 0)
             {
                 throw new ArgumentException(string.Format("Unable to find volume snapshot with serial {0}", serialNo));
             }
-            return paginatedRsult.currentPage.First();
+            return paginatedResult.currentPage.First();
         }
 
         #region cyleno pure prefixes
