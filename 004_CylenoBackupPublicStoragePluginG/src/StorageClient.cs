@@ -865,7 +865,7 @@ namespace Cyleno.Backup.PublicStoragePlugin.GarbeLio
         public void ValidateSnapshotName(string volumeId, string snapshotName)
         {
             var prefix = Utils.PureNamePrefix(CylenoObjectType.VolumeSnap) + "-";
-            var remainingLength = 63 - prefix.Length;
+            var remainingLength = Utils.MAX_ALLOWED_OBJECT_NAME - prefix.Length;
             var candidateName = $"{prefix}{snapshotName}";
             if (!Utils.ValidatePureNameLength(candidateName))
             {
