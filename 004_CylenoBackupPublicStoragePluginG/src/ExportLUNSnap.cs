@@ -47,8 +47,7 @@ namespace Cyleno.Backup.PublicStoragePlugin.GarbeLio
                 Logger.Error("Unable to find volume {0}", ConnectorVolumeName);
                 throw new ArgumentException(string.Format("Unable to find volume {0}", ConnectorVolumeName));
             }
-            var tempStorVol = new StorageVolume(StorageClient, conVol);
-            NewStorageVolume = tempStorVol;
+            NewStorageVolume = new StorageVolume(StorageClient, conVol);
         }
        
 
@@ -73,9 +72,7 @@ namespace Cyleno.Backup.PublicStoragePlugin.GarbeLio
                 // snapshot.
                 conVol = StorageClient.RestClient.Volumes.Create(ConnectorVolumeName, OriginalStorageSnapshot.PureSnapshotName, true);
             }
-            var tempStorVol = new StorageVolume(StorageClient, conVol);
-
-            NewStorageVolume = tempStorVol;
+            NewStorageVolume = new StorageVolume(StorageClient, conVol);
         }
 
 

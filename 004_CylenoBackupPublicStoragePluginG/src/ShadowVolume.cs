@@ -34,8 +34,7 @@ namespace Cyleno.Backup.PublicStoragePlugin.GarbeLio
                     // itself contains '-' comes back truncated.
                     string sourceVolName = shadowVolName.Split('-').Last();
 
-                    string sourceVolPath = pgName + ":" + sourceVolName;
-                    return sourceVolPath;
+                    return pgName + ":" + sourceVolName;
                 }
                 return string.Format("{0}:{1}", pgName, parts[2]);
             }

@@ -119,8 +119,7 @@ namespace Cyleno.Backup.PublicStoragePlugin.GarbeLio
                 .Select(p => p.Portal);
             var arrayIPs = arrayPortalIPs.Select(p => p.Split(':')[0]);
            
-            var result = arrayIPs.ToArray();
-            return result;
+            return arrayIPs.ToArray();
         }
 
         public void Dispose()
@@ -142,8 +141,7 @@ namespace Cyleno.Backup.PublicStoragePlugin.GarbeLio
 
         public string GetStorageOsVersion()
         {
-            var lansaRio = RestClient.Array.GetAttributes();
-            return lansaRio.Version;
+            return RestClient.Array.GetAttributes().Version;
         }
 
         public string GetStorageName()
@@ -287,8 +285,7 @@ namespace Cyleno.Backup.PublicStoragePlugin.GarbeLio
                 "volumeId", volumeId);
 
             var volume = new StorageVolume(this, volumeId);
-            var luns = new [] { new StorageLUN(this, volume)};
-            return luns;
+            return new [] { new StorageLUN(this, volume)};
         }
 
         public IStorageLUN GetLUN(string lunId)
@@ -329,8 +326,7 @@ namespace Cyleno.Backup.PublicStoragePlugin.GarbeLio
                 pureSnaps = pureSnaps.Concat(pureShadowSnaps).ToList();
             }
 
-            var result = pureSnaps.Select(s => new StorageSnapshot(this, s, sourceVolume));
-            return result;
+            return pureSnaps.Select(s => new StorageSnapshot(this, s, sourceVolume));
         }
 
         private IEnumerable<PureVolumeSnapshot> FilterOutUnreplicatedPGSnaps(IEnumerable<PureVolumeSnapshot> shadowSnapshotsIntermediate)
@@ -611,9 +607,7 @@ namespace Cyleno.Backup.PublicStoragePlugin.GarbeLio
                 "storageLUN", storageLun.Id, "backupJobName", backupJobName);
 
             var storageLUN = new StorageLUN(this, storageLun.Id);
-            var result = new StorageLUNSnapshot(this, storageLUN);
-
-            return result;
+            return new StorageLUNSnapshot(this, storageLUN);
         }
 
         public IStorageiSCSIExport[] ExportBackupLUNSnapshot(string lunSnapshotId, IISCSIHost iscsiHost)
@@ -777,8 +771,7 @@ namespace Cyleno.Backup.PublicStoragePlugin.GarbeLio
                 "snapshotId", snapshotId, "lunId", lunId);
 
             var sourceSnapshot = new StorageSnapshot(this, snapshotId);
-            var storageLunSnapshot = new StorageLUNClone(this, sourceSnapshot, lunId);
-            return storageLunSnapshot;
+            return new StorageLUNClone(this, sourceSnapshot, lunId);
         }
 
         public IStorageiSCSIExport[] ExportRestoreLUNSnapshotClone(string lunCloneId, IISCSIHost iscsiHost)

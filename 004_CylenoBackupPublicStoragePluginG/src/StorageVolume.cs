@@ -117,9 +117,7 @@ namespace Cyleno.Backup.PublicStoragePlugin.GarbeLio
 			get
 			{
 				// The result is the 8-character prefix followed by the serial with no separator.
-				var scsiId = string.Format(@"{0}{1}", PURE_REGISTERED_OUI, PureVolume.Value.Serial);
-
-				return scsiId;
+				return string.Format(@"{0}{1}", PURE_REGISTERED_OUI, PureVolume.Value.Serial);
 			}
 		}
 	}

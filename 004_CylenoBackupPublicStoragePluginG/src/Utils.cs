@@ -517,9 +517,7 @@ namespace Cyleno.Backup.PublicStoragePlugin.GarbeLio
             // example, occupied {1, 2, 4} gives candidates {3, 5}, and 3 is returned.
             var unoccupiedLuns = (from x in Enumerable.Range(1, lastConnectedLun + 1) where !allOccupiedLuns.Contains(x) select x);
 
-            var nextLunToUse = unoccupiedLuns.Min();
-
-            return nextLunToUse;
+            return unoccupiedLuns.Min();
         }
 
         /// <summary>
@@ -594,8 +592,7 @@ namespace Cyleno.Backup.PublicStoragePlugin.GarbeLio
                     // suffix.
                     string sourceSnapname = parts[2].Substring(sourcePgroup.Length + 1);
                     string sourceSnapsuffix = sourceSnapname.Split('-')[0];
-                    string sourcePgrouppSnapname = sourcePgroup + ":" + sourceSnapsuffix;
-                    return sourcePgrouppSnapname;
+                    return sourcePgroup + ":" + sourceSnapsuffix;
                 }
             }
             // In the normal case this is the first two parts. For example, "a:pg.s1.vol" gives
