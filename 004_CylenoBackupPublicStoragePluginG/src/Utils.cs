@@ -330,22 +330,22 @@ namespace Cyleno.Backup.PublicStoragePlugin.GarbeLio
         {
             // When several volumes match, the first is returned. When none match,
             // ArgumentException is thrown.
-            var paginatedRsult = pureVolumeOperations.StartPaginationList(string.Format("serial='{0}'", serialNo));
-            if (paginatedRsult.currentPage.Count() == 0)
+            var paginatedResult = pureVolumeOperations.StartPaginationList(string.Format("serial='{0}'", serialNo));
+            if (paginatedResult.currentPage.Count() == 0)
             {
                 throw new ArgumentException(string.Format("Unable to find volume with serial {0}", serialNo));
             }
-            return paginatedRsult.currentPage.First();
+            return paginatedResult.currentPage.First();
         }
 
         public static PureVolumeSnapshot GetSnapshotBySerial(this PureVolumeOperations pureVolumeOperations, string serialNo)
         {
-            var paginatedRsult = pureVolumeOperations.StartPaginationGetSnapshots(string.Format("serial='{0}'", serialNo));
-            if (paginatedRsult.currentPage.Count() == 0)
+            var paginatedResult = pureVolumeOperations.StartPaginationGetSnapshots(string.Format("serial='{0}'", serialNo));
+            if (paginatedResult.currentPage.Count() == 0)
             {
                 throw new ArgumentException(string.Format("Unable to find volume snapshot with serial {0}", serialNo));
             }
-            return paginatedRsult.currentPage.First();
+            return paginatedResult.currentPage.First();
         }
 
         #region cyleno pure prefixes
@@ -517,9 +517,7 @@ namespace Cyleno.Backup.PublicStoragePlugin.GarbeLio
             // example, occupied {1, 2, 4} gives candidates {3, 5}, and 3 is returned.
             var unoccupiedLuns = (from x in Enumerable.Range(1, lastConnectedLun + 1) where !allOccupiedLuns.Contains(x) select x);
 
-            var nextLunToUse = unoccupiedLuns.Min();
-
-            return nextLunToUse;
+            return unoccupiedLuns.Min();
         }
 
         /// <summary>
@@ -594,8 +592,7 @@ namespace Cyleno.Backup.PublicStoragePlugin.GarbeLio
                     // suffix.
                     string sourceSnapname = parts[2].Substring(sourcePgroup.Length + 1);
                     string sourceSnapsuffix = sourceSnapname.Split('-')[0];
-                    string sourcePgrouppSnapname = sourcePgroup + ":" + sourceSnapsuffix;
-                    return sourcePgrouppSnapname;
+                    return sourcePgroup + ":" + sourceSnapsuffix;
                 }
             }
             // In the normal case this is the first two parts. For example, "a:pg.s1.vol" gives

@@ -49,8 +49,7 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio.ArchivingFeature
             {
                 throw new GarbeLioPluginException(GarbeLioPluginException.ErrorCode.WRONG_ID_FORMAT_ERROR, "Archiving Session", unarchivingSessionId.Value);
             }
-            string chosenOffloadTarget = IDParts[1];
-            this.OffloadTarget = chosenOffloadTarget;
+            this.OffloadTarget = IDParts[1];
             // Pairs are split on ',' and each pair on '+', so neither character may appear in an
             // archive id or snapshot name.
             var pairs = IDParts[2].Split(',');
@@ -108,13 +107,13 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio.ArchivingFeature
 
             public UnarchivingPair(string id)
             {
-                var UnarrchPair = id.Split('+');
-                if (UnarrchPair.Length != 2)
+                var pairParts = id.Split('+');
+                if (pairParts.Length != 2)
                 {
                     throw new GarbeLioPluginException(GarbeLioPluginException.ErrorCode.WRONG_ID_FORMAT_ERROR, "Unarchiving Pair", id);
                 }
-                this.archivedSnapshotId = new ArchivedSnapshotId(UnarrchPair[0]);
-                this.pureVolumeSnapshot = UnarrchPair[1];
+                this.archivedSnapshotId = new ArchivedSnapshotId(pairParts[0]);
+                this.pureVolumeSnapshot = pairParts[1];
             }
 
             public UnarchivingPair(string purevolumeSnapshot, ArchivedSnapshotId archiveSnapshotId)

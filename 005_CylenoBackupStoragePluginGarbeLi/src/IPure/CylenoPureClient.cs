@@ -208,7 +208,7 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio.IPure
 
         public bool CheckIfPureVolSendEnabled()
         {
-            if (!CheckPurityVersionRequirement("6.1.0"))
+            if (!CheckPurityVersionRequirement(Utils.MIN_PURITY_VERSION_PUREVOLSEND))
             {
                 return false;
             }
@@ -414,9 +414,9 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio.IPure
             return ExtractPureRestExceptionError(() => _restClient.Volumes.StartPaginationGetSnapshots("name='" + snapshotName + "'", null, null, null, includePendingDeletes).currentPage.ToList()).FirstOrDefault();
         }
 
-        public virtual PureVolumeSnapshot FindVolumeSnapshotBySerial(string snapshotName)
+        public virtual PureVolumeSnapshot FindVolumeSnapshotBySerial(string serialNo)
         {
-            return ExtractPureRestExceptionError(() => _restClient.Volumes.StartPaginationGetSnapshots("serial='" + snapshotName + "'", null, null, null, false).currentPage.ToList()).FirstOrDefault();
+            return ExtractPureRestExceptionError(() => _restClient.Volumes.StartPaginationGetSnapshots("serial='" + serialNo + "'", null, null, null, false).currentPage.ToList()).FirstOrDefault();
         }
 
         public virtual IList<PureVolumeSnapshot> GetVolumeSnapshot(string snapshotName, bool includePendingDeletes = false)
@@ -464,9 +464,9 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio.IPure
 
             var generatedName = Utils.ToPureName($"{Utils.PureNamePrefix(CylenoObjectType.Destroyed)}-{Guid.NewGuid().ToString("N")}");
             // If the name length exceeds 63 (max length for snapshot name) cut it to 63
-            if (generatedName.Length > 63)
+            if (generatedName.Length > Utils.MAX_ALLOWED_OBJECT_NAME)
             {
-                generatedName = generatedName.Substring(0, 63);
+                generatedName = generatedName.Substring(0, Utils.MAX_ALLOWED_OBJECT_NAME);
             }
 
             string newName = pureNameParts.Item1 + generatedName;
@@ -919,9 +919,9 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio.IPure
 
             var generatedName = Utils.ToPureName($"{Utils.PureNamePrefix(CylenoObjectType.Destroyed)}-{Guid.NewGuid().ToString("N")}");
             // If the name length exceeds 63 (max length for snapshot name) cut it to 63
-            if (generatedName.Length > 63)
+            if (generatedName.Length > Utils.MAX_ALLOWED_OBJECT_NAME)
             {
-                generatedName = generatedName.Substring(0, 63);
+                generatedName = generatedName.Substring(0, Utils.MAX_ALLOWED_OBJECT_NAME);
             }
 
             string newName = pureNameParts.Item1 + generatedName;
