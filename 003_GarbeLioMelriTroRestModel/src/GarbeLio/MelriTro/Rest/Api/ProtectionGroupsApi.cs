@@ -108,11 +108,11 @@ namespace GarbeLio.MelriTro.Rest.Api
             if (xRequestID != null) localVarHeaderParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID)); // header parameter
 
             // make the HTTP request
-            var warpper = Configuration.ApiClient.CallApi(localVarPath, Method.DELETE, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarQueryParams, localVarHttpContentType, apiVersion);
+            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.DELETE, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarQueryParams, localVarHttpContentType, apiVersion);
             // The request and response come back together from CallApi; the request is kept
             // alongside the response so a failure can be reported with what was actually sent.
-            var localVarRequest = warpper.Item1;
-            var localVarResponse = warpper.Item2;
+            var localVarRequest = apiResponse.Item1;
+            var localVarResponse = apiResponse.Item2;
 
             // ExceptionFactory judges the response under the operation name given here, which is
             // the method name without the WithHttpInfo suffix. When it returns an exception, that
@@ -214,12 +214,12 @@ namespace GarbeLio.MelriTro.Rest.Api
             if (xRequestID != null) localVarHeaderParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID)); // header parameter
 
             // make the HTTP request
-            var warpper = Configuration.ApiClient.CallApi(localVarPath, Method.GET, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarQueryParams, localVarHttpContentType, apiVersion);
+            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.GET, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarQueryParams, localVarHttpContentType, apiVersion);
             // CallApi hands back the built request and the response as a pair, Item1 then Item2.
             // Both are kept because ExceptionFactory and the returned ApiResponse each take the
             // request as well as the response.
-            var localVarRequest = warpper.Item1;
-            var localVarResponse = warpper.Item2;
+            var localVarRequest = apiResponse.Item1;
+            var localVarResponse = apiResponse.Item2;
 
             var exception = Configuration.ExceptionFactory("Api226ProtectionGroupsGet", localVarResponse, localVarRequest);
             if (exception != null) throw exception;
@@ -280,9 +280,9 @@ namespace GarbeLio.MelriTro.Rest.Api
             if (xRequestID != null) localVarHeaderParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID)); // header parameter
 
             // make the HTTP request
-            var warpper = Configuration.ApiClient.CallApi(localVarPath, Method.DELETE, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarQueryParams, localVarHttpContentType, apiVersion);
-            var localVarRequest = warpper.Item1;
-            var localVarResponse = warpper.Item2;
+            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.DELETE, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarQueryParams, localVarHttpContentType, apiVersion);
+            var localVarRequest = apiResponse.Item1;
+            var localVarResponse = apiResponse.Item2;
 
             var exception = Configuration.ExceptionFactory("Api226ProtectionGroupsHostGroupsDelete", localVarResponse, localVarRequest);
             if (exception != null) throw exception;
@@ -351,9 +351,9 @@ namespace GarbeLio.MelriTro.Rest.Api
             if (xRequestID != null) localVarHeaderParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID)); // header parameter
 
             // make the HTTP request
-            var warpper = Configuration.ApiClient.CallApi(localVarPath, Method.GET, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarQueryParams, localVarHttpContentType, apiVersion);
-            var localVarRequest = warpper.Item1;
-            var localVarResponse = warpper.Item2;
+            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.GET, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarQueryParams, localVarHttpContentType, apiVersion);
+            var localVarRequest = apiResponse.Item1;
+            var localVarResponse = apiResponse.Item2;
 
             var exception = Configuration.ExceptionFactory("Api226ProtectionGroupsHostGroupsGet", localVarResponse, localVarRequest);
             if (exception != null) throw exception;
@@ -414,9 +414,9 @@ namespace GarbeLio.MelriTro.Rest.Api
             if (xRequestID != null) localVarHeaderParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID)); // header parameter
 
             // make the HTTP request
-            var warpper = Configuration.ApiClient.CallApi(localVarPath, Method.POST, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarQueryParams, localVarHttpContentType, apiVersion);
-            var localVarRequest = warpper.Item1;
-            var localVarResponse = warpper.Item2;
+            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.POST, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarQueryParams, localVarHttpContentType, apiVersion);
+            var localVarRequest = apiResponse.Item1;
+            var localVarResponse = apiResponse.Item2;
 
             var exception = Configuration.ExceptionFactory("Api226ProtectionGroupsHostGroupsPost", localVarResponse, localVarRequest);
             if (exception != null) throw exception;
@@ -474,9 +474,9 @@ namespace GarbeLio.MelriTro.Rest.Api
             if (xRequestID != null) localVarHeaderParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID)); // header parameter
 
             // make the HTTP request
-            var warpper = Configuration.ApiClient.CallApi(localVarPath, Method.DELETE, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarQueryParams, localVarHttpContentType, apiVersion);
-            var localVarRequest = warpper.Item1;
-            var localVarResponse = warpper.Item2;
+            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.DELETE, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarQueryParams, localVarHttpContentType, apiVersion);
+            var localVarRequest = apiResponse.Item1;
+            var localVarResponse = apiResponse.Item2;
 
             var exception = Configuration.ExceptionFactory("Api226ProtectionGroupsHostsDelete", localVarResponse, localVarRequest);
             if (exception != null) throw exception;
@@ -544,9 +544,9 @@ namespace GarbeLio.MelriTro.Rest.Api
             if (xRequestID != null) localVarHeaderParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID)); // header parameter
 
             // make the HTTP request
-            var warpper = Configuration.ApiClient.CallApi(localVarPath, Method.GET, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarQueryParams, localVarHttpContentType, apiVersion);
-            var localVarRequest = warpper.Item1;
-            var localVarResponse = warpper.Item2;
+            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.GET, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarQueryParams, localVarHttpContentType, apiVersion);
+            var localVarRequest = apiResponse.Item1;
+            var localVarResponse = apiResponse.Item2;
 
             var exception = Configuration.ExceptionFactory("Api226ProtectionGroupsHostsGet", localVarResponse, localVarRequest);
             if (exception != null) throw exception;
@@ -606,9 +606,9 @@ namespace GarbeLio.MelriTro.Rest.Api
             if (xRequestID != null) localVarHeaderParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID)); // header parameter
 
             // make the HTTP request
-            var warpper = Configuration.ApiClient.CallApi(localVarPath, Method.POST, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarQueryParams, localVarHttpContentType, apiVersion);
-            var localVarRequest = warpper.Item1;
-            var localVarResponse = warpper.Item2;
+            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.POST, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarQueryParams, localVarHttpContentType, apiVersion);
+            var localVarRequest = apiResponse.Item1;
+            var localVarResponse = apiResponse.Item2;
 
             var exception = Configuration.ExceptionFactory("Api226ProtectionGroupsHostsPost", localVarResponse, localVarRequest);
             if (exception != null) throw exception;
@@ -678,9 +678,9 @@ namespace GarbeLio.MelriTro.Rest.Api
                 localVarPostBody = protectionGroup; // byte array
 
             // make the HTTP request
-            var warpper = Configuration.ApiClient.CallApi(localVarPath, Method.PATCH, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarQueryParams, localVarHttpContentType, apiVersion);
-            var localVarRequest = warpper.Item1;
-            var localVarResponse = warpper.Item2;
+            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.PATCH, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarQueryParams, localVarHttpContentType, apiVersion);
+            var localVarRequest = apiResponse.Item1;
+            var localVarResponse = apiResponse.Item2;
 
             var exception = Configuration.ExceptionFactory("Api226ProtectionGroupsPatch", localVarResponse, localVarRequest);
             if (exception != null) throw exception;
@@ -764,9 +764,9 @@ namespace GarbeLio.MelriTro.Rest.Api
             if (xRequestID != null) localVarHeaderParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID)); // header parameter
 
             // make the HTTP request
-            var warpper = Configuration.ApiClient.CallApi(localVarPath, Method.GET, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarQueryParams, localVarHttpContentType, apiVersion);
-            var localVarRequest = warpper.Item1;
-            var localVarResponse = warpper.Item2;
+            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.GET, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarQueryParams, localVarHttpContentType, apiVersion);
+            var localVarRequest = apiResponse.Item1;
+            var localVarResponse = apiResponse.Item2;
 
             var exception = Configuration.ExceptionFactory("Api226ProtectionGroupsPerformanceReplicationByArrayGet", localVarResponse, localVarRequest);
             if (exception != null) throw exception;
@@ -843,9 +843,9 @@ namespace GarbeLio.MelriTro.Rest.Api
             if (xRequestID != null) localVarHeaderParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID)); // header parameter
 
             // make the HTTP request
-            var warpper = Configuration.ApiClient.CallApi(localVarPath, Method.GET, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarQueryParams, localVarHttpContentType, apiVersion);
-            var localVarRequest = warpper.Item1;
-            var localVarResponse = warpper.Item2;
+            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.GET, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarQueryParams, localVarHttpContentType, apiVersion);
+            var localVarRequest = apiResponse.Item1;
+            var localVarResponse = apiResponse.Item2;
 
             var exception = Configuration.ExceptionFactory("Api226ProtectionGroupsPerformanceReplicationGet", localVarResponse, localVarRequest);
             if (exception != null) throw exception;
@@ -910,9 +910,9 @@ namespace GarbeLio.MelriTro.Rest.Api
             if (xRequestID != null) localVarHeaderParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID)); // header parameter
 
             // make the HTTP request
-            var warpper = Configuration.ApiClient.CallApi(localVarPath, Method.POST, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarQueryParams, localVarHttpContentType, apiVersion);
-            var localVarRequest = warpper.Item1;
-            var localVarResponse = warpper.Item2;
+            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.POST, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarQueryParams, localVarHttpContentType, apiVersion);
+            var localVarRequest = apiResponse.Item1;
+            var localVarResponse = apiResponse.Item2;
 
             var exception = Configuration.ExceptionFactory("Api226ProtectionGroupsPost", localVarResponse, localVarRequest);
             if (exception != null) throw exception;
@@ -984,9 +984,9 @@ namespace GarbeLio.MelriTro.Rest.Api
             if (xRequestID != null) localVarHeaderParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID)); // header parameter
 
             // make the HTTP request
-            var warpper = Configuration.ApiClient.CallApi(localVarPath, Method.GET, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarQueryParams, localVarHttpContentType, apiVersion);
-            var localVarRequest = warpper.Item1;
-            var localVarResponse = warpper.Item2;
+            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.GET, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarQueryParams, localVarHttpContentType, apiVersion);
+            var localVarRequest = apiResponse.Item1;
+            var localVarResponse = apiResponse.Item2;
 
             var exception = Configuration.ExceptionFactory("Api226ProtectionGroupsSpaceGet", localVarResponse, localVarRequest);
             if (exception != null) throw exception;
@@ -1044,9 +1044,9 @@ namespace GarbeLio.MelriTro.Rest.Api
             if (xRequestID != null) localVarHeaderParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID)); // header parameter
 
             // make the HTTP request
-            var warpper = Configuration.ApiClient.CallApi(localVarPath, Method.DELETE, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarQueryParams, localVarHttpContentType, apiVersion);
-            var localVarRequest = warpper.Item1;
-            var localVarResponse = warpper.Item2;
+            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.DELETE, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarQueryParams, localVarHttpContentType, apiVersion);
+            var localVarRequest = apiResponse.Item1;
+            var localVarResponse = apiResponse.Item2;
 
             var exception = Configuration.ExceptionFactory("Api226ProtectionGroupsTargetsDelete", localVarResponse, localVarRequest);
             if (exception != null) throw exception;
@@ -1117,9 +1117,9 @@ namespace GarbeLio.MelriTro.Rest.Api
             if (xRequestID != null) localVarHeaderParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID)); // header parameter
 
             // make the HTTP request
-            var warpper = Configuration.ApiClient.CallApi(localVarPath, Method.GET, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarQueryParams, localVarHttpContentType, apiVersion);
-            var localVarRequest = warpper.Item1;
-            var localVarResponse = warpper.Item2;
+            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.GET, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarQueryParams, localVarHttpContentType, apiVersion);
+            var localVarRequest = apiResponse.Item1;
+            var localVarResponse = apiResponse.Item2;
 
             var exception = Configuration.ExceptionFactory("Api226ProtectionGroupsTargetsGet", localVarResponse, localVarRequest);
             if (exception != null) throw exception;
@@ -1192,9 +1192,9 @@ namespace GarbeLio.MelriTro.Rest.Api
                 localVarPostBody = target; // byte array
 
             // make the HTTP request
-            var warpper = Configuration.ApiClient.CallApi(localVarPath, Method.PATCH, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarQueryParams, localVarHttpContentType, apiVersion);
-            var localVarRequest = warpper.Item1;
-            var localVarResponse = warpper.Item2;
+            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.PATCH, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarQueryParams, localVarHttpContentType, apiVersion);
+            var localVarRequest = apiResponse.Item1;
+            var localVarResponse = apiResponse.Item2;
 
             var exception = Configuration.ExceptionFactory("Api226ProtectionGroupsTargetsPatch", localVarResponse, localVarRequest);
             if (exception != null) throw exception;
@@ -1254,9 +1254,9 @@ namespace GarbeLio.MelriTro.Rest.Api
             if (xRequestID != null) localVarHeaderParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID)); // header parameter
 
             // make the HTTP request
-            var warpper = Configuration.ApiClient.CallApi(localVarPath, Method.POST, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarQueryParams, localVarHttpContentType, apiVersion);
-            var localVarRequest = warpper.Item1;
-            var localVarResponse = warpper.Item2;
+            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.POST, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarQueryParams, localVarHttpContentType, apiVersion);
+            var localVarRequest = apiResponse.Item1;
+            var localVarResponse = apiResponse.Item2;
 
             var exception = Configuration.ExceptionFactory("Api226ProtectionGroupsTargetsPost", localVarResponse, localVarRequest);
             if (exception != null) throw exception;
@@ -1315,9 +1315,9 @@ namespace GarbeLio.MelriTro.Rest.Api
             if (xRequestID != null) localVarHeaderParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID)); // header parameter
 
             // make the HTTP request
-            var warpper = Configuration.ApiClient.CallApi(localVarPath, Method.DELETE, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarQueryParams, localVarHttpContentType, apiVersion);
-            var localVarRequest = warpper.Item1;
-            var localVarResponse = warpper.Item2;
+            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.DELETE, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarQueryParams, localVarHttpContentType, apiVersion);
+            var localVarRequest = apiResponse.Item1;
+            var localVarResponse = apiResponse.Item2;
 
             var exception = Configuration.ExceptionFactory("Api226ProtectionGroupsVolumesDelete", localVarResponse, localVarRequest);
             if (exception != null) throw exception;
@@ -1389,9 +1389,9 @@ namespace GarbeLio.MelriTro.Rest.Api
             if (xRequestID != null) localVarHeaderParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID)); // header parameter
 
             // make the HTTP request
-            var warpper = Configuration.ApiClient.CallApi(localVarPath, Method.GET, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarQueryParams, localVarHttpContentType, apiVersion);
-            var localVarRequest = warpper.Item1;
-            var localVarResponse = warpper.Item2;
+            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.GET, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarQueryParams, localVarHttpContentType, apiVersion);
+            var localVarRequest = apiResponse.Item1;
+            var localVarResponse = apiResponse.Item2;
 
             var exception = Configuration.ExceptionFactory("Api226ProtectionGroupsVolumesGet", localVarResponse, localVarRequest);
             if (exception != null) throw exception;
@@ -1451,9 +1451,9 @@ namespace GarbeLio.MelriTro.Rest.Api
             if (xRequestID != null) localVarHeaderParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID)); // header parameter
 
             // make the HTTP request
-            var warpper = Configuration.ApiClient.CallApi(localVarPath, Method.POST, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarQueryParams, localVarHttpContentType, apiVersion);
-            var localVarRequest = warpper.Item1;
-            var localVarResponse = warpper.Item2;
+            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.POST, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarQueryParams, localVarHttpContentType, apiVersion);
+            var localVarRequest = apiResponse.Item1;
+            var localVarResponse = apiResponse.Item2;
 
             var exception = Configuration.ExceptionFactory("Api226ProtectionGroupsVolumesPost", localVarResponse, localVarRequest);
             if (exception != null) throw exception;
