@@ -30,7 +30,7 @@ namespace GarbeLio.MelriTro.Rest.Api
         internal ApiResponse<object> Api226DnsDeleteWithHttpInfo(string authorization = null, string xRequestID = null, List<string> names = null, string apiVersion = null)
         {
             string path = "/api/2.26/dns";
-            Dictionary<string, string> queryParams = new Dictionary<string, string>();
+            Dictionary<string, string> pathParams = new Dictionary<string, string>();
             List<KeyValuePair<string, string>> queryParamPairs = new List<KeyValuePair<string, string>>();
             // The copy keeps per-request headers out of DefaultHeader. A key that DefaultHeader
             // already holds makes the Add calls below throw.
@@ -65,7 +65,7 @@ namespace GarbeLio.MelriTro.Rest.Api
             if (xRequestID != null) headerParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID)); // header parameter
 
             var (requestInfo, responseInfo) = Configuration.ApiClient.CallApi(path,
-                Method.DELETE, queryParamPairs, postBody, headerParams, formParams, fileParams, queryParams,
+                Method.DELETE, queryParamPairs, postBody, headerParams, formParams, fileParams, pathParams,
                 httpContentType, apiVersion, false);
 
             // The exception factory gets the operation name, so errors can be traced back to this
@@ -83,7 +83,7 @@ namespace GarbeLio.MelriTro.Rest.Api
         internal ApiResponse<DnsGetResponse> Api226DnsGetWithHttpInfo(string authorization = null, string xRequestID = null, string continuationToken = null, string filter = null, int? limit = null, List<string> names = null, int? offset = null, List<string> sort = null, bool? totalItemCount = null, string apiVersion = null)
         {
             string path = "/api/2.26/dns";
-            Dictionary<string, string> queryParams = new Dictionary<string, string>();
+            Dictionary<string, string> pathParams = new Dictionary<string, string>();
             List<KeyValuePair<string, string>> queryParamPairs = new List<KeyValuePair<string, string>>();
             Dictionary<string, string> headerParams = new Dictionary<string, string>(Configuration.DefaultHeader);
             Dictionary<string, string> formParams = new Dictionary<string, string>();
@@ -124,7 +124,7 @@ namespace GarbeLio.MelriTro.Rest.Api
             if (xRequestID != null) headerParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID)); // header parameter
 
             var (requestInfo, responseInfo) = Configuration.ApiClient.CallApi(path,
-                Method.GET, queryParamPairs, postBody, headerParams, formParams, fileParams, queryParams,
+                Method.GET, queryParamPairs, postBody, headerParams, formParams, fileParams, pathParams,
                 httpContentType, apiVersion, false);
 
             var exception = Configuration.ExceptionFactory("Api226DnsGet", responseInfo, requestInfo);
@@ -143,7 +143,7 @@ namespace GarbeLio.MelriTro.Rest.Api
             if (dns == null)
                 throw new ApiMissingParameterException(400, "dns", "DNSApi", "Api226DnsPatch");
             string path = "/api/2.26/dns";
-            Dictionary<string, string> queryParams = new Dictionary<string, string>();
+            Dictionary<string, string> pathParams = new Dictionary<string, string>();
             List<KeyValuePair<string, string>> queryParamPairs = new List<KeyValuePair<string, string>>();
             Dictionary<string, string> headerParams = new Dictionary<string, string>(Configuration.DefaultHeader);
             Dictionary<string, string> formParams = new Dictionary<string, string>();
@@ -179,7 +179,7 @@ namespace GarbeLio.MelriTro.Rest.Api
             }
 
             var (requestInfo, responseInfo) = Configuration.ApiClient.CallApi(path,
-                Method.PATCH, queryParamPairs, postBody, headerParams, formParams, fileParams, queryParams,
+                Method.PATCH, queryParamPairs, postBody, headerParams, formParams, fileParams, pathParams,
                 httpContentType, apiVersion, false);
 
             var exception = Configuration.ExceptionFactory("Api226DnsPatch", responseInfo, requestInfo);
@@ -196,7 +196,7 @@ namespace GarbeLio.MelriTro.Rest.Api
             if (dns == null)
                 throw new ApiMissingParameterException(400, "dns", "DNSApi", "Api226DnsPost");
             string path = "/api/2.26/dns";
-            Dictionary<string, string> queryParams = new Dictionary<string, string>();
+            Dictionary<string, string> pathParams = new Dictionary<string, string>();
             List<KeyValuePair<string, string>> queryParamPairs = new List<KeyValuePair<string, string>>();
             Dictionary<string, string> headerParams = new Dictionary<string, string>(Configuration.DefaultHeader);
             Dictionary<string, string> formParams = new Dictionary<string, string>();
@@ -233,7 +233,7 @@ namespace GarbeLio.MelriTro.Rest.Api
             }
 
             var (requestInfo, responseInfo) = Configuration.ApiClient.CallApi(path,
-                Method.POST, queryParamPairs, postBody, headerParams, formParams, fileParams, queryParams,
+                Method.POST, queryParamPairs, postBody, headerParams, formParams, fileParams, pathParams,
                 httpContentType, apiVersion, false);
 
             // A failed response raises an exception here, so the cast to DnsResponse below runs

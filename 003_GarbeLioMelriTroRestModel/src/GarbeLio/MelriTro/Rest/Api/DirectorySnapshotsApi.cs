@@ -32,7 +32,7 @@ namespace GarbeLio.MelriTro.Rest.Api
         internal ApiResponse<object> Api226DirectorySnapshotsDeleteWithHttpInfo(string authorization = null, string xRequestID = null, List<string> ids = null, List<string> names = null, string apiVersion = null)
         {
             string path = "/api/2.26/directory-snapshots";
-            Dictionary<string, string> queryParams = new Dictionary<string, string>();
+            Dictionary<string, string> pathParams = new Dictionary<string, string>();
             List<KeyValuePair<string, string>> queryParamPairs = new List<KeyValuePair<string, string>>();
             // The header dictionary starts as a copy of DefaultHeader, so headers added for one
             // request never reach the shared defaults. If DefaultHeader already holds Accept,
@@ -77,7 +77,7 @@ namespace GarbeLio.MelriTro.Rest.Api
             if (xRequestID != null) headerParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID)); // header parameter
 
             var (requestInfo, responseInfo) = Configuration.ApiClient.CallApi(path,
-                Method.DELETE, queryParamPairs, postBody, headerParams, formParams, fileParams, queryParams,
+                Method.DELETE, queryParamPairs, postBody, headerParams, formParams, fileParams, pathParams,
                 httpContentType, apiVersion, false);
 
             // The error check comes before any result is built, so a failed response raises an
@@ -97,7 +97,7 @@ namespace GarbeLio.MelriTro.Rest.Api
         internal ApiResponse<DirectorySnapshotGetResponse> Api226DirectorySnapshotsGetWithHttpInfo(string authorization = null, string xRequestID = null, string continuationToken = null, bool? destroyed = null, string filter = null, List<string> ids = null, int? limit = null, List<string> names = null, int? offset = null, List<string> sort = null, List<string> sourceIds = null, List<string> sourceNames = null, bool? totalItemCount = null, bool? totalOnly = null, string apiVersion = null)
         {
             string path = "/api/2.26/directory-snapshots";
-            Dictionary<string, string> queryParams = new Dictionary<string, string>();
+            Dictionary<string, string> pathParams = new Dictionary<string, string>();
             List<KeyValuePair<string, string>> queryParamPairs = new List<KeyValuePair<string, string>>();
             Dictionary<string, string> headerParams = new Dictionary<string, string>(Configuration.DefaultHeader);
             Dictionary<string, string> formParams = new Dictionary<string, string>();
@@ -150,7 +150,7 @@ namespace GarbeLio.MelriTro.Rest.Api
             if (xRequestID != null) headerParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID)); // header parameter
 
             var (requestInfo, responseInfo) = Configuration.ApiClient.CallApi(path,
-                Method.GET, queryParamPairs, postBody, headerParams, formParams, fileParams, queryParams,
+                Method.GET, queryParamPairs, postBody, headerParams, formParams, fileParams, pathParams,
                 httpContentType, apiVersion, false);
 
             var exception = Configuration.ExceptionFactory("Api226DirectorySnapshotsGet", responseInfo, requestInfo);
@@ -170,7 +170,7 @@ namespace GarbeLio.MelriTro.Rest.Api
             if (directorySnapshot == null)
                 throw new ApiMissingParameterException(400, "directorySnapshot", "DirectorySnapshotsApi", "Api226DirectorySnapshotsPatch");
             string path = "/api/2.26/directory-snapshots";
-            Dictionary<string, string> queryParams = new Dictionary<string, string>();
+            Dictionary<string, string> pathParams = new Dictionary<string, string>();
             List<KeyValuePair<string, string>> queryParamPairs = new List<KeyValuePair<string, string>>();
             Dictionary<string, string> headerParams = new Dictionary<string, string>(Configuration.DefaultHeader);
             Dictionary<string, string> formParams = new Dictionary<string, string>();
@@ -209,7 +209,7 @@ namespace GarbeLio.MelriTro.Rest.Api
             }
 
             var (requestInfo, responseInfo) = Configuration.ApiClient.CallApi(path,
-                Method.PATCH, queryParamPairs, postBody, headerParams, formParams, fileParams, queryParams,
+                Method.PATCH, queryParamPairs, postBody, headerParams, formParams, fileParams, pathParams,
                 httpContentType, apiVersion, false);
 
             var exception = Configuration.ExceptionFactory("Api226DirectorySnapshotsPatch", responseInfo, requestInfo);
@@ -227,7 +227,7 @@ namespace GarbeLio.MelriTro.Rest.Api
             if (directorySnapshot == null)
                 throw new ApiMissingParameterException(400, "directorySnapshot", "DirectorySnapshotsApi", "Api226DirectorySnapshotsPost");
             string path = "/api/2.26/directory-snapshots";
-            Dictionary<string, string> queryParams = new Dictionary<string, string>();
+            Dictionary<string, string> pathParams = new Dictionary<string, string>();
             List<KeyValuePair<string, string>> queryParamPairs = new List<KeyValuePair<string, string>>();
             Dictionary<string, string> headerParams = new Dictionary<string, string>(Configuration.DefaultHeader);
             Dictionary<string, string> formParams = new Dictionary<string, string>();
@@ -266,7 +266,7 @@ namespace GarbeLio.MelriTro.Rest.Api
             }
 
             var (requestInfo, responseInfo) = Configuration.ApiClient.CallApi(path,
-                Method.POST, queryParamPairs, postBody, headerParams, formParams, fileParams, queryParams,
+                Method.POST, queryParamPairs, postBody, headerParams, formParams, fileParams, pathParams,
                 httpContentType, apiVersion, false);
 
             var exception = Configuration.ExceptionFactory("Api226DirectorySnapshotsPost", responseInfo, requestInfo);

@@ -51,10 +51,10 @@ namespace GarbeLio.MelriTro.Rest.Api
             // create path and map variables
             var localVarPath = "/api/2.26/network-interfaces";
 
-            // query params
-            var queryParams = new Dictionary<String, String>();
+            // path and query params
+            var pathParams = new Dictionary<String, String>();
             // Query values go into a list of pairs rather than a dictionary, so one key may appear
-            // more than once. The queryParams dictionary above is left empty and only passed
+            // more than once. The pathParams dictionary above is left empty and only passed
             // through.
             var queryParamCollections = new List<KeyValuePair<String, String>>();
             // The default headers are copied into a new dictionary so the Accept, Authorization
@@ -96,7 +96,7 @@ namespace GarbeLio.MelriTro.Rest.Api
             // make the HTTP request
             var (localVarRequest, localVarResponse) = Configuration.ApiClient.CallApi(localVarPath,
                 Method.DELETE, queryParamCollections, postBody, headerParams, formParams, fileParams,
-                queryParams, localVarHttpContentType, apiVersion, false);
+                pathParams, localVarHttpContentType, apiVersion, false);
 
 
             // Failures come only from this factory, not from CallApi's return value. The operation
@@ -132,8 +132,8 @@ namespace GarbeLio.MelriTro.Rest.Api
             // create path and map variables
             var localVarPath = "/api/2.26/network-interfaces";
 
-            // query params
-            var queryParams = new Dictionary<String, String>();
+            // path and query params
+            var pathParams = new Dictionary<String, String>();
             var queryParamCollections = new List<KeyValuePair<String, String>>();
             // This call gets its own copy of the default headers, so adding per-call headers
             // cannot change the shared defaults.
@@ -183,7 +183,7 @@ namespace GarbeLio.MelriTro.Rest.Api
             // make the HTTP request
             var (localVarRequest, localVarResponse) = Configuration.ApiClient.CallApi(localVarPath,
                 Method.GET, queryParamCollections, postBody, headerParams, formParams, fileParams,
-                queryParams, localVarHttpContentType, apiVersion, false);
+                pathParams, localVarHttpContentType, apiVersion, false);
 
 
             // The operation name given here identifies this GET in any exception the factory
@@ -216,8 +216,8 @@ namespace GarbeLio.MelriTro.Rest.Api
             // create path and map variables
             var localVarPath = "/api/2.26/network-interfaces/neighbors";
 
-            // query params
-            var queryParams = new Dictionary<String, String>();
+            // path and query params
+            var pathParams = new Dictionary<String, String>();
             var queryParamCollections = new List<KeyValuePair<String, String>>();
             // The headers are copied again here, so every operation starts from the same defaults.
             var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
@@ -258,7 +258,7 @@ namespace GarbeLio.MelriTro.Rest.Api
             // make the HTTP request
             var (localVarRequest, localVarResponse) = Configuration.ApiClient.CallApi(localVarPath,
                 Method.GET, queryParamCollections, postBody, headerParams, formParams, fileParams,
-                queryParams, localVarHttpContentType, apiVersion, false);
+                pathParams, localVarHttpContentType, apiVersion, false);
 
 
             // This name labels neighbor-lookup failures in the exception the factory builds.
@@ -287,8 +287,8 @@ namespace GarbeLio.MelriTro.Rest.Api
             // create path and map variables
             var localVarPath = "/api/2.26/network-interfaces";
 
-            // query params
-            var queryParams = new Dictionary<String, String>();
+            // path and query params
+            var pathParams = new Dictionary<String, String>();
             var queryParamCollections = new List<KeyValuePair<String, String>>();
             // The defaults are copied per call here as well.
             var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
@@ -330,7 +330,7 @@ namespace GarbeLio.MelriTro.Rest.Api
             // make the HTTP request
             var (localVarRequest, localVarResponse) = Configuration.ApiClient.CallApi(localVarPath,
                 Method.PATCH, queryParamCollections, postBody, headerParams, formParams, fileParams,
-                queryParams, localVarHttpContentType, apiVersion, false);
+                pathParams, localVarHttpContentType, apiVersion, false);
 
 
             // This name labels failures of the modify operation. Per the summary, invalid
@@ -367,8 +367,8 @@ namespace GarbeLio.MelriTro.Rest.Api
             // create path and map variables
             var localVarPath = "/api/2.26/network-interfaces/performance";
 
-            // query params
-            var queryParams = new Dictionary<String, String>();
+            // path and query params
+            var pathParams = new Dictionary<String, String>();
             var queryParamCollections = new List<KeyValuePair<String, String>>();
             // The defaults are copied per call here as well.
             var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
@@ -423,7 +423,7 @@ namespace GarbeLio.MelriTro.Rest.Api
             // make the HTTP request
             var (localVarRequest, localVarResponse) = Configuration.ApiClient.CallApi(localVarPath,
                 Method.GET, queryParamCollections, postBody, headerParams, formParams, fileParams,
-                queryParams, localVarHttpContentType, apiVersion, false);
+                pathParams, localVarHttpContentType, apiVersion, false);
 
 
             // This name labels performance-query failures.
@@ -453,8 +453,8 @@ namespace GarbeLio.MelriTro.Rest.Api
             // create path and map variables
             var localVarPath = "/api/2.26/network-interfaces/port-details";
 
-            // query params
-            var queryParams = new Dictionary<String, String>();
+            // path and query params
+            var pathParams = new Dictionary<String, String>();
             var queryParamCollections = new List<KeyValuePair<String, String>>();
             // The defaults are copied per call here as well.
             var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
@@ -493,7 +493,7 @@ namespace GarbeLio.MelriTro.Rest.Api
             // make the HTTP request
             var (localVarRequest, localVarResponse) = Configuration.ApiClient.CallApi(localVarPath,
                 Method.GET, queryParamCollections, postBody, headerParams, formParams, fileParams,
-                queryParams, localVarHttpContentType, apiVersion, false);
+                pathParams, localVarHttpContentType, apiVersion, false);
 
 
             // This name labels port-details failures.
@@ -522,8 +522,8 @@ namespace GarbeLio.MelriTro.Rest.Api
             // create path and map variables
             var localVarPath = "/api/2.26/network-interfaces";
 
-            // query params
-            var queryParams = new Dictionary<String, String>();
+            // path and query params
+            var pathParams = new Dictionary<String, String>();
             var queryParamCollections = new List<KeyValuePair<String, String>>();
             // The defaults are copied per call here as well.
             var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
@@ -564,7 +564,7 @@ namespace GarbeLio.MelriTro.Rest.Api
             // make the HTTP request
             var (localVarRequest, localVarResponse) = Configuration.ApiClient.CallApi(localVarPath,
                 Method.POST, queryParamCollections, postBody, headerParams, formParams, fileParams,
-                queryParams, localVarHttpContentType, apiVersion, false);
+                pathParams, localVarHttpContentType, apiVersion, false);
 
 
             // Per the summary, creating an iSCSI interface fails unless a physical port has an

@@ -62,7 +62,7 @@ namespace GarbeLio.MelriTro.Rest.Api
             // separate argument and does not change this path.
             var localVarPath = "/api/2.26/protection-groups";
 
-            var localVarQueryParams = new Dictionary<string, string>();
+            var localVarPathParams = new Dictionary<string, string>();
             // A list of pairs is used rather than a dictionary because ParameterToKeyValuePairs
             // may yield several pairs for one parameter and AddRange keeps them all. The list also
             // preserves the order in which the parameters are added.
@@ -108,7 +108,7 @@ namespace GarbeLio.MelriTro.Rest.Api
             if (xRequestID != null) localVarHeaderParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID)); // header parameter
 
             // make the HTTP request
-            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.DELETE, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarQueryParams, localVarHttpContentType, apiVersion);
+            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.DELETE, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarPathParams, localVarHttpContentType, apiVersion);
             // The request and response come back together from CallApi; the request is kept
             // alongside the response so a failure can be reported with what was actually sent.
             var localVarRequest = apiResponse.Item1;
@@ -151,7 +151,7 @@ namespace GarbeLio.MelriTro.Rest.Api
             // apiVersion.
             var localVarPath = "/api/2.26/protection-groups";
 
-            var localVarQueryParams = new Dictionary<string, string>();
+            var localVarPathParams = new Dictionary<string, string>();
             var localVarCollectionQueryParams = new List<KeyValuePair<String, String>>();
             var localVarHeaderParams = new Dictionary<string, string>(Configuration.DefaultHeader);
             var localVarFormParams = new Dictionary<string, string>();
@@ -214,7 +214,7 @@ namespace GarbeLio.MelriTro.Rest.Api
             if (xRequestID != null) localVarHeaderParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID)); // header parameter
 
             // make the HTTP request
-            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.GET, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarQueryParams, localVarHttpContentType, apiVersion);
+            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.GET, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarPathParams, localVarHttpContentType, apiVersion);
             // CallApi hands back the built request and the response as a pair, Item1 then Item2.
             // Both are kept because ExceptionFactory and the returned ApiResponse each take the
             // request as well as the response.
@@ -247,7 +247,7 @@ namespace GarbeLio.MelriTro.Rest.Api
         {
             var localVarPath = "/api/2.26/protection-groups/host-groups";
 
-            var localVarQueryParams = new Dictionary<string, string>();
+            var localVarPathParams = new Dictionary<string, string>();
             var localVarCollectionQueryParams = new List<KeyValuePair<String, String>>();
             var localVarHeaderParams = new Dictionary<string, string>(Configuration.DefaultHeader);
             var localVarFormParams = new Dictionary<string, string>();
@@ -280,7 +280,7 @@ namespace GarbeLio.MelriTro.Rest.Api
             if (xRequestID != null) localVarHeaderParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID)); // header parameter
 
             // make the HTTP request
-            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.DELETE, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarQueryParams, localVarHttpContentType, apiVersion);
+            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.DELETE, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarPathParams, localVarHttpContentType, apiVersion);
             var localVarRequest = apiResponse.Item1;
             var localVarResponse = apiResponse.Item2;
 
@@ -313,7 +313,7 @@ namespace GarbeLio.MelriTro.Rest.Api
         {
             var localVarPath = "/api/2.26/protection-groups/host-groups";
 
-            var localVarQueryParams = new Dictionary<string, string>();
+            var localVarPathParams = new Dictionary<string, string>();
             var localVarCollectionQueryParams = new List<KeyValuePair<String, String>>();
             var localVarHeaderParams = new Dictionary<string, string>(Configuration.DefaultHeader);
             var localVarFormParams = new Dictionary<string, string>();
@@ -351,7 +351,7 @@ namespace GarbeLio.MelriTro.Rest.Api
             if (xRequestID != null) localVarHeaderParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID)); // header parameter
 
             // make the HTTP request
-            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.GET, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarQueryParams, localVarHttpContentType, apiVersion);
+            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.GET, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarPathParams, localVarHttpContentType, apiVersion);
             var localVarRequest = apiResponse.Item1;
             var localVarResponse = apiResponse.Item2;
 
@@ -379,7 +379,7 @@ namespace GarbeLio.MelriTro.Rest.Api
         {
             var localVarPath = "/api/2.26/protection-groups/host-groups";
 
-            var localVarQueryParams = new Dictionary<string, string>();
+            var localVarPathParams = new Dictionary<string, string>();
             var localVarCollectionQueryParams = new List<KeyValuePair<String, String>>();
             var localVarHeaderParams = new Dictionary<string, string>(Configuration.DefaultHeader);
             var localVarFormParams = new Dictionary<string, string>();
@@ -414,7 +414,7 @@ namespace GarbeLio.MelriTro.Rest.Api
             if (xRequestID != null) localVarHeaderParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID)); // header parameter
 
             // make the HTTP request
-            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.POST, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarQueryParams, localVarHttpContentType, apiVersion);
+            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.POST, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarPathParams, localVarHttpContentType, apiVersion);
             var localVarRequest = apiResponse.Item1;
             var localVarResponse = apiResponse.Item2;
 
@@ -442,7 +442,7 @@ namespace GarbeLio.MelriTro.Rest.Api
         {
             var localVarPath = "/api/2.26/protection-groups/hosts";
 
-            var localVarQueryParams = new Dictionary<string, string>();
+            var localVarPathParams = new Dictionary<string, string>();
             var localVarCollectionQueryParams = new List<KeyValuePair<String, String>>();
             var localVarHeaderParams = new Dictionary<string, string>(Configuration.DefaultHeader);
             var localVarFormParams = new Dictionary<string, string>();
@@ -474,7 +474,7 @@ namespace GarbeLio.MelriTro.Rest.Api
             if (xRequestID != null) localVarHeaderParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID)); // header parameter
 
             // make the HTTP request
-            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.DELETE, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarQueryParams, localVarHttpContentType, apiVersion);
+            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.DELETE, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarPathParams, localVarHttpContentType, apiVersion);
             var localVarRequest = apiResponse.Item1;
             var localVarResponse = apiResponse.Item2;
 
@@ -507,7 +507,7 @@ namespace GarbeLio.MelriTro.Rest.Api
         {
             var localVarPath = "/api/2.26/protection-groups/hosts";
 
-            var localVarQueryParams = new Dictionary<string, string>();
+            var localVarPathParams = new Dictionary<string, string>();
             var localVarCollectionQueryParams = new List<KeyValuePair<String, String>>();
             var localVarHeaderParams = new Dictionary<string, string>(Configuration.DefaultHeader);
             var localVarFormParams = new Dictionary<string, string>();
@@ -544,7 +544,7 @@ namespace GarbeLio.MelriTro.Rest.Api
             if (xRequestID != null) localVarHeaderParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID)); // header parameter
 
             // make the HTTP request
-            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.GET, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarQueryParams, localVarHttpContentType, apiVersion);
+            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.GET, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarPathParams, localVarHttpContentType, apiVersion);
             var localVarRequest = apiResponse.Item1;
             var localVarResponse = apiResponse.Item2;
 
@@ -572,7 +572,7 @@ namespace GarbeLio.MelriTro.Rest.Api
         {
             var localVarPath = "/api/2.26/protection-groups/hosts";
 
-            var localVarQueryParams = new Dictionary<string, string>();
+            var localVarPathParams = new Dictionary<string, string>();
             var localVarCollectionQueryParams = new List<KeyValuePair<String, String>>();
             var localVarHeaderParams = new Dictionary<string, string>(Configuration.DefaultHeader);
             var localVarFormParams = new Dictionary<string, string>();
@@ -606,7 +606,7 @@ namespace GarbeLio.MelriTro.Rest.Api
             if (xRequestID != null) localVarHeaderParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID)); // header parameter
 
             // make the HTTP request
-            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.POST, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarQueryParams, localVarHttpContentType, apiVersion);
+            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.POST, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarPathParams, localVarHttpContentType, apiVersion);
             var localVarRequest = apiResponse.Item1;
             var localVarResponse = apiResponse.Item2;
 
@@ -640,7 +640,7 @@ namespace GarbeLio.MelriTro.Rest.Api
             // and must be kept in step if the method or parameter is renamed.
             var localVarPath = "/api/2.26/protection-groups";
 
-            var localVarQueryParams = new Dictionary<string, string>();
+            var localVarPathParams = new Dictionary<string, string>();
             var localVarCollectionQueryParams = new List<KeyValuePair<String, String>>();
             var localVarHeaderParams = new Dictionary<string, string>(Configuration.DefaultHeader);
             var localVarFormParams = new Dictionary<string, string>();
@@ -678,7 +678,7 @@ namespace GarbeLio.MelriTro.Rest.Api
                 localVarPostBody = protectionGroup; // byte array
 
             // make the HTTP request
-            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.PATCH, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarQueryParams, localVarHttpContentType, apiVersion);
+            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.PATCH, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarPathParams, localVarHttpContentType, apiVersion);
             var localVarRequest = apiResponse.Item1;
             var localVarResponse = apiResponse.Item2;
 
@@ -717,7 +717,7 @@ namespace GarbeLio.MelriTro.Rest.Api
             // ProtectionGroupPerformanceArrayResponse, not ProtectionGroupPerformanceResponse.
             var localVarPath = "/api/2.26/protection-groups/performance/replication/by-array";
 
-            var localVarQueryParams = new Dictionary<string, string>();
+            var localVarPathParams = new Dictionary<string, string>();
             var localVarCollectionQueryParams = new List<KeyValuePair<String, String>>();
             var localVarHeaderParams = new Dictionary<string, string>(Configuration.DefaultHeader);
             var localVarFormParams = new Dictionary<string, string>();
@@ -764,7 +764,7 @@ namespace GarbeLio.MelriTro.Rest.Api
             if (xRequestID != null) localVarHeaderParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID)); // header parameter
 
             // make the HTTP request
-            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.GET, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarQueryParams, localVarHttpContentType, apiVersion);
+            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.GET, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarPathParams, localVarHttpContentType, apiVersion);
             var localVarRequest = apiResponse.Item1;
             var localVarResponse = apiResponse.Item2;
 
@@ -802,7 +802,7 @@ namespace GarbeLio.MelriTro.Rest.Api
             // connected targets rather than listed per target.
             var localVarPath = "/api/2.26/protection-groups/performance/replication";
 
-            var localVarQueryParams = new Dictionary<string, string>();
+            var localVarPathParams = new Dictionary<string, string>();
             var localVarCollectionQueryParams = new List<KeyValuePair<String, String>>();
             var localVarHeaderParams = new Dictionary<string, string>(Configuration.DefaultHeader);
             var localVarFormParams = new Dictionary<string, string>();
@@ -843,7 +843,7 @@ namespace GarbeLio.MelriTro.Rest.Api
             if (xRequestID != null) localVarHeaderParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID)); // header parameter
 
             // make the HTTP request
-            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.GET, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarQueryParams, localVarHttpContentType, apiVersion);
+            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.GET, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarPathParams, localVarHttpContentType, apiVersion);
             var localVarRequest = apiResponse.Item1;
             var localVarResponse = apiResponse.Item2;
 
@@ -872,7 +872,7 @@ namespace GarbeLio.MelriTro.Rest.Api
         {
             var localVarPath = "/api/2.26/protection-groups";
 
-            var localVarQueryParams = new Dictionary<string, string>();
+            var localVarPathParams = new Dictionary<string, string>();
             var localVarCollectionQueryParams = new List<KeyValuePair<String, String>>();
             var localVarHeaderParams = new Dictionary<string, string>(Configuration.DefaultHeader);
             var localVarFormParams = new Dictionary<string, string>();
@@ -910,7 +910,7 @@ namespace GarbeLio.MelriTro.Rest.Api
             if (xRequestID != null) localVarHeaderParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID)); // header parameter
 
             // make the HTTP request
-            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.POST, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarQueryParams, localVarHttpContentType, apiVersion);
+            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.POST, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarPathParams, localVarHttpContentType, apiVersion);
             var localVarRequest = apiResponse.Item1;
             var localVarResponse = apiResponse.Item2;
 
@@ -946,7 +946,7 @@ namespace GarbeLio.MelriTro.Rest.Api
             // ResourceSpaceGetResponse, not a protection-group type.
             var localVarPath = "/api/2.26/protection-groups/space";
 
-            var localVarQueryParams = new Dictionary<string, string>();
+            var localVarPathParams = new Dictionary<string, string>();
             var localVarCollectionQueryParams = new List<KeyValuePair<String, String>>();
             var localVarHeaderParams = new Dictionary<string, string>(Configuration.DefaultHeader);
             var localVarFormParams = new Dictionary<string, string>();
@@ -984,7 +984,7 @@ namespace GarbeLio.MelriTro.Rest.Api
             if (xRequestID != null) localVarHeaderParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID)); // header parameter
 
             // make the HTTP request
-            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.GET, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarQueryParams, localVarHttpContentType, apiVersion);
+            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.GET, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarPathParams, localVarHttpContentType, apiVersion);
             var localVarRequest = apiResponse.Item1;
             var localVarResponse = apiResponse.Item2;
 
@@ -1012,7 +1012,7 @@ namespace GarbeLio.MelriTro.Rest.Api
         {
             var localVarPath = "/api/2.26/protection-groups/targets";
 
-            var localVarQueryParams = new Dictionary<string, string>();
+            var localVarPathParams = new Dictionary<string, string>();
             var localVarCollectionQueryParams = new List<KeyValuePair<String, String>>();
             var localVarHeaderParams = new Dictionary<string, string>(Configuration.DefaultHeader);
             var localVarFormParams = new Dictionary<string, string>();
@@ -1044,7 +1044,7 @@ namespace GarbeLio.MelriTro.Rest.Api
             if (xRequestID != null) localVarHeaderParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID)); // header parameter
 
             // make the HTTP request
-            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.DELETE, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarQueryParams, localVarHttpContentType, apiVersion);
+            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.DELETE, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarPathParams, localVarHttpContentType, apiVersion);
             var localVarRequest = apiResponse.Item1;
             var localVarResponse = apiResponse.Item2;
 
@@ -1077,7 +1077,7 @@ namespace GarbeLio.MelriTro.Rest.Api
         {
             var localVarPath = "/api/2.26/protection-groups/targets";
 
-            var localVarQueryParams = new Dictionary<string, string>();
+            var localVarPathParams = new Dictionary<string, string>();
             var localVarCollectionQueryParams = new List<KeyValuePair<String, String>>();
             var localVarHeaderParams = new Dictionary<string, string>(Configuration.DefaultHeader);
             var localVarFormParams = new Dictionary<string, string>();
@@ -1117,7 +1117,7 @@ namespace GarbeLio.MelriTro.Rest.Api
             if (xRequestID != null) localVarHeaderParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID)); // header parameter
 
             // make the HTTP request
-            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.GET, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarQueryParams, localVarHttpContentType, apiVersion);
+            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.GET, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarPathParams, localVarHttpContentType, apiVersion);
             var localVarRequest = apiResponse.Item1;
             var localVarResponse = apiResponse.Item2;
 
@@ -1153,7 +1153,7 @@ namespace GarbeLio.MelriTro.Rest.Api
             // caller gets that exception rather than an error response from the server.
             var localVarPath = "/api/2.26/protection-groups/targets";
 
-            var localVarQueryParams = new Dictionary<string, string>();
+            var localVarPathParams = new Dictionary<string, string>();
             var localVarCollectionQueryParams = new List<KeyValuePair<String, String>>();
             var localVarHeaderParams = new Dictionary<string, string>(Configuration.DefaultHeader);
             var localVarFormParams = new Dictionary<string, string>();
@@ -1192,7 +1192,7 @@ namespace GarbeLio.MelriTro.Rest.Api
                 localVarPostBody = target; // byte array
 
             // make the HTTP request
-            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.PATCH, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarQueryParams, localVarHttpContentType, apiVersion);
+            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.PATCH, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarPathParams, localVarHttpContentType, apiVersion);
             var localVarRequest = apiResponse.Item1;
             var localVarResponse = apiResponse.Item2;
 
@@ -1220,7 +1220,7 @@ namespace GarbeLio.MelriTro.Rest.Api
         {
             var localVarPath = "/api/2.26/protection-groups/targets";
 
-            var localVarQueryParams = new Dictionary<string, string>();
+            var localVarPathParams = new Dictionary<string, string>();
             var localVarCollectionQueryParams = new List<KeyValuePair<String, String>>();
             var localVarHeaderParams = new Dictionary<string, string>(Configuration.DefaultHeader);
             var localVarFormParams = new Dictionary<string, string>();
@@ -1254,7 +1254,7 @@ namespace GarbeLio.MelriTro.Rest.Api
             if (xRequestID != null) localVarHeaderParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID)); // header parameter
 
             // make the HTTP request
-            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.POST, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarQueryParams, localVarHttpContentType, apiVersion);
+            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.POST, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarPathParams, localVarHttpContentType, apiVersion);
             var localVarRequest = apiResponse.Item1;
             var localVarResponse = apiResponse.Item2;
 
@@ -1283,7 +1283,7 @@ namespace GarbeLio.MelriTro.Rest.Api
         {
             var localVarPath = "/api/2.26/protection-groups/volumes";
 
-            var localVarQueryParams = new Dictionary<string, string>();
+            var localVarPathParams = new Dictionary<string, string>();
             var localVarCollectionQueryParams = new List<KeyValuePair<String, String>>();
             var localVarHeaderParams = new Dictionary<string, string>(Configuration.DefaultHeader);
             var localVarFormParams = new Dictionary<string, string>();
@@ -1315,7 +1315,7 @@ namespace GarbeLio.MelriTro.Rest.Api
             if (xRequestID != null) localVarHeaderParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID)); // header parameter
 
             // make the HTTP request
-            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.DELETE, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarQueryParams, localVarHttpContentType, apiVersion);
+            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.DELETE, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarPathParams, localVarHttpContentType, apiVersion);
             var localVarRequest = apiResponse.Item1;
             var localVarResponse = apiResponse.Item2;
 
@@ -1349,7 +1349,7 @@ namespace GarbeLio.MelriTro.Rest.Api
         {
             var localVarPath = "/api/2.26/protection-groups/volumes";
 
-            var localVarQueryParams = new Dictionary<string, string>();
+            var localVarPathParams = new Dictionary<string, string>();
             var localVarCollectionQueryParams = new List<KeyValuePair<String, String>>();
             var localVarHeaderParams = new Dictionary<string, string>(Configuration.DefaultHeader);
             var localVarFormParams = new Dictionary<string, string>();
@@ -1389,7 +1389,7 @@ namespace GarbeLio.MelriTro.Rest.Api
             if (xRequestID != null) localVarHeaderParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID)); // header parameter
 
             // make the HTTP request
-            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.GET, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarQueryParams, localVarHttpContentType, apiVersion);
+            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.GET, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarPathParams, localVarHttpContentType, apiVersion);
             var localVarRequest = apiResponse.Item1;
             var localVarResponse = apiResponse.Item2;
 
@@ -1418,7 +1418,7 @@ namespace GarbeLio.MelriTro.Rest.Api
         {
             var localVarPath = "/api/2.26/protection-groups/volumes";
 
-            var localVarQueryParams = new Dictionary<string, string>();
+            var localVarPathParams = new Dictionary<string, string>();
             var localVarCollectionQueryParams = new List<KeyValuePair<String, String>>();
             var localVarHeaderParams = new Dictionary<string, string>(Configuration.DefaultHeader);
             var localVarFormParams = new Dictionary<string, string>();
@@ -1451,7 +1451,7 @@ namespace GarbeLio.MelriTro.Rest.Api
             if (xRequestID != null) localVarHeaderParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID)); // header parameter
 
             // make the HTTP request
-            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.POST, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarQueryParams, localVarHttpContentType, apiVersion);
+            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.POST, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarPathParams, localVarHttpContentType, apiVersion);
             var localVarRequest = apiResponse.Item1;
             var localVarResponse = apiResponse.Item2;
 
