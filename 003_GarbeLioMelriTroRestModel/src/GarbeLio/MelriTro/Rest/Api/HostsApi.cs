@@ -35,7 +35,7 @@ namespace GarbeLio.MelriTro.Rest.Api
         /// </summary>
         internal ApiResponse<object> Api226HostsDeleteWithHttpInfo (string authorization = null, string xRequestID = null, List<string> names = null, string apiVersion = null)
 		{
-			string apiVersion2 = "/api/2.26/hosts";
+			string localVarPath = "/api/2.26/hosts";
 			Dictionary<string, string> pathParams = new Dictionary<string, string>();
 			var queryParams = new List<System.Collections.Generic.KeyValuePair<string, string>>();
 			// The header map starts as a copy of Configuration.DefaultHeader, so the Add calls
@@ -59,7 +59,7 @@ namespace GarbeLio.MelriTro.Rest.Api
 			if (xRequestID != null) headerParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID));
 			// The literal path is passed as the resource, and the caller's apiVersion goes
 			// separately in the tenth argument, so both reach CallApi unchanged.
-			var apiResponse = Configuration.ApiClient.CallApi(apiVersion2, Method.DELETE, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType, apiVersion, false);
+			var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.DELETE, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType, apiVersion, false);
 			// The factory sees the raw response before any reading of the body; a non-null result
 			// is thrown, so the return below is reached only when the factory accepts the
 			// response.
@@ -82,7 +82,7 @@ namespace GarbeLio.MelriTro.Rest.Api
         /// </summary>
         internal ApiResponse<GarbeLio.MelriTro.Rest.Model.HostGetResponse> Api226HostsGetWithHttpInfo (string authorization = null, string xRequestID = null, string continuationToken = null, string filter = null, int? limit = null, List<string> names = null, int? offset = null, List<string> sort = null, bool? totalItemCount = null, string apiVersion = null)
 		{
-			string apiVersion2 = "/api/2.26/hosts";
+			string localVarPath = "/api/2.26/hosts";
 			Dictionary<string, string> pathParams = new Dictionary<string, string>();
 			var queryParams = new List<System.Collections.Generic.KeyValuePair<string, string>>();
 			var headerParams = new Dictionary<string, string>(Configuration.DefaultHeader);
@@ -112,7 +112,7 @@ namespace GarbeLio.MelriTro.Rest.Api
 			if (totalItemCount != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "total_item_count", totalItemCount));
 			if (authorization != null) headerParams.Add("Authorization", Configuration.ApiClient.ParameterToString(authorization));
 			if (xRequestID != null) headerParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID));
-			var apiResponse = Configuration.ApiClient.CallApi(apiVersion2, Method.GET, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType, apiVersion, false);
+			var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.GET, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType, apiVersion, false);
 			System.Exception exception = Configuration.ExceptionFactory("Api226HostsGet", apiResponse.Item2, apiResponse.Item1);
 			if (exception != null) throw exception;
 			// The body is deserialized as HostGetResponse only after the factory has let the
@@ -126,7 +126,7 @@ namespace GarbeLio.MelriTro.Rest.Api
         /// </summary>
         internal ApiResponse<object> Api226HostsHostGroupsDeleteWithHttpInfo (string authorization = null, string xRequestID = null, List<string> groupNames = null, List<string> memberNames = null, string apiVersion = null)
 		{
-			string apiVersion2 = "/api/2.26/hosts/host-groups";
+			string localVarPath = "/api/2.26/hosts/host-groups";
 			Dictionary<string, string> pathParams = new Dictionary<string, string>();
 			var queryParams = new List<System.Collections.Generic.KeyValuePair<string, string>>();
 			var headerParams = new Dictionary<string, string>(Configuration.DefaultHeader);
@@ -143,7 +143,7 @@ namespace GarbeLio.MelriTro.Rest.Api
 			if (memberNames != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("csv", "member_names", memberNames));
 			if (authorization != null) headerParams.Add("Authorization", Configuration.ApiClient.ParameterToString(authorization));
 			if (xRequestID != null) headerParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID));
-			var apiResponse = Configuration.ApiClient.CallApi(apiVersion2, Method.DELETE, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType, apiVersion, false);
+			var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.DELETE, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType, apiVersion, false);
 			System.Exception exception = Configuration.ExceptionFactory("Api226HostsHostGroupsDelete", apiResponse.Item2, apiResponse.Item1);
 			if (exception != null) throw exception;
 			return new ApiResponse<object>(apiResponse.Item1, apiResponse.Item2,null);
@@ -155,7 +155,7 @@ namespace GarbeLio.MelriTro.Rest.Api
         /// </summary>
         internal ApiResponse<GarbeLio.MelriTro.Rest.Model.MemberNoIdAllGetResponse> Api226HostsHostGroupsGetWithHttpInfo (string authorization = null, string xRequestID = null, string continuationToken = null, string filter = null, List<string> groupNames = null, int? limit = null, List<string> memberNames = null, int? offset = null, List<string> sort = null, bool? totalItemCount = null, string apiVersion = null)
 		{
-			string apiVersion2 = "/api/2.26/hosts/host-groups";
+			string localVarPath = "/api/2.26/hosts/host-groups";
 			Dictionary<string, string> pathParams = new Dictionary<string, string>();
 			var queryParams = new List<System.Collections.Generic.KeyValuePair<string, string>>();
 			var headerParams = new Dictionary<string, string>(Configuration.DefaultHeader);
@@ -178,7 +178,7 @@ namespace GarbeLio.MelriTro.Rest.Api
 			if (totalItemCount != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "total_item_count", totalItemCount));
 			if (authorization != null) headerParams.Add("Authorization", Configuration.ApiClient.ParameterToString(authorization));
 			if (xRequestID != null) headerParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID));
-			var apiResponse = Configuration.ApiClient.CallApi(apiVersion2, Method.GET, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType, apiVersion, false);
+			var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.GET, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType, apiVersion, false);
 			System.Exception exception = Configuration.ExceptionFactory("Api226HostsHostGroupsGet", apiResponse.Item2, apiResponse.Item1);
 			if (exception != null) throw exception;
 			return new ApiResponse<GarbeLio.MelriTro.Rest.Model.MemberNoIdAllGetResponse>(apiResponse.Item1, apiResponse.Item2, (GarbeLio.MelriTro.Rest.Model.MemberNoIdAllGetResponse) Configuration.ApiClient.Deserialize(apiResponse.Item2, typeof(GarbeLio.MelriTro.Rest.Model.MemberNoIdAllGetResponse)));
@@ -190,7 +190,7 @@ namespace GarbeLio.MelriTro.Rest.Api
         /// </summary>
         internal ApiResponse<GarbeLio.MelriTro.Rest.Model.MemberNoIdAllResponse> Api226HostsHostGroupsPostWithHttpInfo (string authorization = null, string xRequestID = null, List<string> groupNames = null, List<string> memberNames = null, string apiVersion = null)
 		{
-			string apiVersion2 = "/api/2.26/hosts/host-groups";
+			string localVarPath = "/api/2.26/hosts/host-groups";
 			Dictionary<string, string> pathParams = new Dictionary<string, string>();
 			var queryParams = new List<System.Collections.Generic.KeyValuePair<string, string>>();
 			var headerParams = new Dictionary<string, string>(Configuration.DefaultHeader);
@@ -208,7 +208,7 @@ namespace GarbeLio.MelriTro.Rest.Api
 			if (memberNames != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("csv", "member_names", memberNames));
 			if (authorization != null) headerParams.Add("Authorization", Configuration.ApiClient.ParameterToString(authorization));
 			if (xRequestID != null) headerParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID));
-			var apiResponse = Configuration.ApiClient.CallApi(apiVersion2, Method.POST, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType, apiVersion, false);
+			var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.POST, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType, apiVersion, false);
 			System.Exception exception = Configuration.ExceptionFactory("Api226HostsHostGroupsPost", apiResponse.Item2, apiResponse.Item1);
 			if (exception != null) throw exception;
 			return new ApiResponse<GarbeLio.MelriTro.Rest.Model.MemberNoIdAllResponse>(apiResponse.Item1, apiResponse.Item2, (GarbeLio.MelriTro.Rest.Model.MemberNoIdAllResponse) Configuration.ApiClient.Deserialize(apiResponse.Item2, typeof(GarbeLio.MelriTro.Rest.Model.MemberNoIdAllResponse)));
@@ -222,7 +222,7 @@ namespace GarbeLio.MelriTro.Rest.Api
 		{
 			// verify the required parameter 'host' is set
 			if (host == null) throw new ApiMissingParameterException(400, "host", "HostsApi", "Api226HostsPatch");
-			string apiVersion2 = "/api/2.26/hosts";
+			string localVarPath = "/api/2.26/hosts";
 			Dictionary<string, string> pathParams = new Dictionary<string, string>();
 			var queryParams = new List<System.Collections.Generic.KeyValuePair<string, string>>();
 			var headerParams = new Dictionary<string, string>(Configuration.DefaultHeader);
@@ -250,7 +250,7 @@ namespace GarbeLio.MelriTro.Rest.Api
 				// is not reached.
 				postBody = host; // byte array
 			}
-			var apiResponse = Configuration.ApiClient.CallApi(apiVersion2, Method.PATCH, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType, apiVersion, false);
+			var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.PATCH, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType, apiVersion, false);
 			System.Exception exception = Configuration.ExceptionFactory("Api226HostsPatch", apiResponse.Item2, apiResponse.Item1);
 			if (exception != null) throw exception;
 			return new ApiResponse<GarbeLio.MelriTro.Rest.Model.HostResponse>(apiResponse.Item1, apiResponse.Item2, (GarbeLio.MelriTro.Rest.Model.HostResponse) Configuration.ApiClient.Deserialize(apiResponse.Item2, typeof(GarbeLio.MelriTro.Rest.Model.HostResponse)));
@@ -262,7 +262,7 @@ namespace GarbeLio.MelriTro.Rest.Api
         /// </summary>
         internal ApiResponse<GarbeLio.MelriTro.Rest.Model.HostPerformanceBalanceGetResponse> Api226HostsPerformanceBalanceGetWithHttpInfo (string authorization = null, string xRequestID = null, string filter = null, int? limit = null, List<string> names = null, int? offset = null, List<string> sort = null, bool? totalItemCount = null, string apiVersion = null)
 		{
-			string apiVersion2 = "/api/2.26/hosts/performance/balance";
+			string localVarPath = "/api/2.26/hosts/performance/balance";
 			Dictionary<string, string> pathParams = new Dictionary<string, string>();
 			var queryParams = new List<System.Collections.Generic.KeyValuePair<string, string>>();
 			var headerParams = new Dictionary<string, string>(Configuration.DefaultHeader);
@@ -283,7 +283,7 @@ namespace GarbeLio.MelriTro.Rest.Api
 			if (totalItemCount != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "total_item_count", totalItemCount));
 			if (authorization != null) headerParams.Add("Authorization", Configuration.ApiClient.ParameterToString(authorization));
 			if (xRequestID != null) headerParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID));
-			var apiResponse = Configuration.ApiClient.CallApi(apiVersion2, Method.GET, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType, apiVersion, false);
+			var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.GET, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType, apiVersion, false);
 			System.Exception exception = Configuration.ExceptionFactory("Api226HostsPerformanceBalanceGet", apiResponse.Item2, apiResponse.Item1);
 			if (exception != null) throw exception;
 			return new ApiResponse<GarbeLio.MelriTro.Rest.Model.HostPerformanceBalanceGetResponse>(apiResponse.Item1, apiResponse.Item2, (GarbeLio.MelriTro.Rest.Model.HostPerformanceBalanceGetResponse) Configuration.ApiClient.Deserialize(apiResponse.Item2, typeof(GarbeLio.MelriTro.Rest.Model.HostPerformanceBalanceGetResponse)));
@@ -295,7 +295,7 @@ namespace GarbeLio.MelriTro.Rest.Api
         /// </summary>
         internal ApiResponse<GarbeLio.MelriTro.Rest.Model.ResourcePerformanceNoIdByArrayGetResponse> Api226HostsPerformanceByArrayGetWithHttpInfo (string authorization = null, string xRequestID = null, string filter = null, System.DateTime? endTime = null, long? resolution = null, System.DateTime? startTime = null, int? limit = null, List<string> names = null, int? offset = null, List<string> sort = null, bool? totalItemCount = null, bool? totalOnly = null, string apiVersion = null)
 		{
-			string apiVersion2 = "/api/2.26/hosts/performance/by-array";
+			string localVarPath = "/api/2.26/hosts/performance/by-array";
 			Dictionary<string, string> pathParams = new Dictionary<string, string>();
 			var queryParams = new List<System.Collections.Generic.KeyValuePair<string, string>>();
 			var headerParams = new Dictionary<string, string>(Configuration.DefaultHeader);
@@ -324,7 +324,7 @@ namespace GarbeLio.MelriTro.Rest.Api
 			if (totalOnly != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "total_only", totalOnly));
 			if (authorization != null) headerParams.Add("Authorization", Configuration.ApiClient.ParameterToString(authorization));
 			if (xRequestID != null) headerParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID));
-			var apiResponse = Configuration.ApiClient.CallApi(apiVersion2, Method.GET, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType, apiVersion, false);
+			var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.GET, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType, apiVersion, false);
 			System.Exception exception = Configuration.ExceptionFactory("Api226HostsPerformanceByArrayGet", apiResponse.Item2, apiResponse.Item1);
 			if (exception != null) throw exception;
 			return new ApiResponse<GarbeLio.MelriTro.Rest.Model.ResourcePerformanceNoIdByArrayGetResponse>(apiResponse.Item1, apiResponse.Item2, (GarbeLio.MelriTro.Rest.Model.ResourcePerformanceNoIdByArrayGetResponse) Configuration.ApiClient.Deserialize(apiResponse.Item2, typeof(GarbeLio.MelriTro.Rest.Model.ResourcePerformanceNoIdByArrayGetResponse)));
@@ -336,7 +336,7 @@ namespace GarbeLio.MelriTro.Rest.Api
         /// </summary>
         internal ApiResponse<GarbeLio.MelriTro.Rest.Model.ResourcePerformanceNoIdGetResponse> Api226HostsPerformanceGetWithHttpInfo (string authorization = null, string xRequestID = null, string filter = null, System.DateTime? endTime = null, long? resolution = null, System.DateTime? startTime = null, int? limit = null, List<string> names = null, int? offset = null, List<string> sort = null, bool? totalItemCount = null, bool? totalOnly = null, string apiVersion = null)
 		{
-			string apiVersion2 = "/api/2.26/hosts/performance";
+			string localVarPath = "/api/2.26/hosts/performance";
 			Dictionary<string, string> pathParams = new Dictionary<string, string>();
 			var queryParams = new List<System.Collections.Generic.KeyValuePair<string, string>>();
 			var headerParams = new Dictionary<string, string>(Configuration.DefaultHeader);
@@ -361,7 +361,7 @@ namespace GarbeLio.MelriTro.Rest.Api
 			if (totalOnly != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "total_only", totalOnly));
 			if (authorization != null) headerParams.Add("Authorization", Configuration.ApiClient.ParameterToString(authorization));
 			if (xRequestID != null) headerParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID));
-			var apiResponse = Configuration.ApiClient.CallApi(apiVersion2, Method.GET, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType, apiVersion, false);
+			var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.GET, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType, apiVersion, false);
 			System.Exception exception = Configuration.ExceptionFactory("Api226HostsPerformanceGet", apiResponse.Item2, apiResponse.Item1);
 			if (exception != null) throw exception;
 			return new ApiResponse<GarbeLio.MelriTro.Rest.Model.ResourcePerformanceNoIdGetResponse>(apiResponse.Item1, apiResponse.Item2, (GarbeLio.MelriTro.Rest.Model.ResourcePerformanceNoIdGetResponse) Configuration.ApiClient.Deserialize(apiResponse.Item2, typeof(GarbeLio.MelriTro.Rest.Model.ResourcePerformanceNoIdGetResponse)));
@@ -375,7 +375,7 @@ namespace GarbeLio.MelriTro.Rest.Api
 		{
 			// verify the required parameter 'host' is set
 			if (host == null) throw new ApiMissingParameterException(400, "host", "HostsApi", "Api226HostsPost");
-			string apiVersion2 = "/api/2.26/hosts";
+			string localVarPath = "/api/2.26/hosts";
 			Dictionary<string, string> pathParams = new Dictionary<string, string>();
 			var queryParams = new List<System.Collections.Generic.KeyValuePair<string, string>>();
 			var headerParams = new Dictionary<string, string>(Configuration.DefaultHeader);
@@ -403,7 +403,7 @@ namespace GarbeLio.MelriTro.Rest.Api
 				// not reached.
 				postBody = host; // byte array
 			}
-			var apiResponse = Configuration.ApiClient.CallApi(apiVersion2, Method.POST, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType, apiVersion, false);
+			var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.POST, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType, apiVersion, false);
 			System.Exception exception = Configuration.ExceptionFactory("Api226HostsPost", apiResponse.Item2, apiResponse.Item1);
 			if (exception != null) throw exception;
 			return new ApiResponse<GarbeLio.MelriTro.Rest.Model.HostResponse>(apiResponse.Item1, apiResponse.Item2, (GarbeLio.MelriTro.Rest.Model.HostResponse) Configuration.ApiClient.Deserialize(apiResponse.Item2, typeof(GarbeLio.MelriTro.Rest.Model.HostResponse)));
@@ -416,7 +416,7 @@ namespace GarbeLio.MelriTro.Rest.Api
         /// </summary>
         internal ApiResponse<object> Api226HostsProtectionGroupsDeleteWithHttpInfo (string authorization = null, string xRequestID = null, List<string> groupIds = null, List<string> groupNames = null, List<string> memberNames = null, string apiVersion = null)
 		{
-			string apiVersion2 = "/api/2.26/hosts/protection-groups";
+			string localVarPath = "/api/2.26/hosts/protection-groups";
 			Dictionary<string, string> pathParams = new Dictionary<string, string>();
 			var queryParams = new List<System.Collections.Generic.KeyValuePair<string, string>>();
 			var headerParams = new Dictionary<string, string>(Configuration.DefaultHeader);
@@ -434,7 +434,7 @@ namespace GarbeLio.MelriTro.Rest.Api
 			if (memberNames != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("csv", "member_names", memberNames));
 			if (authorization != null) headerParams.Add("Authorization", Configuration.ApiClient.ParameterToString(authorization));
 			if (xRequestID != null) headerParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID));
-			var apiResponse = Configuration.ApiClient.CallApi(apiVersion2, Method.DELETE, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType, apiVersion, false);
+			var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.DELETE, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType, apiVersion, false);
 			System.Exception exception = Configuration.ExceptionFactory("Api226HostsProtectionGroupsDelete", apiResponse.Item2, apiResponse.Item1);
 			if (exception != null) throw exception;
 			return new ApiResponse<object>(apiResponse.Item1, apiResponse.Item2,null);
@@ -446,7 +446,7 @@ namespace GarbeLio.MelriTro.Rest.Api
         /// </summary>
         internal ApiResponse<GarbeLio.MelriTro.Rest.Model.MemberNoIdMemberGetResponse> Api226HostsProtectionGroupsGetWithHttpInfo (string authorization = null, string xRequestID = null, string continuationToken = null, string filter = null, List<string> groupIds = null, List<string> groupNames = null, int? limit = null, List<string> memberNames = null, int? offset = null, List<string> sort = null, bool? totalItemCount = null, string apiVersion = null)
 		{
-			string apiVersion2 = "/api/2.26/hosts/protection-groups";
+			string localVarPath = "/api/2.26/hosts/protection-groups";
 			Dictionary<string, string> pathParams = new Dictionary<string, string>();
 			var queryParams = new List<System.Collections.Generic.KeyValuePair<string, string>>();
 			var headerParams = new Dictionary<string, string>(Configuration.DefaultHeader);
@@ -470,7 +470,7 @@ namespace GarbeLio.MelriTro.Rest.Api
 			if (totalItemCount != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "total_item_count", totalItemCount));
 			if (authorization != null) headerParams.Add("Authorization", Configuration.ApiClient.ParameterToString(authorization));
 			if (xRequestID != null) headerParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID));
-			var apiResponse = Configuration.ApiClient.CallApi(apiVersion2, Method.GET, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType, apiVersion, false);
+			var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.GET, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType, apiVersion, false);
 			System.Exception exception = Configuration.ExceptionFactory("Api226HostsProtectionGroupsGet", apiResponse.Item2, apiResponse.Item1);
 			if (exception != null) throw exception;
 			return new ApiResponse<GarbeLio.MelriTro.Rest.Model.MemberNoIdMemberGetResponse>(apiResponse.Item1, apiResponse.Item2, (GarbeLio.MelriTro.Rest.Model.MemberNoIdMemberGetResponse) Configuration.ApiClient.Deserialize(apiResponse.Item2, typeof(GarbeLio.MelriTro.Rest.Model.MemberNoIdMemberGetResponse)));
@@ -482,7 +482,7 @@ namespace GarbeLio.MelriTro.Rest.Api
         /// </summary>
         internal ApiResponse<GarbeLio.MelriTro.Rest.Model.MemberNoIdMemberResponse> Api226HostsProtectionGroupsPostWithHttpInfo (string authorization = null, string xRequestID = null, List<string> groupIds = null, List<string> groupNames = null, List<string> memberNames = null, string apiVersion = null)
 		{
-			string apiVersion2 = "/api/2.26/hosts/protection-groups";
+			string localVarPath = "/api/2.26/hosts/protection-groups";
 			Dictionary<string, string> pathParams = new Dictionary<string, string>();
 			var queryParams = new List<System.Collections.Generic.KeyValuePair<string, string>>();
 			var headerParams = new Dictionary<string, string>(Configuration.DefaultHeader);
@@ -500,7 +500,7 @@ namespace GarbeLio.MelriTro.Rest.Api
 			if (memberNames != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("csv", "member_names", memberNames));
 			if (authorization != null) headerParams.Add("Authorization", Configuration.ApiClient.ParameterToString(authorization));
 			if (xRequestID != null) headerParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID));
-			var apiResponse = Configuration.ApiClient.CallApi(apiVersion2, Method.POST, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType, apiVersion, false);
+			var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.POST, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType, apiVersion, false);
 			System.Exception exception = Configuration.ExceptionFactory("Api226HostsProtectionGroupsPost", apiResponse.Item2, apiResponse.Item1);
 			if (exception != null) throw exception;
 			return new ApiResponse<GarbeLio.MelriTro.Rest.Model.MemberNoIdMemberResponse>(apiResponse.Item1, apiResponse.Item2, (GarbeLio.MelriTro.Rest.Model.MemberNoIdMemberResponse) Configuration.ApiClient.Deserialize(apiResponse.Item2, typeof(GarbeLio.MelriTro.Rest.Model.MemberNoIdMemberResponse)));
@@ -512,7 +512,7 @@ namespace GarbeLio.MelriTro.Rest.Api
         /// </summary>
         internal ApiResponse<GarbeLio.MelriTro.Rest.Model.ResourceSpaceNoIdGetResponse> Api226HostsSpaceGetWithHttpInfo (string authorization = null, string xRequestID = null, string filter = null, int? limit = null, List<string> names = null, int? offset = null, List<string> sort = null, bool? totalItemCount = null, string apiVersion = null)
 		{
-			string apiVersion2 = "/api/2.26/hosts/space";
+			string localVarPath = "/api/2.26/hosts/space";
 			Dictionary<string, string> pathParams = new Dictionary<string, string>();
 			var queryParams = new List<System.Collections.Generic.KeyValuePair<string, string>>();
 			var headerParams = new Dictionary<string, string>(Configuration.DefaultHeader);
@@ -533,7 +533,7 @@ namespace GarbeLio.MelriTro.Rest.Api
 			if (totalItemCount != null) queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("", "total_item_count", totalItemCount));
 			if (authorization != null) headerParams.Add("Authorization", Configuration.ApiClient.ParameterToString(authorization));
 			if (xRequestID != null) headerParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID));
-			var apiResponse = Configuration.ApiClient.CallApi(apiVersion2, Method.GET, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType, apiVersion, false);
+			var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.GET, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType, apiVersion, false);
 			System.Exception exception = Configuration.ExceptionFactory("Api226HostsSpaceGet", apiResponse.Item2, apiResponse.Item1);
 			if (exception != null) throw exception;
 			return new ApiResponse<GarbeLio.MelriTro.Rest.Model.ResourceSpaceNoIdGetResponse>(apiResponse.Item1, apiResponse.Item2, (GarbeLio.MelriTro.Rest.Model.ResourceSpaceNoIdGetResponse) Configuration.ApiClient.Deserialize(apiResponse.Item2, typeof(GarbeLio.MelriTro.Rest.Model.ResourceSpaceNoIdGetResponse)));
