@@ -49,9 +49,9 @@ namespace GarbeLio.MelriTro.Rest.Api
             // The version in this path is fixed. The separate apiVersion argument passed to
             // CallApi does not change the path.
             string path = "/api/2.26/pod-replica-links";
-    var m = Method.DELETE;
-    // No request body is sent on a delete, so p stays null for the whole call.
-    var p = default(object);
+    var method = Method.DELETE;
+    // No request body is sent on a delete, so postBody stays null for the whole call.
+    var postBody = default(object);
     var queryParams = new List<KeyValuePair<string, string>>();
     // The header dictionary starts as a copy of Configuration.DefaultHeader, so headers added
     // below never change the shared defaults. Dictionary.Add throws ArgumentException when a key
@@ -98,15 +98,15 @@ namespace GarbeLio.MelriTro.Rest.Api
             if (xRequestID != null) headerParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID));
             
     // make the HTTP request
-    var (request, response) = Configuration.ApiClient.CallApi(path, m, queryParams, p , headerParams, formParams, fileParams, pathParams, 
+    var (request, response) = Configuration.ApiClient.CallApi(path, method, queryParams, postBody , headerParams, formParams, fileParams, pathParams, 
         contentType, apiVersion);
 
     // Errors are not thrown by CallApi; the factory inspects the response and returns an exception
     // or null. The operation name passed here labels the error, so it must stay in step with this
     // method's name.
-    Exception apiex = Configuration.ExceptionFactory("Api226PodReplicaLinksDelete", response, request);
-    if (apiex != null)
-        throw apiex;
+    Exception exception = Configuration.ExceptionFactory("Api226PodReplicaLinksDelete", response, request);
+    if (exception != null)
+        throw exception;
 
     // A delete returns no typed body, so the response's data is always null and callers read only
     // the request and response.
@@ -125,8 +125,8 @@ namespace GarbeLio.MelriTro.Rest.Api
         internal ApiResponse<PodReplicaLinkGetResponse> Api226PodReplicaLinksGetWithHttpInfo(string authorization = null, string xRequestID = null, string filter = null, List<string> ids = null, int? limit = null, List<string> localPodIds = null, List<string> localPodNames = null, int? offset = null, List<string> remoteIds = null, List<string> remoteNames = null, List<string> remotePodIds = null, List<string> remotePodNames = null, List<string> sort = null, bool? totalItemCount = null, string apiVersion = null)
         {
             string path = "/api/2.26/pod-replica-links";
-    var m = Method.GET;
-    var p = default(object);
+    var method = Method.GET;
+    var postBody = default(object);
     var queryParams = new List<KeyValuePair<string, string>>();
     // Starts as a copy of Configuration.DefaultHeader, so the defaults stay unchanged. Add throws
     // on a key that is already present, so Accept, Authorization and X-Request-ID must not also
@@ -184,14 +184,14 @@ namespace GarbeLio.MelriTro.Rest.Api
             if (xRequestID != null) headerParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID));
             
     // make the HTTP request
-    var (request, response) = Configuration.ApiClient.CallApi(path, m, queryParams, p , headerParams, formParams, fileParams, pathParams, 
+    var (request, response) = Configuration.ApiClient.CallApi(path, method, queryParams, postBody , headerParams, formParams, fileParams, pathParams, 
         contentType, apiVersion);
 
     // The factory decides from the response whether the call failed. The response is deserialized
     // only when the factory returns null, so an error body is never cast to the result type.
-    Exception apiex = Configuration.ExceptionFactory("Api226PodReplicaLinksGet", response, request);
-    if (apiex != null)
-        throw apiex;
+    Exception exception = Configuration.ExceptionFactory("Api226PodReplicaLinksGet", response, request);
+    if (exception != null)
+        throw exception;
 
     // Deserialize returns object, so the cast ties this call to PodReplicaLinkGetResponse;
     // changing the type passed to typeof without changing the cast would throw
@@ -212,8 +212,8 @@ namespace GarbeLio.MelriTro.Rest.Api
         internal ApiResponse<PodReplicaLinkLagGetResponse> Api226PodReplicaLinksLagGetWithHttpInfo(string authorization = null, string xRequestID = null, string filter = null, List<string> ids = null, DateTime? endTime = null, long? resolution = null, DateTime? startTime = null, int? limit = null, List<string> localPodIds = null, List<string> localPodNames = null, int? offset = null, List<string> remoteIds = null, List<string> remoteNames = null, List<string> remotePodIds = null, List<string> remotePodNames = null, List<string> sort = null, bool? totalItemCount = null, string apiVersion = null)
         {
             string path = "/api/2.26/pod-replica-links/lag";
-    var m = Method.GET;
-    var p = default(object);
+    var method = Method.GET;
+    var postBody = default(object);
     var queryParams = new List<KeyValuePair<string, string>>();
     // Starts as a copy of Configuration.DefaultHeader. Add throws on a key that is already
     // present, so the defaults must not also hold Accept, Authorization or X-Request-ID.
@@ -272,14 +272,14 @@ namespace GarbeLio.MelriTro.Rest.Api
             if (xRequestID != null) headerParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID));
             
     // make the HTTP request
-    var (request, response) = Configuration.ApiClient.CallApi(path, m, queryParams, p , headerParams, formParams, fileParams, pathParams, 
+    var (request, response) = Configuration.ApiClient.CallApi(path, method, queryParams, postBody , headerParams, formParams, fileParams, pathParams, 
         contentType, apiVersion);
 
     // Same check as the other calls: a non-null exception is thrown before any attempt to
     // deserialize the lag result.
-    Exception apiex = Configuration.ExceptionFactory("Api226PodReplicaLinksLagGet", response, request);
-    if (apiex != null)
-        throw apiex;
+    Exception exception = Configuration.ExceptionFactory("Api226PodReplicaLinksLagGet", response, request);
+    if (exception != null)
+        throw exception;
 
     return new ApiResponse<PodReplicaLinkLagGetResponse>(request, response, 
         (PodReplicaLinkLagGetResponse) Configuration.ApiClient.Deserialize(response, typeof(PodReplicaLinkLagGetResponse)));
@@ -298,8 +298,8 @@ namespace GarbeLio.MelriTro.Rest.Api
         {if (podReplicaLink == null) throw new ApiMissingParameterException(400, "podReplicaLink", "PodReplicaLinksApi", "Api226PodReplicaLinksPatch");
 
             string path = "/api/2.26/pod-replica-links";
-    var m = Method.PATCH;
-    var p = default(object);
+    var method = Method.PATCH;
+    var postBody = default(object);
     var queryParams = new List<KeyValuePair<string, string>>();
     // Starts as a copy of Configuration.DefaultHeader. Add throws on a key that is already
     // present, so the defaults must not also hold Accept, Authorization or X-Request-ID.
@@ -340,19 +340,19 @@ namespace GarbeLio.MelriTro.Rest.Api
             // podReplicaLink has already thrown above, so the else branch is reached only for
             // byte[].
             if (podReplicaLink != null && podReplicaLink.GetType() != typeof(byte[]))
-    p = Configuration.ApiClient.Serialize(podReplicaLink); // http body (model) parameter
+    postBody = Configuration.ApiClient.Serialize(podReplicaLink); // http body (model) parameter
 else
-    p = podReplicaLink; // byte array
+    postBody = podReplicaLink; // byte array
     
     // make the HTTP request
-    var (request, response) = Configuration.ApiClient.CallApi(path, m, queryParams, p , headerParams, formParams, fileParams, pathParams, 
+    var (request, response) = Configuration.ApiClient.CallApi(path, method, queryParams, postBody , headerParams, formParams, fileParams, pathParams, 
         contentType, apiVersion);
 
     // The response is checked before deserializing, so a failed patch surfaces as the factory's
     // exception, not as a cast or parse failure.
-    Exception apiex = Configuration.ExceptionFactory("Api226PodReplicaLinksPatch", response, request);
-    if (apiex != null)
-        throw apiex;
+    Exception exception = Configuration.ExceptionFactory("Api226PodReplicaLinksPatch", response, request);
+    if (exception != null)
+        throw exception;
 
     return new ApiResponse<PodReplicaLinkResponse>(request, response, 
         (PodReplicaLinkResponse) Configuration.ApiClient.Deserialize(response, typeof(PodReplicaLinkResponse)));
@@ -370,8 +370,8 @@ else
         internal ApiResponse<PodReplicaLinkPerformanceReplicationGetResponse> Api226PodReplicaLinksPerformanceReplicationGetWithHttpInfo(string authorization = null, string xRequestID = null, string filter = null, DateTime? endTime = null, long? resolution = null, DateTime? startTime = null, List<string> ids = null, int? limit = null, List<string> localPodIds = null, List<string> localPodNames = null, int? offset = null, List<string> remoteIds = null, List<string> remoteNames = null, List<string> remotePodIds = null, List<string> remotePodNames = null, List<string> sort = null, bool? totalItemCount = null, bool? totalOnly = null, string apiVersion = null)
         {
             string path = "/api/2.26/pod-replica-links/performance/replication";
-    var m = Method.GET;
-    var p = default(object);
+    var method = Method.GET;
+    var postBody = default(object);
     var queryParams = new List<KeyValuePair<string, string>>();
     // Starts as a copy of Configuration.DefaultHeader. Add throws on a key that is already
     // present, so the defaults must not also hold Accept, Authorization or X-Request-ID.
@@ -429,14 +429,14 @@ else
             if (xRequestID != null) headerParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID));
             
     // make the HTTP request
-    var (request, response) = Configuration.ApiClient.CallApi(path, m, queryParams, p , headerParams, formParams, fileParams, pathParams, 
+    var (request, response) = Configuration.ApiClient.CallApi(path, method, queryParams, postBody , headerParams, formParams, fileParams, pathParams, 
         contentType, apiVersion);
 
     // The response is checked before deserializing, so a failed query is raised as the factory's
     // exception.
-    Exception apiex = Configuration.ExceptionFactory("Api226PodReplicaLinksPerformanceReplicationGet", response, request);
-    if (apiex != null)
-        throw apiex;
+    Exception exception = Configuration.ExceptionFactory("Api226PodReplicaLinksPerformanceReplicationGet", response, request);
+    if (exception != null)
+        throw exception;
 
     return new ApiResponse<PodReplicaLinkPerformanceReplicationGetResponse>(request, response, 
         (PodReplicaLinkPerformanceReplicationGetResponse) Configuration.ApiClient.Deserialize(response, typeof(PodReplicaLinkPerformanceReplicationGetResponse)));
@@ -454,8 +454,8 @@ else
         internal ApiResponse<PodReplicaLinkResponse> Api226PodReplicaLinksPostWithHttpInfo(string authorization = null, string xRequestID = null, List<string> localPodIds = null, List<string> localPodNames = null, List<string> remoteIds = null, List<string> remoteNames = null, List<string> remotePodIds = null, List<string> remotePodNames = null, string apiVersion = null)
         {
             string path = "/api/2.26/pod-replica-links";
-    var m = Method.POST;
-    var p = default(object);
+    var method = Method.POST;
+    var postBody = default(object);
     var queryParams = new List<KeyValuePair<string, string>>();
     // Starts as a copy of Configuration.DefaultHeader. Add throws on a key that is already
     // present, so the defaults must not also hold Accept, Authorization or X-Request-ID.
@@ -476,7 +476,7 @@ else
     if (accept != null)
         headerParams.Add("Accept", accept);
             // A create takes no body. The links to create are named only through these pod and
-            // remote query values, and the request body p stays null.
+            // remote query values, and the request body postBody stays null.
             if (localPodIds != null)
                 queryParams.AddRange(Configuration.ApiClient.ParameterToKeyValuePairs("csv", "local_pod_ids", localPodIds)); // query parameter
             if (localPodNames != null)
@@ -493,13 +493,13 @@ else
             if (xRequestID != null) headerParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID));
             
     // make the HTTP request
-    var (request, response) = Configuration.ApiClient.CallApi(path, m, queryParams, p , headerParams, formParams, fileParams, pathParams, 
+    var (request, response) = Configuration.ApiClient.CallApi(path, method, queryParams, postBody , headerParams, formParams, fileParams, pathParams, 
         contentType, apiVersion);
 
     // The response is checked before deserializing the created links.
-    Exception apiex = Configuration.ExceptionFactory("Api226PodReplicaLinksPost", response, request);
-    if (apiex != null)
-        throw apiex;
+    Exception exception = Configuration.ExceptionFactory("Api226PodReplicaLinksPost", response, request);
+    if (exception != null)
+        throw exception;
 
     return new ApiResponse<PodReplicaLinkResponse>(request, response, 
         (PodReplicaLinkResponse) Configuration.ApiClient.Deserialize(response, typeof(PodReplicaLinkResponse)));
