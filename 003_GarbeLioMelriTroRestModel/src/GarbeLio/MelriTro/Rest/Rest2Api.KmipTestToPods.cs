@@ -23,7 +23,7 @@ namespace GarbeLio.MelriTro.Rest
             // The lambda defers the request so DoRetries can call it again on each attempt. Each
             // call reissues the request with the same captured arguments, so a names list changed
             // by the caller before DoRetries returns is seen by later attempts.
-            Func<ApiResponse<KmipTestResultGetResponse>> f =
+            Func<ApiResponse<KmipTestResultGetResponse>> retriable =
                 () => _KMIPApi.
                     Api226KmipTestGetWithHttpInfo(names, null, xRequestID,  apiVersion
                 );
@@ -31,7 +31,7 @@ namespace GarbeLio.MelriTro.Rest
             // The verb and path strings are only handed to DoRetries. The request itself is built
             // by the generated API method, so these strings must be kept in step with the method
             // the lambda calls.
-            return DoRetries("GET", "/api/2.26/kmip/test", apiVersion, f);
+            return DoRetries("GET", "/api/2.26/kmip/test", apiVersion, retriable);
         }
 
         /// <summary>
@@ -42,14 +42,14 @@ namespace GarbeLio.MelriTro.Rest
             // The leading null is forwarded positionally as the first argument of the generated
             // method. The remaining arguments must stay in that method's parameter order, because
             // xRequestID and apiVersion are both strings and would swap silently if reordered.
-            Func<ApiResponse<Object>> f =
+            Func<ApiResponse<Object>> retriable =
                 () => _MaintenanceWindowsApi.
                     Api226MaintenanceWindowsDeleteWithHttpInfo(null, xRequestID, names,  apiVersion
                 );
 
             // A DELETE passed through DoRetries may run more than once. The verb is given so
             // DoRetries knows which kind of request it is repeating.
-            return DoRetries("DELETE", "/api/2.26/maintenance-windows", apiVersion, f);
+            return DoRetries("DELETE", "/api/2.26/maintenance-windows", apiVersion, retriable);
         }
 
         /// <summary>
@@ -60,7 +60,7 @@ namespace GarbeLio.MelriTro.Rest
             // Paging and filter arguments are forwarded unchanged, and null values are passed
             // through as null. continuationToken and filter are adjacent strings, as are limit and
             // offset split by names, so the argument order matters.
-            Func<ApiResponse<MaintenanceWindowsGetResponse>> f =
+            Func<ApiResponse<MaintenanceWindowsGetResponse>> retriable =
                 () => _MaintenanceWindowsApi.
                     Api226MaintenanceWindowsGetWithHttpInfo(null, xRequestID, continuationToken, filter, limit, names, offset, sort, totalItemCount,  apiVersion
                 );
@@ -68,7 +68,7 @@ namespace GarbeLio.MelriTro.Rest
             // The path carries the fixed 2.26 version, while apiVersion is passed separately to
             // both the API call and DoRetries. Changing one without the other leaves them out of
             // step.
-            return DoRetries("GET", "/api/2.26/maintenance-windows", apiVersion, f);
+            return DoRetries("GET", "/api/2.26/maintenance-windows", apiVersion, retriable);
         }
 
         /// <summary>
@@ -78,14 +78,14 @@ namespace GarbeLio.MelriTro.Rest
         {
             // The body comes first here, ahead of the null, unlike the GET and DELETE wrappers.
             // Moving maintenanceWindow would shift every following argument.
-            Func<ApiResponse<MaintenanceWindowsResponse>> f =
+            Func<ApiResponse<MaintenanceWindowsResponse>> retriable =
                 () => _MaintenanceWindowsApi.
                     Api226MaintenanceWindowsPostWithHttpInfo(maintenanceWindow, null, xRequestID, names,  apiVersion
                 );
 
             // The create request is wrapped in the same retry helper as reads, so a repeated
             // attempt sends the same body and names again.
-            return DoRetries("POST", "/api/2.26/maintenance-windows", apiVersion, f);
+            return DoRetries("POST", "/api/2.26/maintenance-windows", apiVersion, retriable);
         }
 
         /// <summary>
@@ -95,14 +95,14 @@ namespace GarbeLio.MelriTro.Rest
         {
             // This has the same shape as the other DELETE wrappers: null, xRequestID, names,
             // apiVersion. Only the API object and the method differ.
-            Func<ApiResponse<Object>> f =
+            Func<ApiResponse<Object>> retriable =
                 () => _NetworkInterfacesApi.
                     Api226NetworkInterfacesDeleteWithHttpInfo(null, xRequestID, names,  apiVersion
                 );
 
             // The path string must match the endpoint of Api226NetworkInterfacesDeleteWithHttpInfo
             // for DoRetries to report it correctly.
-            return DoRetries("DELETE", "/api/2.26/network-interfaces", apiVersion, f);
+            return DoRetries("DELETE", "/api/2.26/network-interfaces", apiVersion, retriable);
         }
 
         /// <summary>
@@ -112,13 +112,13 @@ namespace GarbeLio.MelriTro.Rest
         {
             // The argument list mirrors Get_MaintenanceWindows. Both strings and both ints sit
             // next to other values of the same type, so a reorder compiles without error.
-            Func<ApiResponse<NetworkInterfaceGetResponse>> f =
+            Func<ApiResponse<NetworkInterfaceGetResponse>> retriable =
                 () => _NetworkInterfacesApi.
                     Api226NetworkInterfacesGetWithHttpInfo(null, xRequestID, continuationToken, filter, limit, names, offset, sort, totalItemCount,  apiVersion
                 );
 
             // GET requests go through DoRetries like the writes.
-            return DoRetries("GET", "/api/2.26/network-interfaces", apiVersion, f);
+            return DoRetries("GET", "/api/2.26/network-interfaces", apiVersion, retriable);
         }
 
         /// <summary>
@@ -128,14 +128,14 @@ namespace GarbeLio.MelriTro.Rest
         {
             // Neighbors are selected by localPortNames rather than names, and there is no offset
             // or continuationToken in this call.
-            Func<ApiResponse<NetworkInterfaceNeighborGetResponse>> f =
+            Func<ApiResponse<NetworkInterfaceNeighborGetResponse>> retriable =
                 () => _NetworkInterfacesApi.
                     Api226NetworkInterfacesNeighborsGetWithHttpInfo(null, xRequestID, filter, limit, localPortNames, sort, totalItemCount,  apiVersion
                 );
 
             // The sub-path "/neighbors" must stay aligned with the neighbors API method called
             // above.
-            return DoRetries("GET", "/api/2.26/network-interfaces/neighbors", apiVersion, f);
+            return DoRetries("GET", "/api/2.26/network-interfaces/neighbors", apiVersion, retriable);
         }
 
         /// <summary>
@@ -145,14 +145,14 @@ namespace GarbeLio.MelriTro.Rest
         {
             // The patch body is the first argument. names picks which interfaces the body is
             // applied to.
-            Func<ApiResponse<NetworkInterfaceResponse>> f =
+            Func<ApiResponse<NetworkInterfaceResponse>> retriable =
                 () => _NetworkInterfacesApi.
                     Api226NetworkInterfacesPatchWithHttpInfo(network, null, xRequestID, names,  apiVersion
                 );
 
             // The PATCH is retried with the same body each time. The body object is captured by
             // reference, so changes made to it between attempts would be sent.
-            return DoRetries("PATCH", "/api/2.26/network-interfaces", apiVersion, f);
+            return DoRetries("PATCH", "/api/2.26/network-interfaces", apiVersion, retriable);
         }
 
         /// <summary>
@@ -163,14 +163,14 @@ namespace GarbeLio.MelriTro.Rest
             // endTime, resolution and startTime sit between filter and limit in this order.
             // endTime and startTime are both DateTime?, so swapping them still compiles but
             // reverses the window.
-            Func<ApiResponse<NetworkInterfacePerformanceGetResponse>> f =
+            Func<ApiResponse<NetworkInterfacePerformanceGetResponse>> retriable =
                 () => _NetworkInterfacesApi.
                     Api226NetworkInterfacesPerformanceGetWithHttpInfo(null, xRequestID, filter, endTime, resolution, startTime, limit, names, offset, sort, totalItemCount, totalOnly,  apiVersion
                 );
 
             // This is a performance read. Together with the time window, totalOnly is forwarded as
             // given.
-            return DoRetries("GET", "/api/2.26/network-interfaces/performance", apiVersion, f);
+            return DoRetries("GET", "/api/2.26/network-interfaces/performance", apiVersion, retriable);
         }
 
         /// <summary>
@@ -180,13 +180,13 @@ namespace GarbeLio.MelriTro.Rest
         {
             // The call has no time-window arguments, unlike the performance call, even though both
             // use the same filter and paging pattern.
-            Func<ApiResponse<NetworkInterfacesPortDetailsGetResponse>> f =
+            Func<ApiResponse<NetworkInterfacesPortDetailsGetResponse>> retriable =
                 () => _NetworkInterfacesApi.
                     Api226NetworkInterfacesPortDetailsGetWithHttpInfo(null, xRequestID, filter, limit, names, offset, sort, totalItemCount,  apiVersion
                 );
 
             // The path must match the port-details endpoint of the API method above.
-            return DoRetries("GET", "/api/2.26/network-interfaces/port-details", apiVersion, f);
+            return DoRetries("GET", "/api/2.26/network-interfaces/port-details", apiVersion, retriable);
         }
 
         /// <summary>
@@ -196,14 +196,14 @@ namespace GarbeLio.MelriTro.Rest
         {
             // network is the body of type NetworkInterfacePost, which is distinct from the
             // NetworkInterfacePatch used by Patch_NetworkInterfaces.
-            Func<ApiResponse<NetworkInterfaceResponse>> f =
+            Func<ApiResponse<NetworkInterfaceResponse>> retriable =
                 () => _NetworkInterfacesApi.
                     Api226NetworkInterfacesPostWithHttpInfo(network, null, xRequestID, names,  apiVersion
                 );
 
             // The create request shares the collection path with GET, PATCH and DELETE. The verb
             // is what tells them apart in DoRetries.
-            return DoRetries("POST", "/api/2.26/network-interfaces", apiVersion, f);
+            return DoRetries("POST", "/api/2.26/network-interfaces", apiVersion, retriable);
         }
 
         /// <summary>
@@ -212,14 +212,14 @@ namespace GarbeLio.MelriTro.Rest
         public ApiResponse<Object> Delete_Offloads (string xRequestID = null, List<string> names = null, string apiVersion = null)
         {
             // This is the same DELETE pattern as the other resources, keyed by names.
-            Func<ApiResponse<Object>> f =
+            Func<ApiResponse<Object>> retriable =
                 () => _OffloadsApi.
                     Api226OffloadsDeleteWithHttpInfo(null, xRequestID, names,  apiVersion
                 );
 
             // The path string is informational for DoRetries and must track the offloads delete
             // method.
-            return DoRetries("DELETE", "/api/2.26/offloads", apiVersion, f);
+            return DoRetries("DELETE", "/api/2.26/offloads", apiVersion, retriable);
         }
 
         /// <summary>
@@ -229,13 +229,13 @@ namespace GarbeLio.MelriTro.Rest
         {
             // protocol is a string placed between offset and sort. It should not be confused with
             // the filter string, which is three positions earlier.
-            Func<ApiResponse<OffloadGetResponse>> f =
+            Func<ApiResponse<OffloadGetResponse>> retriable =
                 () => _OffloadsApi.
                     Api226OffloadsGetWithHttpInfo(null, xRequestID, filter, limit, names, offset, protocol, sort, totalItemCount, totalOnly,  apiVersion
                 );
 
             // This is an offload listing read through the retry helper.
-            return DoRetries("GET", "/api/2.26/offloads", apiVersion, f);
+            return DoRetries("GET", "/api/2.26/offloads", apiVersion, retriable);
         }
 
         /// <summary>
@@ -245,14 +245,14 @@ namespace GarbeLio.MelriTro.Rest
         {
             // initialize sits between xRequestID and names, so inserting a parameter there would
             // shift names.
-            Func<ApiResponse<OffloadResponse>> f =
+            Func<ApiResponse<OffloadResponse>> retriable =
                 () => _OffloadsApi.
                     Api226OffloadsPostWithHttpInfo(offload, null, xRequestID, initialize, names,  apiVersion
                 );
 
             // A retried create resends the whole offload body, including any credential fields it
             // holds.
-            return DoRetries("POST", "/api/2.26/offloads", apiVersion, f);
+            return DoRetries("POST", "/api/2.26/offloads", apiVersion, retriable);
         }
         /// <summary>
         /// Deactivate a pod replica link  # Examples  ```http DELETE /pod-replica-links?local_pod_names&#x3D;pod1&amp;remote_names&#x3D;array1 ```  ```json   {     \&quot;version\&quot;: \&quot;1.0\&quot;   } ```
@@ -261,13 +261,13 @@ namespace GarbeLio.MelriTro.Rest
         {
             // Links are selected by any of five id or name lists, all of type List<string>. Their
             // order must match the generated method exactly, since a swap still compiles.
-            Func<ApiResponse<Object>> f =
+            Func<ApiResponse<Object>> retriable =
                 () => _PodReplicaLinksApi.
                     Api226PodReplicaLinksDeleteWithHttpInfo(null, xRequestID, ids, localPodIds, localPodNames, remotePodIds, remotePodNames,  apiVersion
                 );
 
             // This is the DELETE for the pod-replica-links collection.
-            return DoRetries("DELETE", "/api/2.26/pod-replica-links", apiVersion, f);
+            return DoRetries("DELETE", "/api/2.26/pod-replica-links", apiVersion, retriable);
         }
 
         /// <summary>
@@ -278,13 +278,13 @@ namespace GarbeLio.MelriTro.Rest
             // This selector list is larger than the one for delete: remoteIds and remoteNames are
             // added, and filter, limit, offset, sort and totalItemCount surround them. The order
             // here is ids, limit, localPodIds, and so on, which differs from the lag call.
-            Func<ApiResponse<PodReplicaLinkGetResponse>> f =
+            Func<ApiResponse<PodReplicaLinkGetResponse>> retriable =
                 () => _PodReplicaLinksApi.
                     Api226PodReplicaLinksGetWithHttpInfo(null, xRequestID, filter, ids, limit, localPodIds, localPodNames, offset, remoteIds, remoteNames, remotePodIds, remotePodNames, sort, totalItemCount,  apiVersion
                 );
 
             // This is a list read through DoRetries.
-            return DoRetries("GET", "/api/2.26/pod-replica-links", apiVersion, f);
+            return DoRetries("GET", "/api/2.26/pod-replica-links", apiVersion, retriable);
         }
 
         /// <summary>
@@ -295,13 +295,13 @@ namespace GarbeLio.MelriTro.Rest
             // In the lag call, ids comes before the time window, while in the replication
             // performance call ids comes after it. Copying one argument list into the other would
             // misplace values.
-            Func<ApiResponse<PodReplicaLinkLagGetResponse>> f =
+            Func<ApiResponse<PodReplicaLinkLagGetResponse>> retriable =
                 () => _PodReplicaLinksApi.
                     Api226PodReplicaLinksLagGetWithHttpInfo(null, xRequestID, filter, ids, endTime, resolution, startTime, limit, localPodIds, localPodNames, offset, remoteIds, remoteNames, remotePodIds, remotePodNames, sort, totalItemCount,  apiVersion
                 );
 
             // The "/lag" sub-path must stay aligned with the lag API method.
-            return DoRetries("GET", "/api/2.26/pod-replica-links/lag", apiVersion, f);
+            return DoRetries("GET", "/api/2.26/pod-replica-links/lag", apiVersion, retriable);
         }
 
         /// <summary>
@@ -310,13 +310,13 @@ namespace GarbeLio.MelriTro.Rest
         public ApiResponse<PodReplicaLinkResponse> Patch_PodReplicaLinks (PodReplicaLinkPatch podReplicaLink = null, string xRequestID = null, List<string> ids = null, List<string> localPodIds = null, List<string> localPodNames = null, List<string> remoteIds = null, List<string> remoteNames = null, List<string> remotePodIds = null, List<string> remotePodNames = null, string apiVersion = null)
         {
             // The body comes first, and the selectors follow without filter or paging arguments.
-            Func<ApiResponse<PodReplicaLinkResponse>> f =
+            Func<ApiResponse<PodReplicaLinkResponse>> retriable =
                 () => _PodReplicaLinksApi.
                     Api226PodReplicaLinksPatchWithHttpInfo(podReplicaLink, null, xRequestID, ids, localPodIds, localPodNames, remoteIds, remoteNames, remotePodIds, remotePodNames,  apiVersion
                 );
 
             // A retried PATCH resends the same podReplicaLink body.
-            return DoRetries("PATCH", "/api/2.26/pod-replica-links", apiVersion, f);
+            return DoRetries("PATCH", "/api/2.26/pod-replica-links", apiVersion, retriable);
         }
 
         /// <summary>
@@ -326,13 +326,13 @@ namespace GarbeLio.MelriTro.Rest
         {
             // The time window here precedes ids, which is the reverse of the lag call above.
             // totalOnly is added at the end.
-            Func<ApiResponse<PodReplicaLinkPerformanceReplicationGetResponse>> f =
+            Func<ApiResponse<PodReplicaLinkPerformanceReplicationGetResponse>> retriable =
                 () => _PodReplicaLinksApi.
                     Api226PodReplicaLinksPerformanceReplicationGetWithHttpInfo(null, xRequestID, filter, endTime, resolution, startTime, ids, limit, localPodIds, localPodNames, offset, remoteIds, remoteNames, remotePodIds, remotePodNames, sort, totalItemCount, totalOnly,  apiVersion
                 );
 
             // The nested path must match the replication performance method called above.
-            return DoRetries("GET", "/api/2.26/pod-replica-links/performance/replication", apiVersion, f);
+            return DoRetries("GET", "/api/2.26/pod-replica-links/performance/replication", apiVersion, retriable);
         }
 
         /// <summary>
@@ -342,13 +342,13 @@ namespace GarbeLio.MelriTro.Rest
         {
             // No body is sent, so the link is described entirely by the selector lists. The lists
             // are passed as given, including null.
-            Func<ApiResponse<PodReplicaLinkResponse>> f =
+            Func<ApiResponse<PodReplicaLinkResponse>> retriable =
                 () => _PodReplicaLinksApi.
                     Api226PodReplicaLinksPostWithHttpInfo(null, xRequestID, localPodIds, localPodNames, remoteIds, remoteNames, remotePodIds, remotePodNames,  apiVersion
                 );
 
             // The POST that creates a link is retried through the same helper as reads.
-            return DoRetries("POST", "/api/2.26/pod-replica-links", apiVersion, f);
+            return DoRetries("POST", "/api/2.26/pod-replica-links", apiVersion, retriable);
         }
         /// <summary>
         /// Removes an array from a pod or destroys a pod on the local array  # Examples  ```http DELETE /api/2.26/pods/arrays?member_names&#x3D;example1%3A%3Amypod&amp;group_names&#x3D;mypod ```  ```json   {  \&quot;version\&quot;: \&quot;1.0\&quot;   } ```
@@ -357,13 +357,13 @@ namespace GarbeLio.MelriTro.Rest
         {
             // groupNames comes before groupIds, then memberNames before memberIds. withUnknown is
             // the only bool and comes last before apiVersion.
-            Func<ApiResponse<Object>> f =
+            Func<ApiResponse<Object>> retriable =
                 () => _PodsApi.
                     Api226PodsArraysDeleteWithHttpInfo(null, xRequestID, groupNames, groupIds, memberNames, memberIds, withUnknown,  apiVersion
                 );
 
             // This is a DELETE on the pods/arrays sub-collection, not on pods itself.
-            return DoRetries("DELETE", "/api/2.26/pods/arrays", apiVersion, f);
+            return DoRetries("DELETE", "/api/2.26/pods/arrays", apiVersion, retriable);
         }
 
         /// <summary>
@@ -373,13 +373,13 @@ namespace GarbeLio.MelriTro.Rest
         {
             // filter comes before the group selectors, and limit sits between groupIds and
             // memberNames. This ordering is specific to this method.
-            Func<ApiResponse<MemberGetResponse>> f =
+            Func<ApiResponse<MemberGetResponse>> retriable =
                 () => _PodsApi.
                     Api226PodsArraysGetWithHttpInfo(null, xRequestID, filter, groupNames, groupIds, limit, memberNames, memberIds, offset, sort, totalItemCount,  apiVersion
                 );
 
             // This is a members listing read through DoRetries.
-            return DoRetries("GET", "/api/2.26/pods/arrays", apiVersion, f);
+            return DoRetries("GET", "/api/2.26/pods/arrays", apiVersion, retriable);
         }
 
         /// <summary>
@@ -388,13 +388,13 @@ namespace GarbeLio.MelriTro.Rest
         public ApiResponse<MemberResponse> Post_PodsArrays (string xRequestID = null, List<string> groupNames = null, List<string> groupIds = null, List<string> memberNames = null, List<string> memberIds = null, string apiVersion = null)
         {
             // The stretch request takes only selectors, with no body.
-            Func<ApiResponse<MemberResponse>> f =
+            Func<ApiResponse<MemberResponse>> retriable =
                 () => _PodsApi.
                     Api226PodsArraysPostWithHttpInfo(null, xRequestID, groupNames, groupIds, memberNames, memberIds,  apiVersion
                 );
 
             // This is a POST to pods/arrays and is repeated on retry with the same selectors.
-            return DoRetries("POST", "/api/2.26/pods/arrays", apiVersion, f);
+            return DoRetries("POST", "/api/2.26/pods/arrays", apiVersion, retriable);
         }
         /// <summary>
         /// Deletes a pod  # Examples  ```http DELETE /api/2.26/pods?names&#x3D;mypod &amp;eradicate_contents&#x3D;false ```  ```json   {  \&quot;version\&quot;: \&quot;1.0\&quot;   } ```
@@ -403,14 +403,14 @@ namespace GarbeLio.MelriTro.Rest
         {
             // eradicateContents follows ids and names and is forwarded unchanged, including when
             // it is null.
-            Func<ApiResponse<Object>> f =
+            Func<ApiResponse<Object>> retriable =
                 () => _PodsApi.
                     Api226PodsDeleteWithHttpInfo(null, xRequestID, ids, names, eradicateContents,  apiVersion
                 );
 
             // This is a DELETE on the pods collection. It is distinct from Delete_PodsArrays,
             // which targets the arrays sub-path.
-            return DoRetries("DELETE", "/api/2.26/pods", apiVersion, f);
+            return DoRetries("DELETE", "/api/2.26/pods", apiVersion, retriable);
         }
 
         /// <summary>
@@ -420,13 +420,13 @@ namespace GarbeLio.MelriTro.Rest
         {
             // continuationToken and destroyed come before filter here. This differs from the
             // performance call, where destroyed is first after xRequestID.
-            Func<ApiResponse<PodGetResponse>> f =
+            Func<ApiResponse<PodGetResponse>> retriable =
                 () => _PodsApi.
                     Api226PodsGetWithHttpInfo(null, xRequestID, continuationToken, destroyed, filter, ids, limit, names, offset, sort, totalItemCount, totalOnly,  apiVersion
                 );
 
             // This is a pods listing read.
-            return DoRetries("GET", "/api/2.26/pods", apiVersion, f);
+            return DoRetries("GET", "/api/2.26/pods", apiVersion, retriable);
         }
 
         /// <summary>
@@ -437,13 +437,13 @@ namespace GarbeLio.MelriTro.Rest
             // There are four bools in a row (abortQuiesce, quiesce, skipQuiesce and
             // destroyContents split by promoteFrom). A reorder among them would compile and change
             // meaning.
-            Func<ApiResponse<PodResponse>> f =
+            Func<ApiResponse<PodResponse>> retriable =
                 () => _PodsApi.
                     Api226PodsPatchWithHttpInfo(pod, null, xRequestID, ids, names, abortQuiesce, quiesce, skipQuiesce, promoteFrom, destroyContents,  apiVersion
                 );
 
             // A retried PATCH resends the same body and the same quiesce flags.
-            return DoRetries("PATCH", "/api/2.26/pods", apiVersion, f);
+            return DoRetries("PATCH", "/api/2.26/pods", apiVersion, retriable);
         }
 
         /// <summary>
@@ -453,13 +453,13 @@ namespace GarbeLio.MelriTro.Rest
         {
             // protocol and protocolGroup are adjacent strings after offset, and destroyed leads
             // the list. Keep them in the generated method's order.
-            Func<ApiResponse<PodPerformanceByArrayGetResponse>> f =
+            Func<ApiResponse<PodPerformanceByArrayGetResponse>> retriable =
                 () => _PodsApi.
                     Api226PodsPerformanceByArrayGetWithHttpInfo(null, xRequestID, destroyed, filter, endTime, resolution, startTime, ids, limit, names, offset, protocol, protocolGroup, sort, totalItemCount, totalOnly,  apiVersion
                 );
 
             // The "/performance/by-array" path must stay aligned with the method called above.
-            return DoRetries("GET", "/api/2.26/pods/performance/by-array", apiVersion, f);
+            return DoRetries("GET", "/api/2.26/pods/performance/by-array", apiVersion, retriable);
         }
     }
 }

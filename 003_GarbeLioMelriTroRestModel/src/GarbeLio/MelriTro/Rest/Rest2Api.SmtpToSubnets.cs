@@ -32,7 +32,7 @@ namespace GarbeLio.MelriTro.Rest
         {
             // The call is wrapped in a delegate rather than made here, so DoRetries decides when
             // to invoke it and can invoke it more than once with the same captured arguments.
-            Func<ApiResponse<SmtpServerGetResponse>> x = () => {
+            Func<ApiResponse<SmtpServerGetResponse>> retriable = () => {
                 // The first argument is always passed as null here; xRequestID follows it, so keep
                 // the two in this order when the generated signature changes.
                 return _SMTPApi.Api226SmtpServersGetWithHttpInfo(null, xRequestID, filter, limit, offset, sort, totalItemCount, apiVersion);
@@ -41,7 +41,7 @@ namespace GarbeLio.MelriTro.Rest
             // itself. They must be kept in step with the wrapped call, or whatever DoRetries does
             // with them will name the wrong endpoint. The path fixes 2.26 while apiVersion is
             // forwarded separately.
-            return DoRetries<SmtpServerGetResponse>("GET", "/api/2.26/smtp-servers", apiVersion, x);
+            return DoRetries<SmtpServerGetResponse>("GET", "/api/2.26/smtp-servers", apiVersion, retriable);
             
         }
         
@@ -57,13 +57,13 @@ namespace GarbeLio.MelriTro.Rest
         {
             // The body may be null; settings left out of the object are kept as they are on the
             // array.
-            Func<ApiResponse<SmtpServerResponse>> x = () => {
+            Func<ApiResponse<SmtpServerResponse>> retriable = () => {
                 // The body comes before the null argument in this wrapped method, unlike the list
                 // calls, where the null argument comes first.
                 return _SMTPApi.Api226SmtpServersPatchWithHttpInfo(smtp, null, xRequestID, apiVersion);
             };
             // Because the delegate may be invoked again, the same smtp object is sent each time.
-            return DoRetries<SmtpServerResponse>("PATCH", "/api/2.26/smtp-servers", apiVersion, x);
+            return DoRetries<SmtpServerResponse>("PATCH", "/api/2.26/smtp-servers", apiVersion, retriable);
             
         }
         
@@ -83,11 +83,11 @@ namespace GarbeLio.MelriTro.Rest
         {
             // The same argument order applies as for the other list calls: the null argument, then
             // xRequestID, then the paging and sorting options.
-            Func<ApiResponse<SnmpAgentGetResponse>> x = () => {
+            Func<ApiResponse<SnmpAgentGetResponse>> retriable = () => {
                 return _SNMPAgentsApi.Api226SnmpAgentsGetWithHttpInfo(null, xRequestID, filter, limit, offset, sort, totalItemCount, apiVersion);
             };
             // The label must match the snmp-agents endpoint used by the wrapped call.
-            return DoRetries<SnmpAgentGetResponse>("GET", "/api/2.26/snmp-agents", apiVersion, x);
+            return DoRetries<SnmpAgentGetResponse>("GET", "/api/2.26/snmp-agents", apiVersion, retriable);
             
         }
         
@@ -107,11 +107,11 @@ namespace GarbeLio.MelriTro.Rest
         {
             // The MIB uses its own wrapped method and has a sub-path that differs from the agent
             // list.
-            Func<ApiResponse<SnmpAgentMibGetResponse>> x = () => {
+            Func<ApiResponse<SnmpAgentMibGetResponse>> retriable = () => {
                 return _SNMPAgentsApi.Api226SnmpAgentsMibGetWithHttpInfo(null, xRequestID, filter, limit, offset, sort, totalItemCount, apiVersion);
             };
             // The path ends in /mib, so it must not be merged with the snmp-agents label above.
-            return DoRetries<SnmpAgentMibGetResponse>("GET", "/api/2.26/snmp-agents/mib", apiVersion, x);
+            return DoRetries<SnmpAgentMibGetResponse>("GET", "/api/2.26/snmp-agents/mib", apiVersion, retriable);
             
         }
         
@@ -126,12 +126,12 @@ namespace GarbeLio.MelriTro.Rest
         public GarbeLio.MelriTro.Rest.Client.ApiResponse<SnmpAgentResponse> Patch_SnmpAgents (SnmpAgentPatch snmpAgent = null , string xRequestID = null , string apiVersion = null ) 
         {
             // The patch body type is SnmpAgentPatch, and it comes before the null argument.
-            Func<ApiResponse<SnmpAgentResponse>> x = () => {
+            Func<ApiResponse<SnmpAgentResponse>> retriable = () => {
                 return _SNMPAgentsApi.Api226SnmpAgentsPatchWithHttpInfo(snmpAgent, null, xRequestID, apiVersion);
             };
             // The PATCH label goes with the snmp-agents path, the same path used by
             // Get_SnmpAgents.
-            return DoRetries<SnmpAgentResponse>("PATCH", "/api/2.26/snmp-agents", apiVersion, x);
+            return DoRetries<SnmpAgentResponse>("PATCH", "/api/2.26/snmp-agents", apiVersion, retriable);
             
         }
         
@@ -147,13 +147,13 @@ namespace GarbeLio.MelriTro.Rest
         {
             // With names null, the request carries no name selector; the server decides how to
             // handle that.
-            Func<ApiResponse<Object>> x = () => {
+            Func<ApiResponse<Object>> retriable = () => {
                 // Names is forwarded as a list; the wrapped method turns it into the
                 // comma-separated query form described above.
                 return _SNMPManagersApi.Api226SnmpManagersDeleteWithHttpInfo(null, xRequestID, names, apiVersion);
             };
             // DELETE has no typed result, so the response is ApiResponse<Object>.
-            return DoRetries<Object>("DELETE", "/api/2.26/snmp-managers", apiVersion, x);
+            return DoRetries<Object>("DELETE", "/api/2.26/snmp-managers", apiVersion, retriable);
             
         }
         
@@ -175,7 +175,7 @@ namespace GarbeLio.MelriTro.Rest
         {
             // This list call also accepts continuationToken, which goes right after xRequestID;
             // the agent calls have no such argument.
-            Func<ApiResponse<SnmpManagerGetResponse>> x = () => {
+            Func<ApiResponse<SnmpManagerGetResponse>> retriable = () => {
                 // The argument order must follow the wrapped method exactly: token, filter, limit,
                 // names, offset, sort, count, version. Swapping two List<string> or int? arguments
                 // would still compile.
@@ -183,7 +183,7 @@ namespace GarbeLio.MelriTro.Rest
             };
             // The GET label names the snmp-managers path, which Delete, Patch and Post also use;
             // only the method string tells them apart.
-            return DoRetries<SnmpManagerGetResponse>("GET", "/api/2.26/snmp-managers", apiVersion, x);
+            return DoRetries<SnmpManagerGetResponse>("GET", "/api/2.26/snmp-managers", apiVersion, retriable);
             
         }
         
@@ -200,11 +200,11 @@ namespace GarbeLio.MelriTro.Rest
         {
             // The patch applies to the managers selected by names, using the fields set in
             // snmpManager.
-            Func<ApiResponse<SnmpManagerResponse>> x = () => {
+            Func<ApiResponse<SnmpManagerResponse>> retriable = () => {
                 return _SNMPManagersApi.Api226SnmpManagersPatchWithHttpInfo(snmpManager, null, xRequestID, names, apiVersion);
             };
             // The PATCH label goes with the shared snmp-managers path.
-            return DoRetries<SnmpManagerResponse>("PATCH", "/api/2.26/snmp-managers", apiVersion, x);
+            return DoRetries<SnmpManagerResponse>("PATCH", "/api/2.26/snmp-managers", apiVersion, retriable);
             
         }
         
@@ -221,12 +221,12 @@ namespace GarbeLio.MelriTro.Rest
         {
             // The create call takes both a body and names; names is the last argument before
             // apiVersion.
-            Func<ApiResponse<SnmpManagerResponse>> x = () => {
+            Func<ApiResponse<SnmpManagerResponse>> retriable = () => {
                 return _SNMPManagersApi.Api226SnmpManagersPostWithHttpInfo(snmpManager, null, xRequestID, names, apiVersion);
             };
             // The POST label goes with the shared snmp-managers path. Each invocation of the
             // delegate sends a create request.
-            return DoRetries<SnmpManagerResponse>("POST", "/api/2.26/snmp-managers", apiVersion, x);
+            return DoRetries<SnmpManagerResponse>("POST", "/api/2.26/snmp-managers", apiVersion, retriable);
             
         }
         
@@ -247,12 +247,12 @@ namespace GarbeLio.MelriTro.Rest
         {
             // The connectivity test is issued as a GET, and it takes no continuationToken, unlike
             // the manager list.
-            Func<ApiResponse<TestResultWithResourceGetResponse>> x = () => {
+            Func<ApiResponse<TestResultWithResourceGetResponse>> retriable = () => {
                 // Names selects which managers get the test trap.
                 return _SNMPManagersApi.Api226SnmpManagersTestGetWithHttpInfo(null, xRequestID, filter, limit, names, offset, sort, totalItemCount, apiVersion);
             };
             // The path ends in /test, so it must stay distinct from the plain manager list.
-            return DoRetries<TestResultWithResourceGetResponse>("GET", "/api/2.26/snmp-managers/test", apiVersion, x);
+            return DoRetries<TestResultWithResourceGetResponse>("GET", "/api/2.26/snmp-managers/test", apiVersion, retriable);
             
         }
         
@@ -275,13 +275,13 @@ namespace GarbeLio.MelriTro.Rest
         {
             // This is the only call here that takes both ids and names; the docs say the two
             // cannot be supplied together, and this method does not enforce that.
-            Func<ApiResponse<SessionGetResponse>> x = () => {
+            Func<ApiResponse<SessionGetResponse>> retriable = () => {
                 // Ids comes before limit and names comes after it; both are List<string>, so a
                 // swap would compile unnoticed.
                 return _SessionsApi.Api226SessionsGetWithHttpInfo(null, xRequestID, continuationToken, filter, ids, limit, names, offset, sort, totalItemCount, apiVersion);
             };
             // The GET label goes with the sessions path.
-            return DoRetries<SessionGetResponse>("GET", "/api/2.26/sessions", apiVersion, x);
+            return DoRetries<SessionGetResponse>("GET", "/api/2.26/sessions", apiVersion, retriable);
             
         }
         
@@ -301,13 +301,13 @@ namespace GarbeLio.MelriTro.Rest
         {
             // This wrapped method takes no leading null argument and no xRequestID; filter is the
             // first argument.
-            Func<ApiResponse<SoftwareBundleGetResponse>> x = () => {
+            Func<ApiResponse<SoftwareBundleGetResponse>> retriable = () => {
                 // Its argument order is different from the other software calls, so do not copy
                 // their pattern here.
                 return _SoftwareApi.Api226SoftwareBundleGetWithHttpInfo(filter, ids, limit, offset, sort, totalItemCount, apiVersion);
             };
             // The label is the singular software-bundle path.
-            return DoRetries<SoftwareBundleGetResponse>("GET", "/api/2.26/software-bundle", apiVersion, x);
+            return DoRetries<SoftwareBundleGetResponse>("GET", "/api/2.26/software-bundle", apiVersion, retriable);
             
         }
         
@@ -321,12 +321,12 @@ namespace GarbeLio.MelriTro.Rest
         public GarbeLio.MelriTro.Rest.Client.ApiResponse<SoftwareBundleResponse> Post_SoftwareBundle (SoftwareBundlePost source = null , string apiVersion = null ) 
         {
             // Only the body and apiVersion are forwarded; there is no request ID for this upload.
-            Func<ApiResponse<SoftwareBundleResponse>> x = () => {
+            Func<ApiResponse<SoftwareBundleResponse>> retriable = () => {
                 // Source may be null; in that case the wrapped call is made with no bundle object.
                 return _SoftwareApi.Api226SoftwareBundlePostWithHttpInfo(source, apiVersion);
             };
             // The POST label goes with the software-bundle path.
-            return DoRetries<SoftwareBundleResponse>("POST", "/api/2.26/software-bundle", apiVersion, x);
+            return DoRetries<SoftwareBundleResponse>("POST", "/api/2.26/software-bundle", apiVersion, retriable);
             
         }
         
@@ -341,13 +341,13 @@ namespace GarbeLio.MelriTro.Rest
         public GarbeLio.MelriTro.Rest.Client.ApiResponse<Object> Delete_SoftwareCheck (List<string> softwareVersions = null , List<string> softwareNames = null , string apiVersion = null ) 
         {
             // Like the bundle calls, this delete has no leading null argument and no xRequestID.
-            Func<ApiResponse<Object>> x = () => {
+            Func<ApiResponse<Object>> retriable = () => {
                 // Versions comes before names here, the reverse of the parameter names in
                 // Post_SoftwareCheck's docs, though the order there also puts versions first.
                 return _SoftwareApi.Api226SoftwareCheckDeleteWithHttpInfo(softwareVersions, softwareNames, apiVersion);
             };
             // DELETE returns no typed body.
-            return DoRetries<Object>("DELETE", "/api/2.26/software-check", apiVersion, x);
+            return DoRetries<Object>("DELETE", "/api/2.26/software-check", apiVersion, retriable);
             
         }
         
@@ -371,13 +371,13 @@ namespace GarbeLio.MelriTro.Rest
         {
             // Both softwareVersions and softwareNames are List<string>, right next to each other;
             // keep the order that the wrapped method expects.
-            Func<ApiResponse<SoftwareChecksGetResponse>> x = () => {
+            Func<ApiResponse<SoftwareChecksGetResponse>> retriable = () => {
                 // The null argument and xRequestID come first; then filter, ids, limit, names,
                 // offset, versions, names, sort, count and version.
                 return _SoftwareApi.Api226SoftwareCheckGetWithHttpInfo(null, xRequestID, filter, ids, limit, names, offset, softwareVersions, softwareNames, sort, totalItemCount, apiVersion);
             };
             // The label is the software-check path, which the Delete and Post calls also use.
-            return DoRetries<SoftwareChecksGetResponse>("GET", "/api/2.26/software-check", apiVersion, x);
+            return DoRetries<SoftwareChecksGetResponse>("GET", "/api/2.26/software-check", apiVersion, retriable);
             
         }
         
@@ -393,12 +393,12 @@ namespace GarbeLio.MelriTro.Rest
         public GarbeLio.MelriTro.Rest.Client.ApiResponse<SoftwareChecksResponse> Post_SoftwareCheck (string xRequestID = null , List<string> softwareVersions = null , List<string> softwareNames = null , string apiVersion = null ) 
         {
             // A check takes no body; it is driven only by the version and name lists.
-            Func<ApiResponse<SoftwareChecksResponse>> x = () => {
+            Func<ApiResponse<SoftwareChecksResponse>> retriable = () => {
                 return _SoftwareApi.Api226SoftwareCheckPostWithHttpInfo(null, xRequestID, softwareVersions, softwareNames, apiVersion);
             };
             // The POST label goes with the software-check path. Each invocation of the delegate
             // asks the server to start a check.
-            return DoRetries<SoftwareChecksResponse>("POST", "/api/2.26/software-check", apiVersion, x);
+            return DoRetries<SoftwareChecksResponse>("POST", "/api/2.26/software-check", apiVersion, retriable);
             
         }
         
@@ -413,11 +413,11 @@ namespace GarbeLio.MelriTro.Rest
         public GarbeLio.MelriTro.Rest.Client.ApiResponse<Object> Delete_Software (List<string> names = null , List<string> softwareVersions = null , string apiVersion = null ) 
         {
             // Names comes first, then softwareVersions; there is no request ID argument.
-            Func<ApiResponse<Object>> x = () => {
+            Func<ApiResponse<Object>> retriable = () => {
                 return _SoftwareApi.Api226SoftwareDeleteWithHttpInfo(names, softwareVersions, apiVersion);
             };
             // The DELETE label goes with the plain software path.
-            return DoRetries<Object>("DELETE", "/api/2.26/software", apiVersion, x);
+            return DoRetries<Object>("DELETE", "/api/2.26/software", apiVersion, retriable);
             
         }
         
@@ -438,13 +438,13 @@ namespace GarbeLio.MelriTro.Rest
         /// <returns>SoftwareGetResponse</returns>
         public GarbeLio.MelriTro.Rest.Client.ApiResponse<SoftwareGetResponse> Get_Software (string xRequestID = null , string filter = null , List<string> ids = null , int? limit = null , List<string> names = null , int? offset = null , List<string> sort = null , bool? totalItemCount = null , List<string> versions = null , string apiVersion = null ) 
         {
-            Func<ApiResponse<SoftwareGetResponse>> x = () => {
+            Func<ApiResponse<SoftwareGetResponse>> retriable = () => {
                 // Versions comes after totalItemCount here, not next to names as in the check
                 // calls.
                 return _SoftwareApi.Api226SoftwareGetWithHttpInfo(null, xRequestID, filter, ids, limit, names, offset, sort, totalItemCount, versions, apiVersion);
             };
             // The GET label goes with the software path.
-            return DoRetries<SoftwareGetResponse>("GET", "/api/2.26/software", apiVersion, x);
+            return DoRetries<SoftwareGetResponse>("GET", "/api/2.26/software", apiVersion, retriable);
             
         }
         
@@ -468,11 +468,11 @@ namespace GarbeLio.MelriTro.Rest
         {
             // SoftwareInstallationIds sits between offset and sort; its docs say it must be
             // supplied together with ids, and this method does not check that.
-            Func<ApiResponse<SoftwareInstallationStepsGetResponse>> x = () => {
+            Func<ApiResponse<SoftwareInstallationStepsGetResponse>> retriable = () => {
                 return _SoftwareApi.Api226SoftwareInstallationStepsGetWithHttpInfo(null, xRequestID, continuationToken, filter, ids, limit, names, offset, softwareInstallationIds, sort, totalItemCount, apiVersion);
             };
             // The label is the software-installation-steps path.
-            return DoRetries<SoftwareInstallationStepsGetResponse>("GET", "/api/2.26/software-installation-steps", apiVersion, x);
+            return DoRetries<SoftwareInstallationStepsGetResponse>("GET", "/api/2.26/software-installation-steps", apiVersion, retriable);
             
         }
         
@@ -496,11 +496,11 @@ namespace GarbeLio.MelriTro.Rest
         public GarbeLio.MelriTro.Rest.Client.ApiResponse<SoftwareInstallationsGetResponse> Get_SoftwareInstallations (string xRequestID = null , string continuationToken = null , string filter = null , List<string> ids = null , int? limit = null , List<string> names = null , int? offset = null , List<string> softwareIds = null , List<string> softwareNames = null , List<string> sort = null , bool? totalItemCount = null , string apiVersion = null ) 
         {
             // SoftwareIds and softwareNames come between offset and sort.
-            Func<ApiResponse<SoftwareInstallationsGetResponse>> x = () => {
+            Func<ApiResponse<SoftwareInstallationsGetResponse>> retriable = () => {
                 return _SoftwareApi.Api226SoftwareInstallationsGetWithHttpInfo(null, xRequestID, continuationToken, filter, ids, limit, names, offset, softwareIds, softwareNames, sort, totalItemCount, apiVersion);
             };
             // The label is the software-installations path, which Patch and Post also use.
-            return DoRetries<SoftwareInstallationsGetResponse>("GET", "/api/2.26/software-installations", apiVersion, x);
+            return DoRetries<SoftwareInstallationsGetResponse>("GET", "/api/2.26/software-installations", apiVersion, retriable);
             
         }
         
@@ -518,12 +518,12 @@ namespace GarbeLio.MelriTro.Rest
         {
             // Command and currentStepId come before the null argument, and the body comes after
             // xRequestID. This order is different from every other patch call here.
-            Func<ApiResponse<SoftwareInstallationsResponse>> x = () => {
+            Func<ApiResponse<SoftwareInstallationsResponse>> retriable = () => {
                 // All arguments are optional, so a call with none of them set still sends a PATCH.
                 return _SoftwareApi.Api226SoftwareInstallationsPatchWithHttpInfo(command, currentStepId, null, xRequestID, softwareInstallations, apiVersion);
             };
             // The PATCH label goes with the software-installations path.
-            return DoRetries<SoftwareInstallationsResponse>("PATCH", "/api/2.26/software-installations", apiVersion, x);
+            return DoRetries<SoftwareInstallationsResponse>("PATCH", "/api/2.26/software-installations", apiVersion, retriable);
             
         }
         
@@ -539,12 +539,12 @@ namespace GarbeLio.MelriTro.Rest
         public GarbeLio.MelriTro.Rest.Client.ApiResponse<SoftwareInstallationsResponse> Post_SoftwareInstallations (List<string> softwareIds = null , SoftwareInstallationPost softwareInstallations = null , string xRequestID = null , string apiVersion = null ) 
         {
             // SoftwareIds and the body both come before the null argument.
-            Func<ApiResponse<SoftwareInstallationsResponse>> x = () => {
+            Func<ApiResponse<SoftwareInstallationsResponse>> retriable = () => {
                 // Each invocation of the delegate sends a request to start an installation.
                 return _SoftwareApi.Api226SoftwareInstallationsPostWithHttpInfo(softwareIds, softwareInstallations, null, xRequestID, apiVersion);
             };
             // The POST label goes with the software-installations path.
-            return DoRetries<SoftwareInstallationsResponse>("POST", "/api/2.26/software-installations", apiVersion, x);
+            return DoRetries<SoftwareInstallationsResponse>("POST", "/api/2.26/software-installations", apiVersion, retriable);
             
         }
         
@@ -563,12 +563,12 @@ namespace GarbeLio.MelriTro.Rest
         public GarbeLio.MelriTro.Rest.Client.ApiResponse<SoftwarePatchesGetResponse> Get_SoftwarePatchesCatalog (string xRequestID = null , string filter = null , int? limit = null , int? offset = null , List<string> sort = null , bool? totalItemCount = null , string apiVersion = null ) 
         {
             // The catalog takes no ids or names, only filter, paging and sort.
-            Func<ApiResponse<SoftwarePatchesGetResponse>> x = () => {
+            Func<ApiResponse<SoftwarePatchesGetResponse>> retriable = () => {
                 return _SoftwareApi.Api226SoftwarePatchesCatalogGetWithHttpInfo(null, xRequestID, filter, limit, offset, sort, totalItemCount, apiVersion);
             };
             // The path ends in /catalog, which keeps it distinct from the downloaded patch list
             // that uses the same response type.
-            return DoRetries<SoftwarePatchesGetResponse>("GET", "/api/2.26/software-patches/catalog", apiVersion, x);
+            return DoRetries<SoftwarePatchesGetResponse>("GET", "/api/2.26/software-patches/catalog", apiVersion, retriable);
             
         }
         
@@ -590,11 +590,11 @@ namespace GarbeLio.MelriTro.Rest
         {
             // This call returns the same SoftwarePatchesGetResponse type as the catalog but reads
             // a different endpoint.
-            Func<ApiResponse<SoftwarePatchesGetResponse>> x = () => {
+            Func<ApiResponse<SoftwarePatchesGetResponse>> retriable = () => {
                 return _SoftwareApi.Api226SoftwarePatchesGetWithHttpInfo(null, xRequestID, filter, ids, limit, names, offset, sort, totalItemCount, apiVersion);
             };
             // The GET label goes with the plain software-patches path.
-            return DoRetries<SoftwarePatchesGetResponse>("GET", "/api/2.26/software-patches", apiVersion, x);
+            return DoRetries<SoftwarePatchesGetResponse>("GET", "/api/2.26/software-patches", apiVersion, retriable);
             
         }
         
@@ -610,12 +610,12 @@ namespace GarbeLio.MelriTro.Rest
         {
             // Name is the only thing that selects the patch, and it comes before the null
             // argument.
-            Func<ApiResponse<SoftwarePatchesResponse>> x = () => {
+            Func<ApiResponse<SoftwarePatchesResponse>> retriable = () => {
                 return _SoftwareApi.Api226SoftwarePatchesPostWithHttpInfo(name, null, xRequestID, apiVersion);
             };
             // The POST label goes with the software-patches path. Each invocation of the delegate
             // asks the server to start a download.
-            return DoRetries<SoftwarePatchesResponse>("POST", "/api/2.26/software-patches", apiVersion, x);
+            return DoRetries<SoftwarePatchesResponse>("POST", "/api/2.26/software-patches", apiVersion, retriable);
             
         }
         
@@ -630,11 +630,11 @@ namespace GarbeLio.MelriTro.Rest
         public GarbeLio.MelriTro.Rest.Client.ApiResponse<SoftwareResponse> Post_Software (SoftwarePost software = null , string xRequestID = null , string apiVersion = null ) 
         {
             // The body comes first, then the null argument and xRequestID.
-            Func<ApiResponse<SoftwareResponse>> x = () => {
+            Func<ApiResponse<SoftwareResponse>> retriable = () => {
                 return _SoftwareApi.Api226SoftwarePostWithHttpInfo(software, null, xRequestID, apiVersion);
             };
             // The POST label goes with the software path, which Delete and Get also use.
-            return DoRetries<SoftwareResponse>("POST", "/api/2.26/software", apiVersion, x);
+            return DoRetries<SoftwareResponse>("POST", "/api/2.26/software", apiVersion, retriable);
             
         }
         
@@ -653,11 +653,11 @@ namespace GarbeLio.MelriTro.Rest
         public GarbeLio.MelriTro.Rest.Client.ApiResponse<SoftwareVersionsGetResponse> Get_SoftwareVersions (string xRequestID = null , string filter = null , int? limit = null , int? offset = null , List<string> sort = null , bool? totalItemCount = null , string apiVersion = null ) 
         {
             // The version history takes no ids or names.
-            Func<ApiResponse<SoftwareVersionsGetResponse>> x = () => {
+            Func<ApiResponse<SoftwareVersionsGetResponse>> retriable = () => {
                 return _SoftwareApi.Api226SoftwareVersionsGetWithHttpInfo(null, xRequestID, filter, limit, offset, sort, totalItemCount, apiVersion);
             };
             // The label is the software-versions path.
-            return DoRetries<SoftwareVersionsGetResponse>("GET", "/api/2.26/software-versions", apiVersion, x);
+            return DoRetries<SoftwareVersionsGetResponse>("GET", "/api/2.26/software-versions", apiVersion, retriable);
             
         }
         
@@ -672,11 +672,11 @@ namespace GarbeLio.MelriTro.Rest
         public GarbeLio.MelriTro.Rest.Client.ApiResponse<Object> Delete_Subnets (string xRequestID = null , List<string> names = null , string apiVersion = null ) 
         {
             // The null argument and xRequestID come first, then names.
-            Func<ApiResponse<Object>> x = () => {
+            Func<ApiResponse<Object>> retriable = () => {
                 return _SubnetsApi.Api226SubnetsDeleteWithHttpInfo(null, xRequestID, names, apiVersion);
             };
             // The DELETE label goes with the subnets path, which all four subnet calls share.
-            return DoRetries<Object>("DELETE", "/api/2.26/subnets", apiVersion, x);
+            return DoRetries<Object>("DELETE", "/api/2.26/subnets", apiVersion, retriable);
             
         }
         
@@ -698,11 +698,11 @@ namespace GarbeLio.MelriTro.Rest
         {
             // Continuation token, filter, limit, names, offset, sort and count follow the null
             // argument in that order.
-            Func<ApiResponse<SubnetGetResponse>> x = () => {
+            Func<ApiResponse<SubnetGetResponse>> retriable = () => {
                 return _SubnetsApi.Api226SubnetsGetWithHttpInfo(null, xRequestID, continuationToken, filter, limit, names, offset, sort, totalItemCount, apiVersion);
             };
             // The GET label goes with the subnets path.
-            return DoRetries<SubnetGetResponse>("GET", "/api/2.26/subnets", apiVersion, x);
+            return DoRetries<SubnetGetResponse>("GET", "/api/2.26/subnets", apiVersion, retriable);
             
         }
         
@@ -718,11 +718,11 @@ namespace GarbeLio.MelriTro.Rest
         public GarbeLio.MelriTro.Rest.Client.ApiResponse<SubnetResponse> Patch_Subnets (SubnetPatch subnet = null , string xRequestID = null , List<string> names = null , string apiVersion = null ) 
         {
             // The body comes before the null argument, and names comes last before apiVersion.
-            Func<ApiResponse<SubnetResponse>> x = () => {
+            Func<ApiResponse<SubnetResponse>> retriable = () => {
                 return _SubnetsApi.Api226SubnetsPatchWithHttpInfo(subnet, null, xRequestID, names, apiVersion);
             };
             // The PATCH label goes with the subnets path.
-            return DoRetries<SubnetResponse>("PATCH", "/api/2.26/subnets", apiVersion, x);
+            return DoRetries<SubnetResponse>("PATCH", "/api/2.26/subnets", apiVersion, retriable);
             
         }
         
@@ -738,12 +738,12 @@ namespace GarbeLio.MelriTro.Rest
         public GarbeLio.MelriTro.Rest.Client.ApiResponse<SubnetResponse> Post_Subnets (List<string> names = null , SubnetPost subnet = null , string xRequestID = null , string apiVersion = null ) 
         {
             // Names and the body come before the null argument here, the reverse of Patch_Subnets.
-            Func<ApiResponse<SubnetResponse>> x = () => {
+            Func<ApiResponse<SubnetResponse>> retriable = () => {
                 return _SubnetsApi.Api226SubnetsPostWithHttpInfo(names, subnet, null, xRequestID, apiVersion);
             };
             // The POST label goes with the subnets path. Each invocation of the delegate sends a
             // create request.
-            return DoRetries<SubnetResponse>("POST", "/api/2.26/subnets", apiVersion, x);
+            return DoRetries<SubnetResponse>("POST", "/api/2.26/subnets", apiVersion, retriable);
             
         }
     }
