@@ -74,10 +74,10 @@ namespace GarbeLio.MelriTro.Rest.Model
         {
             // Seed for the chained hash. It must be fed exactly the fields Equals compares so that
             // equal instances give equal hashes.
-            var feed = 41;
-            feed = HashMembers(feed, Name);
-            feed = HashMembers(feed, Uid);
-            return feed;
+            var hashCode = 41;
+            hashCode = HashMembers(hashCode, Name);
+            hashCode = HashMembers(hashCode, Uid);
+            return hashCode;
         }
 
         /// <summary>

@@ -71,10 +71,10 @@ namespace GarbeLio.MelriTro.Rest.Model
         {
             // Equal instances must hash alike, so this feeds exactly Member and Policy, the two
             // fields Equals compares.
-            var feed = 41;
-            feed = HashMembers(feed, this.Member);
-            feed = HashMembers(feed, this.Policy);
-            return feed;
+            var hashCode = 41;
+            hashCode = HashMembers(hashCode, this.Member);
+            hashCode = HashMembers(hashCode, this.Policy);
+            return hashCode;
         }
 
         /// <summary>

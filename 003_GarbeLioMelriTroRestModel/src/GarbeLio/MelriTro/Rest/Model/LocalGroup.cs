@@ -106,13 +106,13 @@ namespace GarbeLio.MelriTro.Rest.Model
         {
             // Seed for the hash. The five calls below must cover the same fields Equals compares,
             // so that equal groups hash alike.
-            var feed = 41;
-            feed = HashMembers(feed, this.BuiltIn);
-            feed = HashMembers(feed, this.Email);
-            feed = HashMembers(feed, this.Gid);
-            feed = HashMembers(feed, this.Name);
-            feed = HashMembers(feed, this.Sid);
-            return feed;
+            var hashCode = 41;
+            hashCode = HashMembers(hashCode, this.BuiltIn);
+            hashCode = HashMembers(hashCode, this.Email);
+            hashCode = HashMembers(hashCode, this.Gid);
+            hashCode = HashMembers(hashCode, this.Name);
+            hashCode = HashMembers(hashCode, this.Sid);
+            return hashCode;
         }
 
         /// <summary>

@@ -74,10 +74,10 @@ namespace GarbeLio.MelriTro.Rest.Model
         {
             // Seed for the hash. It must be fed the same fields Equals compares, so that equal
             // requests hash alike.
-            var feed = 41;
-            feed = HashMembers(feed, this.Email);
-            feed = HashMembers(feed, this.Gid);
-            return feed;
+            var hashCode = 41;
+            hashCode = HashMembers(hashCode, this.Email);
+            hashCode = HashMembers(hashCode, this.Gid);
+            return hashCode;
         }
 
         /// <summary>

@@ -63,9 +63,9 @@ namespace GarbeLio.MelriTro.Rest.Model
         public override int GetHashCode()
         {
             // Seed for the hash, fed only Items to match what Equals compares.
-            var feed = 41;
-            feed = HashMembers(feed, this.Items);
-            return feed;
+            var hashCode = 41;
+            hashCode = HashMembers(hashCode, this.Items);
+            return hashCode;
         }
 
         /// <summary>

@@ -100,13 +100,13 @@ namespace GarbeLio.MelriTro.Rest.Model
         {
             // Seed for the hash. The five calls must cover the same fields Equals compares, so
             // that equal entries hash alike.
-            var feed = 41;
-            feed = HashMembers(feed, this.Group);
-            feed = HashMembers(feed, this.GroupGid);
-            feed = HashMembers(feed, this.IsPrimaryGroup);
-            feed = HashMembers(feed, this.Member);
-            feed = HashMembers(feed, this.MemberId);
-            return feed;
+            var hashCode = 41;
+            hashCode = HashMembers(hashCode, this.Group);
+            hashCode = HashMembers(hashCode, this.GroupGid);
+            hashCode = HashMembers(hashCode, this.IsPrimaryGroup);
+            hashCode = HashMembers(hashCode, this.Member);
+            hashCode = HashMembers(hashCode, this.MemberId);
+            return hashCode;
         }
 
         /// <summary>

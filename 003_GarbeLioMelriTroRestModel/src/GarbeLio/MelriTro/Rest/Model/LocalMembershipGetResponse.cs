@@ -95,12 +95,12 @@ namespace GarbeLio.MelriTro.Rest.Model
         {
             // Seed for the hash. It must be fed the same four fields Equals compares, so that
             // equal responses hash alike.
-            var feed = 41;
-            feed = HashMembers(feed, this.MoreItemsRemaining);
-            feed = HashMembers(feed, this.TotalItemCount);
-            feed = HashMembers(feed, this.ContinuationToken);
-            feed = HashMembers(feed, this.Items);
-            return feed;
+            var hashCode = 41;
+            hashCode = HashMembers(hashCode, this.MoreItemsRemaining);
+            hashCode = HashMembers(hashCode, this.TotalItemCount);
+            hashCode = HashMembers(hashCode, this.ContinuationToken);
+            hashCode = HashMembers(hashCode, this.Items);
+            return hashCode;
         }
 
         /// <summary>

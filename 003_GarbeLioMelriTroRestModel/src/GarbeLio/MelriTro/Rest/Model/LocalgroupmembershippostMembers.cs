@@ -72,10 +72,10 @@ namespace GarbeLio.MelriTro.Rest.Model
         {
             // Seed for the hash. It must be fed the same two fields Equals compares, so that equal
             // entries hash alike.
-            var feed = 41;
-            feed = HashMembers(feed, this.Member);
-            feed = HashMembers(feed, this.MemberId);
-            return feed;
+            var hashCode = 41;
+            hashCode = HashMembers(hashCode, this.Member);
+            hashCode = HashMembers(hashCode, this.MemberId);
+            return hashCode;
         }
 
         /// <summary>

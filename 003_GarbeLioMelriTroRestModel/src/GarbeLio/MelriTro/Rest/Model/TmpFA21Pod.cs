@@ -153,24 +153,24 @@ namespace GarbeLio.MelriTro.Rest.Model
         {
             // Seed for the hash; every member below folds into it in order, so reordering the
             // calls changes the resulting value.
-            var num = 41;
+            var hashCode = 41;
 
             // The members must match those compared in Equals, so that objects equal there also
             // give equal hashes.
-            num = this.HashMembers(num, Id);
-            num = this.HashMembers(num, Name);
-            num = this.HashMembers(num, Arrays);
-            num = this.HashMembers(num, Destroyed);
-            num = this.HashMembers(num, FailoverPreferences);
-            num = this.HashMembers(num, Footprint);
-            num = this.HashMembers(num, Mediator);
-            num = this.HashMembers(num, MediatorVersion);
-            num = this.HashMembers(num, Source);
-            num = this.HashMembers(num, Space);
+            hashCode = this.HashMembers(hashCode, Id);
+            hashCode = this.HashMembers(hashCode, Name);
+            hashCode = this.HashMembers(hashCode, Arrays);
+            hashCode = this.HashMembers(hashCode, Destroyed);
+            hashCode = this.HashMembers(hashCode, FailoverPreferences);
+            hashCode = this.HashMembers(hashCode, Footprint);
+            hashCode = this.HashMembers(hashCode, Mediator);
+            hashCode = this.HashMembers(hashCode, MediatorVersion);
+            hashCode = this.HashMembers(hashCode, Source);
+            hashCode = this.HashMembers(hashCode, Space);
             // TimeRemaining is part of the hash, so a pod whose remaining time changes gets a new
             // hash code; avoid keeping such pods as dictionary keys across updates.
-            num = this.HashMembers(num, TimeRemaining);
-            return num;
+            hashCode = this.HashMembers(hashCode, TimeRemaining);
+            return hashCode;
         }
 
         /// <summary>

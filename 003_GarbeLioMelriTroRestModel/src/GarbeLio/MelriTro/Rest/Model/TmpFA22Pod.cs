@@ -181,27 +181,27 @@ namespace GarbeLio.MelriTro.Rest.Model
         {
             // Starting seed; members are folded in a fixed order and the result depends on that
             // order.
-            var num = 41;
+            var hashCode = 41;
 
             // This list must hold the same members as Equals so that equal pods hash alike.
-            num = this.HashMembers(num, Id);
-            num = this.HashMembers(num, Name);
-            num = this.HashMembers(num, Arrays);
-            num = this.HashMembers(num, Destroyed);
-            num = this.HashMembers(num, FailoverPreferences);
-            num = this.HashMembers(num, Footprint);
-            num = this.HashMembers(num, Mediator);
-            num = this.HashMembers(num, MediatorVersion);
-            num = this.HashMembers(num, Source);
-            num = this.HashMembers(num, Space);
-            num = this.HashMembers(num, TimeRemaining);
+            hashCode = this.HashMembers(hashCode, Id);
+            hashCode = this.HashMembers(hashCode, Name);
+            hashCode = this.HashMembers(hashCode, Arrays);
+            hashCode = this.HashMembers(hashCode, Destroyed);
+            hashCode = this.HashMembers(hashCode, FailoverPreferences);
+            hashCode = this.HashMembers(hashCode, Footprint);
+            hashCode = this.HashMembers(hashCode, Mediator);
+            hashCode = this.HashMembers(hashCode, MediatorVersion);
+            hashCode = this.HashMembers(hashCode, Source);
+            hashCode = this.HashMembers(hashCode, Space);
+            hashCode = this.HashMembers(hashCode, TimeRemaining);
             // The fields added in this version are hashed after the older ones, in the same order
             // Equals compares them.
-            num = this.HashMembers(num, LinkSourceCount);
-            num = this.HashMembers(num, LinkTargetCount);
-            num = this.HashMembers(num, PromotionStatus);
-            num = this.HashMembers(num, RequestedPromotionState);
-            return num;
+            hashCode = this.HashMembers(hashCode, LinkSourceCount);
+            hashCode = this.HashMembers(hashCode, LinkTargetCount);
+            hashCode = this.HashMembers(hashCode, PromotionStatus);
+            hashCode = this.HashMembers(hashCode, RequestedPromotionState);
+            return hashCode;
         }
 
         /// <summary>

@@ -186,27 +186,27 @@ namespace GarbeLio.MelriTro.Rest.Model
         public override int GetHashCode()
         {
             // Hash seed; the order in which members are folded in below affects the value.
-            var num = 41;
+            var hashCode = 41;
 
             // Members must match those in Equals so that equal pods give equal hashes.
-            num = this.HashMembers(num, Id);
-            num = this.HashMembers(num, Name);
-            num = this.HashMembers(num, Arrays);
-            num = this.HashMembers(num, Destroyed);
-            num = this.HashMembers(num, FailoverPreferences);
-            num = this.HashMembers(num, Footprint);
-            num = this.HashMembers(num, Mediator);
-            num = this.HashMembers(num, MediatorVersion);
-            num = this.HashMembers(num, Source);
-            num = this.HashMembers(num, Space);
-            num = this.HashMembers(num, TimeRemaining);
-            num = this.HashMembers(num, LinkSourceCount);
-            num = this.HashMembers(num, LinkTargetCount);
-            num = this.HashMembers(num, PromotionStatus);
-            num = this.HashMembers(num, RequestedPromotionState);
+            hashCode = this.HashMembers(hashCode, Id);
+            hashCode = this.HashMembers(hashCode, Name);
+            hashCode = this.HashMembers(hashCode, Arrays);
+            hashCode = this.HashMembers(hashCode, Destroyed);
+            hashCode = this.HashMembers(hashCode, FailoverPreferences);
+            hashCode = this.HashMembers(hashCode, Footprint);
+            hashCode = this.HashMembers(hashCode, Mediator);
+            hashCode = this.HashMembers(hashCode, MediatorVersion);
+            hashCode = this.HashMembers(hashCode, Source);
+            hashCode = this.HashMembers(hashCode, Space);
+            hashCode = this.HashMembers(hashCode, TimeRemaining);
+            hashCode = this.HashMembers(hashCode, LinkSourceCount);
+            hashCode = this.HashMembers(hashCode, LinkTargetCount);
+            hashCode = this.HashMembers(hashCode, PromotionStatus);
+            hashCode = this.HashMembers(hashCode, RequestedPromotionState);
             // ArrayCount is hashed last, matching its position in Equals.
-            num = this.HashMembers(num, ArrayCount);
-            return num;
+            hashCode = this.HashMembers(hashCode, ArrayCount);
+            return hashCode;
         }
 
         /// <summary>
