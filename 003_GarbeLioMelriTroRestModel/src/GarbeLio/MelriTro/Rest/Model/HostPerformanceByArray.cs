@@ -402,7 +402,7 @@ namespace GarbeLio.MelriTro.Rest.Model {
         {
             // The labels are matched to the values in objValues by position only. Both arrays must
             // list the same properties in the same order and have the same length.
-            string[] retValues = {
+            string[] propertyNames = {
                 "BytesPerMirroredWrite",
                 "BytesPerOp",
                 "BytesPerRead",
@@ -469,7 +469,7 @@ namespace GarbeLio.MelriTro.Rest.Model {
                 };
             // The formatting itself is done by BaseToString, which receives the two parallel
             // arrays built above.
-            return this.BaseToString(retValues, objValues);
+            return this.BaseToString(propertyNames, objValues);
         }
     }
 }

@@ -95,7 +95,7 @@ namespace GarbeLio.MelriTro.Rest.Model {
         {
             // The labels pair with objValues by index, so the two arrays must stay in the same
             // order and length.
-            string[] retValues = {
+            string[] propertyNames = {
                 "Details",
                 "Status" };
             object[] objValues = { 
@@ -103,7 +103,7 @@ namespace GarbeLio.MelriTro.Rest.Model {
                 this.Status
                 };
             // Formatting is handed to BaseToString with the parallel name and value arrays.
-            return this.BaseToString(retValues, objValues);
+            return this.BaseToString(propertyNames, objValues);
         }
     }
 }

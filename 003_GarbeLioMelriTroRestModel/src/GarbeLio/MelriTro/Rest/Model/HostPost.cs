@@ -148,7 +148,7 @@ namespace GarbeLio.MelriTro.Rest.Model {
         public override string ToString()
         {
             // The labels line up with objValues by position, so order and length must match.
-            string[] retValues = {
+            string[] propertyNames = {
                 "Chap",
                 "Iqns",
                 "Nqns",
@@ -166,7 +166,7 @@ namespace GarbeLio.MelriTro.Rest.Model {
                 this.Vlan
                 };
             // Formatting is handed to BaseToString with the parallel arrays.
-            return this.BaseToString(retValues, objValues);
+            return this.BaseToString(propertyNames, objValues);
         }
     }
 }

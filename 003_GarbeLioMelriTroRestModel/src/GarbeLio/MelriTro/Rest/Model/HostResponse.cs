@@ -84,13 +84,13 @@ namespace GarbeLio.MelriTro.Rest.Model {
         public override string ToString()
         {
             // One label for one value, paired by position.
-            string[] retValues = {
+            string[] propertyNames = {
                 "Items" };
             object[] objValues = { 
                 this.Items
                 };
             // Formatting is handed to BaseToString.
-            return this.BaseToString(retValues, objValues);
+            return this.BaseToString(propertyNames, objValues);
         }
     }
 }

@@ -108,7 +108,7 @@ namespace GarbeLio.MelriTro.Rest.Model {
         public override string ToString()
         {
             // The labels pair with objValues by index.
-            string[] retValues = {
+            string[] propertyNames = {
                 "Name",
                 "Space",
                 "Time" };
@@ -118,7 +118,7 @@ namespace GarbeLio.MelriTro.Rest.Model {
                 this.Time
                 };
             // Formatting is handed to BaseToString.
-            return this.BaseToString(retValues, objValues);
+            return this.BaseToString(propertyNames, objValues);
         }
     }
 }

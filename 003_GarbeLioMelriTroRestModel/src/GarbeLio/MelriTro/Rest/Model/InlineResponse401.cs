@@ -92,7 +92,7 @@ namespace GarbeLio.MelriTro.Rest.Model {
         public override string ToString()
         {
             // The labels pair with objValues by position.
-            string[] retValues = {
+            string[] propertyNames = {
                 "Error",
                 "ErrorDescription" };
             object[] objValues = { 
@@ -100,7 +100,7 @@ namespace GarbeLio.MelriTro.Rest.Model {
                 this.ErrorDescription
                 };
             // Formatting is handed to BaseToString.
-            return this.BaseToString(retValues, objValues);
+            return this.BaseToString(propertyNames, objValues);
         }
     }
 }

@@ -125,7 +125,7 @@ namespace GarbeLio.MelriTro.Rest.Model {
         public override string ToString()
         {
             // The labels pair with objValues by index, so order and length must match.
-            string[] retValues = {
+            string[] propertyNames = {
                 "CaCertificate",
                 "Certificate",
                 "KmipObjects",
@@ -140,7 +140,7 @@ namespace GarbeLio.MelriTro.Rest.Model {
                 };
             // BaseToString receives the certificate text among the values, so whatever it prints
             // for CaCertificate appears in this string as well.
-            return this.BaseToString(retValues, objValues);
+            return this.BaseToString(propertyNames, objValues);
         }
     }
 }

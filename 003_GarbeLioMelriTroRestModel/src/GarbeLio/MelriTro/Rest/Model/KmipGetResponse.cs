@@ -75,15 +75,15 @@ namespace GarbeLio.MelriTro.Rest.Model
         {
             // Names and values are matched by position, so both arrays must keep the same order
             // and length.
-            string[] n = new string[]{"MoreItemsRemaining",
+            string[] propertyNames = new string[]{"MoreItemsRemaining",
 "TotalItemCount",
 "ContinuationToken",
 "Items"};
-            object[] v = new object[]{ MoreItemsRemaining,
+            object[] propertyValues = new object[]{ MoreItemsRemaining,
 TotalItemCount,
 ContinuationToken,
 Items};
-            return this.BaseToString(n, v);
+            return this.BaseToString(propertyNames, propertyValues);
         }
     }
 }

@@ -60,13 +60,13 @@ namespace GarbeLio.MelriTro.Rest.Model
         public override string ToString()
         {
             // Each name pairs with the value at the same index in the next array.
-            string[] n = new string[]{"CaCertificate",
+            string[] propertyNames = new string[]{"CaCertificate",
 "Certificate",
 "Uris"};
-            object[] v = new object[]{ CaCertificate,
+            object[] propertyValues = new object[]{ CaCertificate,
 Certificate,
 Uris};
-            return this.BaseToString(n, v);
+            return this.BaseToString(propertyNames, propertyValues);
         }
     }
 }

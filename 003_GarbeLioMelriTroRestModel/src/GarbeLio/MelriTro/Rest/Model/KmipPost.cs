@@ -59,13 +59,13 @@ namespace GarbeLio.MelriTro.Rest.Model
         public override string ToString()
         {
             // Names and values are paired by index when the text form is built.
-            string[] n = new string[]{"CaCertificate",
+            string[] propertyNames = new string[]{"CaCertificate",
 "Certificate",
 "Uris"};
-            object[] v = new object[]{ CaCertificate,
+            object[] propertyValues = new object[]{ CaCertificate,
 Certificate,
 Uris};
-            return this.BaseToString(n, v);
+            return this.BaseToString(propertyNames, propertyValues);
         }
     }
 }

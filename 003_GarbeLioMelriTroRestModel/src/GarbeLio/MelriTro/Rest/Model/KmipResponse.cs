@@ -50,9 +50,9 @@ namespace GarbeLio.MelriTro.Rest.Model
         public override string ToString()
         {
             // One name paired with one value, by position.
-            string[] n = new string[]{"Items"};
-            object[] v = new object[]{ Items};
-            return this.BaseToString(n, v);
+            string[] propertyNames = new string[]{"Items"};
+            object[] propertyValues = new object[]{ Items};
+            return this.BaseToString(propertyNames, propertyValues);
         }
     }
 }

@@ -95,7 +95,7 @@ namespace GarbeLio.MelriTro.Rest.Model
         {
             // Eight names in the same order as the eight values below; adding a member means
             // updating both arrays.
-            string[] n = new string[]{"ComponentAddress",
+            string[] propertyNames = new string[]{"ComponentAddress",
 "ComponentName",
 "Description",
 "Destination",
@@ -103,7 +103,7 @@ namespace GarbeLio.MelriTro.Rest.Model
 "ResultDetails",
 "Success",
 "TestType"};
-            object[] v = new object[]{ ComponentAddress,
+            object[] propertyValues = new object[]{ ComponentAddress,
 ComponentName,
 Description,
 Destination,
@@ -111,7 +111,7 @@ Enabled,
 ResultDetails,
 Success,
 TestType};
-            return this.BaseToString(n, v);
+            return this.BaseToString(propertyNames, propertyValues);
         }
     }
 }

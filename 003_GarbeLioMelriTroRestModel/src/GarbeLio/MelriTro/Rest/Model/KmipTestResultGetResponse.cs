@@ -71,15 +71,15 @@ namespace GarbeLio.MelriTro.Rest.Model
         public override string ToString()
         {
             // Names and values are paired by index and must stay aligned.
-            string[] n = new string[]{"MoreItemsRemaining",
+            string[] propertyNames = new string[]{"MoreItemsRemaining",
 "TotalItemCount",
 "ContinuationToken",
 "Items"};
-            object[] v = new object[]{ MoreItemsRemaining,
+            object[] propertyValues = new object[]{ MoreItemsRemaining,
 TotalItemCount,
 ContinuationToken,
 Items};
-            return this.BaseToString(n, v);
+            return this.BaseToString(propertyNames, propertyValues);
         }
     }
 }

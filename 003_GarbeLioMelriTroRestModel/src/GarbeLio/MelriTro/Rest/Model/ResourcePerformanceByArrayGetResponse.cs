@@ -135,9 +135,9 @@ namespace GarbeLio.MelriTro.Rest.Model
         {
             // Names and values are matched by index, so the two arrays must be kept the same
             // length and order.
-            string[] ps = { "MoreItemsRemaining", "TotalItemCount", "ContinuationToken", "Items", "Total"};
-            object[] os = { this.MoreItemsRemaining, this.TotalItemCount, this.ContinuationToken, this.Items, this.Total};
-            return this.BaseToString(ps, os);
+            string[] propertyNames = { "MoreItemsRemaining", "TotalItemCount", "ContinuationToken", "Items", "Total"};
+            object[] propertyValues = { this.MoreItemsRemaining, this.TotalItemCount, this.ContinuationToken, this.Items, this.Total};
+            return this.BaseToString(propertyNames, propertyValues);
         }
     }
 }

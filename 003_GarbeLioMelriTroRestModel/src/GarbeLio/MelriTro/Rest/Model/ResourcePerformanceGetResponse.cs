@@ -132,9 +132,9 @@ namespace GarbeLio.MelriTro.Rest.Model
         {
             // The labels line up with the values in the next array by position; adding a member
             // means adding it to both at the same index.
-            string[] ps = { "MoreItemsRemaining", "TotalItemCount", "ContinuationToken", "Items", "Total"};
-            object[] os = { this.MoreItemsRemaining, this.TotalItemCount, this.ContinuationToken, this.Items, this.Total};
-            return this.BaseToString(ps, os);
+            string[] propertyNames = { "MoreItemsRemaining", "TotalItemCount", "ContinuationToken", "Items", "Total"};
+            object[] propertyValues = { this.MoreItemsRemaining, this.TotalItemCount, this.ContinuationToken, this.Items, this.Total};
+            return this.BaseToString(propertyNames, propertyValues);
         }
     }
 }

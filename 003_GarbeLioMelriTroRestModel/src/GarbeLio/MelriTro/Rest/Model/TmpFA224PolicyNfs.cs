@@ -148,9 +148,9 @@ namespace GarbeLio.MelriTro.Rest.Model
         {
             // Names and values are paired by index, so both arrays must list the same fields in
             // the same order.
-            var context = new String[]{"Id", "Name", "Destroyed", "Enabled", "Pod", "PolicyType", "TimeRemaining", "UserMappingEnabled"};
-            var contextValues = new Object[]{Id, Name, Destroyed, Enabled, Pod, PolicyType, TimeRemaining, UserMappingEnabled};
-            return this.BaseToString(context, contextValues);
+            var propertyNames = new String[]{"Id", "Name", "Destroyed", "Enabled", "Pod", "PolicyType", "TimeRemaining", "UserMappingEnabled"};
+            var propertyValues = new Object[]{Id, Name, Destroyed, Enabled, Pod, PolicyType, TimeRemaining, UserMappingEnabled};
+            return this.BaseToString(propertyNames, propertyValues);
         }
 
     }

@@ -97,9 +97,9 @@ namespace GarbeLio.MelriTro.Rest.Model
         /// <returns>String (JSON format) object</returns>
         public override string ToString()
         {
-            var context = new String[]{"AccessKeyId", "Bucket", "SecretAccessKey"};
-            var contextValues = new Object[]{AccessKeyId, Bucket, SecretAccessKey};
-            return this.BaseToString(context, contextValues);
+            var propertyNames = new String[]{"AccessKeyId", "Bucket", "SecretAccessKey"};
+            var propertyValues = new Object[]{AccessKeyId, Bucket, SecretAccessKey};
+            return this.BaseToString(propertyNames, propertyValues);
         }
 
     }

@@ -127,9 +127,9 @@ namespace GarbeLio.MelriTro.Rest.Model
         public override string ToString()
         {
             // Names and values pair by index, so both arrays need the same length and order.
-            var context = new String[]{"Id", "Name", "Destroyed", "FailoverPreferences", "Mediator", "RequestedPromotionState"};
-            var contextValues = new Object[]{Id, Name, Destroyed, FailoverPreferences, Mediator, RequestedPromotionState};
-            return this.BaseToString(context, contextValues);
+            var propertyNames = new String[]{"Id", "Name", "Destroyed", "FailoverPreferences", "Mediator", "RequestedPromotionState"};
+            var propertyValues = new Object[]{Id, Name, Destroyed, FailoverPreferences, Mediator, RequestedPromotionState};
+            return this.BaseToString(propertyNames, propertyValues);
         }
 
     }

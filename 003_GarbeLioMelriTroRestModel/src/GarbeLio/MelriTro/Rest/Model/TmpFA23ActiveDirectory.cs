@@ -120,9 +120,9 @@ namespace GarbeLio.MelriTro.Rest.Model
         public override string ToString()
         {
             // Names and values pair by index and must stay in the same order and length.
-            var context = new String[]{"Name", "ComputerName", "DirectoryServers", "Domain", "KerberosServers"};
-            var contextValues = new Object[]{Name, ComputerName, DirectoryServers, Domain, KerberosServers};
-            return this.BaseToString(context, contextValues);
+            var propertyNames = new String[]{"Name", "ComputerName", "DirectoryServers", "Domain", "KerberosServers"};
+            var propertyValues = new Object[]{Name, ComputerName, DirectoryServers, Domain, KerberosServers};
+            return this.BaseToString(propertyNames, propertyValues);
         }
 
     }

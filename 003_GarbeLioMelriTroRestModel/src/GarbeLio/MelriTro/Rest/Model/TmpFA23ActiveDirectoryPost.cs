@@ -129,9 +129,9 @@ namespace GarbeLio.MelriTro.Rest.Model
         {
             // Names and values are paired by index, so both arrays must hold the same fields in
             // the same order.
-            var context = new String[]{"ComputerName", "DirectoryServers", "Domain", "KerberosServers", "Password", "User"};
-            var contextValues = new Object[]{ComputerName, DirectoryServers, Domain, KerberosServers, Password, User};
-            return this.BaseToString(context, contextValues);
+            var propertyNames = new String[]{"ComputerName", "DirectoryServers", "Domain", "KerberosServers", "Password", "User"};
+            var propertyValues = new Object[]{ComputerName, DirectoryServers, Domain, KerberosServers, Password, User};
+            return this.BaseToString(propertyNames, propertyValues);
         }
 
     }

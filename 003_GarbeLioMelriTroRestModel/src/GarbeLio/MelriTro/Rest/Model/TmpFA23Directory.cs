@@ -157,9 +157,9 @@ namespace GarbeLio.MelriTro.Rest.Model
         {
             // Names and values pair by index, so both arrays must list the same nine fields in the
             // same order.
-            var context = new String[]{"Id", "Name", "Created", "Destroyed", "DirectoryName", "FileSystem", "Path", "Space", "TimeRemaining"};
-            var contextValues = new Object[]{Id, Name, Created, Destroyed, DirectoryName, FileSystem, Path, Space, TimeRemaining};
-            return this.BaseToString(context, contextValues);
+            var propertyNames = new String[]{"Id", "Name", "Created", "Destroyed", "DirectoryName", "FileSystem", "Path", "Space", "TimeRemaining"};
+            var propertyValues = new Object[]{Id, Name, Created, Destroyed, DirectoryName, FileSystem, Path, Space, TimeRemaining};
+            return this.BaseToString(propertyNames, propertyValues);
         }
 
     }

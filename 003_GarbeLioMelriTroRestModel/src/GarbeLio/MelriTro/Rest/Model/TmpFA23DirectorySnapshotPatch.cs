@@ -96,9 +96,9 @@ namespace GarbeLio.MelriTro.Rest.Model
         public override string ToString()
         {
             // Names and values pair by index and must stay aligned.
-            var context = new String[]{"Destroyed", "KeepFor", "Policy"};
-            var contextValues = new Object[]{Destroyed, KeepFor, Policy};
-            return this.BaseToString(context, contextValues);
+            var propertyNames = new String[]{"Destroyed", "KeepFor", "Policy"};
+            var propertyValues = new Object[]{Destroyed, KeepFor, Policy};
+            return this.BaseToString(propertyNames, propertyValues);
         }
 
     }

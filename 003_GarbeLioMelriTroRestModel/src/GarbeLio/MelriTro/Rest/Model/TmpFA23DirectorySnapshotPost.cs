@@ -86,9 +86,9 @@ namespace GarbeLio.MelriTro.Rest.Model
         public override string ToString()
         {
             // Names and values are paired by index, so both arrays must keep the same order.
-            var context = new String[]{"ClientName", "KeepFor"};
-            var contextValues = new Object[]{ClientName, KeepFor};
-            return this.BaseToString(context, contextValues);
+            var propertyNames = new String[]{"ClientName", "KeepFor"};
+            var propertyValues = new Object[]{ClientName, KeepFor};
+            return this.BaseToString(propertyNames, propertyValues);
         }
 
     }

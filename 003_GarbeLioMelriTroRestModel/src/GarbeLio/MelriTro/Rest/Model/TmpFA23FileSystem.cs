@@ -120,9 +120,9 @@ namespace GarbeLio.MelriTro.Rest.Model
         public override string ToString()
         {
             // Names and values pair by index and must stay the same length and order.
-            var context = new String[]{"Id", "Name", "Created", "Destroyed", "TimeRemaining"};
-            var contextValues = new Object[]{Id, Name, Created, Destroyed, TimeRemaining};
-            return this.BaseToString(context, contextValues);
+            var propertyNames = new String[]{"Id", "Name", "Created", "Destroyed", "TimeRemaining"};
+            var propertyValues = new Object[]{Id, Name, Created, Destroyed, TimeRemaining};
+            return this.BaseToString(propertyNames, propertyValues);
         }
 
     }

@@ -105,9 +105,9 @@ namespace GarbeLio.MelriTro.Rest.Model
         public override string ToString()
         {
             // Names and values pair by index, so both arrays must match in length and order.
-            var context = new String[]{"Destroyed", "Enabled", "Member", "Policy"};
-            var contextValues = new Object[]{Destroyed, Enabled, Member, Policy};
-            return this.BaseToString(context, contextValues);
+            var propertyNames = new String[]{"Destroyed", "Enabled", "Member", "Policy"};
+            var propertyValues = new Object[]{Destroyed, Enabled, Member, Policy};
+            return this.BaseToString(propertyNames, propertyValues);
         }
 
     }

@@ -115,9 +115,9 @@ namespace GarbeLio.MelriTro.Rest.Model
         {
             // The label "_Client" keeps the property's own name, and each label pairs by index
             // with the value beside it.
-            var context = new String[]{"Access", "_Client", "Name", "Permission", "Policy"};
-            var contextValues = new Object[]{Access, _Client, Name, Permission, Policy};
-            return this.BaseToString(context, contextValues);
+            var propertyNames = new String[]{"Access", "_Client", "Name", "Permission", "Policy"};
+            var propertyValues = new Object[]{Access, _Client, Name, Permission, Policy};
+            return this.BaseToString(propertyNames, propertyValues);
         }
 
     }

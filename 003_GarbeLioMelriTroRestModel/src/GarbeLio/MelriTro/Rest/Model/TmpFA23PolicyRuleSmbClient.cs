@@ -116,9 +116,9 @@ namespace GarbeLio.MelriTro.Rest.Model
         public override string ToString()
         {
             // Names and values pair by index; the "_Client" label keeps the property's own name.
-            var context = new String[]{"AnonymousAccessAllowed", "_Client", "Name", "Policy", "SmbEncryptionRequired"};
-            var contextValues = new Object[]{AnonymousAccessAllowed, _Client, Name, Policy, SmbEncryptionRequired};
-            return this.BaseToString(context, contextValues);
+            var propertyNames = new String[]{"AnonymousAccessAllowed", "_Client", "Name", "Policy", "SmbEncryptionRequired"};
+            var propertyValues = new Object[]{AnonymousAccessAllowed, _Client, Name, Policy, SmbEncryptionRequired};
+            return this.BaseToString(propertyNames, propertyValues);
         }
 
     }
