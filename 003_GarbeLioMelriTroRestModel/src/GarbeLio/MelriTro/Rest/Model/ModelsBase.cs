@@ -78,11 +78,11 @@ namespace GarbeLio.MelriTro.Rest.Model
                 }
                 
                 string strValue = obj.ToString();
-                bool iModel = obj is ModelsBase;
+                bool isModel = obj is ModelsBase;
 
                 // A nested model that prints as empty is skipped the same way a null is, so empty
                 // children add nothing.
-                if (iModel && strValue.Length == 0) {
+                if (isModel && strValue.Length == 0) {
                     continue;
                 }
 
