@@ -29,10 +29,9 @@ namespace GarbeLio.MelriTro.Rest
                 // The remaining arguments must keep the generated method's parameter order,
                 // because several neighbouring parameters share a type and a swap would still
                 // compile.
-                var task = _DirectoryServicesApi.Api226DirectoryServicesLocalGroupsMembersGetWithHttpInfo(null, xRequestID, continuationToken, 
+                return _DirectoryServicesApi.Api226DirectoryServicesLocalGroupsMembersGetWithHttpInfo(null, xRequestID, continuationToken, 
                                     groupNames, groupSids, groupGids, memberNames, memberSids, memberIds, memberTypes, 
                                     filter, limit, offset, sort, totalItemCount, apiVersion);
-                return task;
             };
             
             // The verb and path given to DoRetries are plain strings and are not checked against
@@ -55,8 +54,7 @@ namespace GarbeLio.MelriTro.Rest
                 // Here the body comes first and the null comes second, which differs from the GET
                 // wrappers, where the null leads. Match each generated signature individually
                 // rather than copying the argument order from a neighbouring wrapper.
-                var task = _DirectoryServicesApi.Api226DirectoryServicesLocalGroupsMembersPostWithHttpInfo(localMembership, null, xRequestID, groupNames, groupSids, groupGids, apiVersion);
-                return task;
+                return _DirectoryServicesApi.Api226DirectoryServicesLocalGroupsMembersPostWithHttpInfo(localMembership, null, xRequestID, groupNames, groupSids, groupGids, apiVersion);
             };
             
             // The endpoint path names groups/members, while the sibling wrapper further down posts
@@ -82,8 +80,7 @@ namespace GarbeLio.MelriTro.Rest
             {
                 // The gids are nullable ints, so a list may hold null entries. These entries are
                 // passed through unchanged.
-                var task = _DirectoryServicesApi.Api226DirectoryServicesLocalGroupsPatchWithHttpInfo(localGroup, null, xRequestID, names, sids, gids, apiVersion);
-                return task;
+                return _DirectoryServicesApi.Api226DirectoryServicesLocalGroupsPatchWithHttpInfo(localGroup, null, xRequestID, names, sids, gids, apiVersion);
             };
             
             // The API version is given both to the generated call and to DoRetries, so an override
@@ -102,8 +99,7 @@ namespace GarbeLio.MelriTro.Rest
             {
                 // The names come first here, ahead of the null, unlike the PATCH wrapper, which
                 // takes the body first.
-                var task = _DirectoryServicesApi.Api226DirectoryServicesLocalGroupsPostWithHttpInfo(names, null, xRequestID, localGroup, apiVersion);
-                return task;
+                return _DirectoryServicesApi.Api226DirectoryServicesLocalGroupsPostWithHttpInfo(names, null, xRequestID, localGroup, apiVersion);
             };
             
             return DoRetries<GarbeLio.MelriTro.Rest.Model.LocalGroupResponse>("POST", "/api/2.26/directory-services/local/groups", apiVersion, apiCall);
@@ -120,8 +116,7 @@ namespace GarbeLio.MelriTro.Rest
             // query lists. All three may be null.
             Func<Client.ApiResponse<System.Object>> apiCall = () =>
             {
-                var task = _DirectoryServicesApi.Api226DirectoryServicesLocalUsersDeleteWithHttpInfo(null, xRequestID, names, sids, uids, apiVersion);
-                return task;
+                return _DirectoryServicesApi.Api226DirectoryServicesLocalUsersDeleteWithHttpInfo(null, xRequestID, names, sids, uids, apiVersion);
             };
             
             // The response type is object because the delete returns no typed model. The generic
@@ -142,10 +137,9 @@ namespace GarbeLio.MelriTro.Rest
             {
                 // ids, uids, sids and names are forwarded in this exact order, which differs from
                 // the order of the wrapper's own parameter list.
-                var task = _DirectoryServicesApi.Api226DirectoryServicesLocalUsersGetWithHttpInfo(null, xRequestID, continuationToken, 
+                return _DirectoryServicesApi.Api226DirectoryServicesLocalUsersGetWithHttpInfo(null, xRequestID, continuationToken, 
                                     ids, uids, sids, names, 
                                     filter, limit, offset, sort, totalItemCount, apiVersion);
-                return task;
             };
             
             return DoRetries<GarbeLio.MelriTro.Rest.Model.LocalUserGetResponse>("GET", "/api/2.26/directory-services/local/users", apiVersion, apiCall);
@@ -172,9 +166,8 @@ namespace GarbeLio.MelriTro.Rest
             {
                 // memberTypes is forwarded after memberIds. The GET on the same path further down
                 // has no memberTypes parameter.
-                var task = _DirectoryServicesApi.Api226DirectoryServicesLocalUsersMembersDeleteWithHttpInfo(null, xRequestID, groupNames, groupSids, groupGids, 
+                return _DirectoryServicesApi.Api226DirectoryServicesLocalUsersMembersDeleteWithHttpInfo(null, xRequestID, groupNames, groupSids, groupGids, 
                                     memberNames, memberSids, memberIds, memberTypes, apiVersion);
-                return task;
             };
             
             return DoRetries<object>("DELETE", "/api/2.26/directory-services/local/users/members", apiVersion, apiCall);
@@ -190,10 +183,9 @@ namespace GarbeLio.MelriTro.Rest
             // This wrapper takes the same selector lists as the group-side GET except memberTypes.
             Func<Client.ApiResponse<GarbeLio.MelriTro.Rest.Model.LocalMembershipGetResponse>> apiCall = () =>
             {
-                var task = _DirectoryServicesApi.Api226DirectoryServicesLocalUsersMembersGetWithHttpInfo(null, xRequestID, continuationToken, groupNames, groupSids, groupGids, 
+                return _DirectoryServicesApi.Api226DirectoryServicesLocalUsersMembersGetWithHttpInfo(null, xRequestID, continuationToken, groupNames, groupSids, groupGids, 
                                     memberNames, memberSids, memberIds, 
                                     filter, limit, offset, sort, totalItemCount, apiVersion);
-                return task;
             };
             
             return DoRetries<GarbeLio.MelriTro.Rest.Model.LocalMembershipGetResponse>("GET", "/api/2.26/directory-services/local/users/members", apiVersion, apiCall);
@@ -211,8 +203,7 @@ namespace GarbeLio.MelriTro.Rest
             {
                 // The body leads and the null follows, matching the other POST wrappers that take
                 // a model first.
-                var task = _DirectoryServicesApi.Api226DirectoryServicesLocalUsersMembersPostWithHttpInfo(localMembership, null, xRequestID, memberNames, memberSids, memberIds, apiVersion);
-                return task;
+                return _DirectoryServicesApi.Api226DirectoryServicesLocalUsersMembersPostWithHttpInfo(localMembership, null, xRequestID, memberNames, memberSids, memberIds, apiVersion);
             };
             
             return DoRetries<GarbeLio.MelriTro.Rest.Model.LocalMembershipResponse>("POST", "/api/2.26/directory-services/local/users/members", apiVersion, apiCall);
@@ -236,8 +227,7 @@ namespace GarbeLio.MelriTro.Rest
             {
                 // A null keepOpenSessions is forwarded as null rather than being defaulted to
                 // false.
-                var task = _DirectoryServicesApi.Api226DirectoryServicesLocalUsersPatchWithHttpInfo(localUser, null, xRequestID, names, keepOpenSessions, sids, uids, apiVersion);
-                return task;
+                return _DirectoryServicesApi.Api226DirectoryServicesLocalUsersPatchWithHttpInfo(localUser, null, xRequestID, names, keepOpenSessions, sids, uids, apiVersion);
             };
             
             return DoRetries<GarbeLio.MelriTro.Rest.Model.LocalUserResponse>("PATCH", "/api/2.26/directory-services/local/users", apiVersion, apiCall);
@@ -254,8 +244,7 @@ namespace GarbeLio.MelriTro.Rest
             // the local group POST.
             Func<Client.ApiResponse<GarbeLio.MelriTro.Rest.Model.LocalUserResponse>> apiCall = () =>
             {
-                var task = _DirectoryServicesApi.Api226DirectoryServicesLocalUsersPostWithHttpInfo(names, null, xRequestID, localUser, apiVersion);
-                return task;
+                return _DirectoryServicesApi.Api226DirectoryServicesLocalUsersPostWithHttpInfo(names, null, xRequestID, localUser, apiVersion);
             };
             
             return DoRetries<GarbeLio.MelriTro.Rest.Model.LocalUserResponse>("POST", "/api/2.26/directory-services/local/users", apiVersion, apiCall);
@@ -272,8 +261,7 @@ namespace GarbeLio.MelriTro.Rest
             // null.
             Func<Client.ApiResponse<GarbeLio.MelriTro.Rest.Model.DirectoryServiceResponse>> apiCall = () =>
             {
-                var task = _DirectoryServicesApi.Api226DirectoryServicesPatchWithHttpInfo(names, directoryService, null, xRequestID, apiVersion);
-                return task;
+                return _DirectoryServicesApi.Api226DirectoryServicesPatchWithHttpInfo(names, directoryService, null, xRequestID, apiVersion);
             };
             
             return DoRetries<GarbeLio.MelriTro.Rest.Model.DirectoryServiceResponse>("PATCH", "/api/2.26/directory-services", apiVersion, apiCall);
@@ -290,9 +278,8 @@ namespace GarbeLio.MelriTro.Rest
             // call keep that order.
             Func<Client.ApiResponse<GarbeLio.MelriTro.Rest.Model.DirectoryServiceRoleGetResponse>> apiCall = () =>
             {
-                var task = _DirectoryServicesApi.Api226DirectoryServicesRolesGetWithHttpInfo(null, xRequestID, continuationToken, 
+                return _DirectoryServicesApi.Api226DirectoryServicesRolesGetWithHttpInfo(null, xRequestID, continuationToken, 
                                     filter, limit, offset, roleNames, sort, totalItemCount, apiVersion);
-                return task;
             };
             
             return DoRetries<GarbeLio.MelriTro.Rest.Model.DirectoryServiceRoleGetResponse>("GET", "/api/2.26/directory-services/roles", apiVersion, apiCall);
@@ -314,8 +301,7 @@ namespace GarbeLio.MelriTro.Rest
             // enforces it.
             Func<Client.ApiResponse<GarbeLio.MelriTro.Rest.Model.DirectoryServiceRoleResponse>> apiCall = () =>
             {
-                var task = _DirectoryServicesApi.Api226DirectoryServicesRolesPatchWithHttpInfo(roleNames, directoryServiceRoles, null, xRequestID, apiVersion);
-                return task;
+                return _DirectoryServicesApi.Api226DirectoryServicesRolesPatchWithHttpInfo(roleNames, directoryServiceRoles, null, xRequestID, apiVersion);
             };
             
             return DoRetries<GarbeLio.MelriTro.Rest.Model.DirectoryServiceRoleResponse>("PATCH", "/api/2.26/directory-services/roles", apiVersion, apiCall);
@@ -336,9 +322,8 @@ namespace GarbeLio.MelriTro.Rest
             // names is the only selector for test results, and it leads ahead of the null.
             Func<Client.ApiResponse<GarbeLio.MelriTro.Rest.Model.TestResultWithResourceResponse>> apiCall = () =>
             {
-                var task = _DirectoryServicesApi.Api226DirectoryServicesTestGetWithHttpInfo(names, null, xRequestID, continuationToken, 
+                return _DirectoryServicesApi.Api226DirectoryServicesTestGetWithHttpInfo(names, null, xRequestID, continuationToken, 
                                     filter, limit, offset, sort, totalItemCount, apiVersion);
-                return task;
             };
             
             return DoRetries<GarbeLio.MelriTro.Rest.Model.TestResultWithResourceResponse>("GET", "/api/2.26/directory-services/test", apiVersion, apiCall);
@@ -360,8 +345,7 @@ namespace GarbeLio.MelriTro.Rest
             // or names must be given.
             Func<Client.ApiResponse<System.Object>> apiCall = () =>
             {
-                var task = _DirectorySnapshotsApi.Api226DirectorySnapshotsDeleteWithHttpInfo(null, xRequestID, ids, names, apiVersion);
-                return task;
+                return _DirectorySnapshotsApi.Api226DirectorySnapshotsDeleteWithHttpInfo(null, xRequestID, ids, names, apiVersion);
             };
             
             return DoRetries<object>("DELETE", "/api/2.26/directory-snapshots", apiVersion, apiCall);
@@ -380,10 +364,9 @@ namespace GarbeLio.MelriTro.Rest
             {
                 // The arguments follow the generated order, in which the filters and paging
                 // parameters are interleaved alphabetically rather than grouped.
-                var task = _DirectorySnapshotsApi.Api226DirectorySnapshotsGetWithHttpInfo(null, xRequestID, continuationToken, 
+                return _DirectorySnapshotsApi.Api226DirectorySnapshotsGetWithHttpInfo(null, xRequestID, continuationToken, 
                                     destroyed, filter, ids, limit, names, offset, sort, sourceIds, sourceNames, 
                                     totalItemCount, totalOnly, apiVersion);
-                return task;
             };
             
             return DoRetries<GarbeLio.MelriTro.Rest.Model.DirectorySnapshotGetResponse>("GET", "/api/2.26/directory-snapshots", apiVersion, apiCall);
@@ -408,8 +391,7 @@ namespace GarbeLio.MelriTro.Rest
             // body, selected by ids or names.
             Func<Client.ApiResponse<GarbeLio.MelriTro.Rest.Model.DirectorySnapshotResponse>> apiCall = () =>
             {
-                var task = _DirectorySnapshotsApi.Api226DirectorySnapshotsPatchWithHttpInfo(directorySnapshot, null, xRequestID, ids, names, apiVersion);
-                return task;
+                return _DirectorySnapshotsApi.Api226DirectorySnapshotsPatchWithHttpInfo(directorySnapshot, null, xRequestID, ids, names, apiVersion);
             };
             
             return DoRetries<GarbeLio.MelriTro.Rest.Model.DirectorySnapshotResponse>("PATCH", "/api/2.26/directory-snapshots", apiVersion, apiCall);
@@ -434,8 +416,7 @@ namespace GarbeLio.MelriTro.Rest
             {
                 // The snapshot sources come from sourceIds or sourceNames. Per the remarks, one of
                 // them is required, and the suffix travels in the body.
-                var task = _DirectorySnapshotsApi.Api226DirectorySnapshotsPostWithHttpInfo(directorySnapshot, null, xRequestID, sourceIds, sourceNames, apiVersion);
-                return task;
+                return _DirectorySnapshotsApi.Api226DirectorySnapshotsPostWithHttpInfo(directorySnapshot, null, xRequestID, sourceIds, sourceNames, apiVersion);
             };
             
             return DoRetries<GarbeLio.MelriTro.Rest.Model.DirectorySnapshotResponse>("POST", "/api/2.26/directory-snapshots", apiVersion, apiCall);
@@ -452,9 +433,8 @@ namespace GarbeLio.MelriTro.Rest
             // after the continuation token.
             Func<Client.ApiResponse<GarbeLio.MelriTro.Rest.Model.DriveGetResponse>> apiCall = () =>
             {
-                var task = _DrivesApi.Api226DrivesGetWithHttpInfo(null, xRequestID, continuationToken, 
+                return _DrivesApi.Api226DrivesGetWithHttpInfo(null, xRequestID, continuationToken, 
                                     filter, limit, names, offset, sort, totalItemCount, apiVersion);
-                return task;
             };
             
             return DoRetries<GarbeLio.MelriTro.Rest.Model.DriveGetResponse>("GET", "/api/2.26/drives", apiVersion, apiCall);
@@ -477,8 +457,7 @@ namespace GarbeLio.MelriTro.Rest
             Func<Client.ApiResponse<GarbeLio.MelriTro.Rest.Model.DriveResponse>> apiCall = () =>
             {
                 // A null admit is forwarded as null.
-                var task = _DrivesApi.Api226DrivesPatchWithHttpInfo(null, xRequestID, admit, apiVersion);
-                return task;
+                return _DrivesApi.Api226DrivesPatchWithHttpInfo(null, xRequestID, admit, apiVersion);
             };
             
             return DoRetries<GarbeLio.MelriTro.Rest.Model.DriveResponse>("PATCH", "/api/2.26/drives", apiVersion, apiCall);
@@ -500,8 +479,7 @@ namespace GarbeLio.MelriTro.Rest
             // remarks.
             Func<Client.ApiResponse<System.Object>> apiCall = () =>
             {
-                var task = _FileSystemsApi.Api226FileSystemsDeleteWithHttpInfo(null, xRequestID, ids, names, apiVersion);
-                return task;
+                return _FileSystemsApi.Api226FileSystemsDeleteWithHttpInfo(null, xRequestID, ids, names, apiVersion);
             };
             
             return DoRetries<object>("DELETE", "/api/2.26/file-systems", apiVersion, apiCall);
@@ -518,9 +496,8 @@ namespace GarbeLio.MelriTro.Rest
             {
                 // The destroyed flag is passed ahead of filter, which differs from the drives
                 // listing, which has no such flag.
-                var task = _FileSystemsApi.Api226FileSystemsGetWithHttpInfo(null, xRequestID, continuationToken, 
+                return _FileSystemsApi.Api226FileSystemsGetWithHttpInfo(null, xRequestID, continuationToken, 
                                     destroyed, filter, ids, limit, names, offset, sort, totalItemCount, apiVersion);
-                return task;
             };
             
             return DoRetries<GarbeLio.MelriTro.Rest.Model.FileSystemGetResponse>("GET", "/api/2.26/file-systems", apiVersion, apiCall);
@@ -545,8 +522,7 @@ namespace GarbeLio.MelriTro.Rest
             // ids or names.
             Func<Client.ApiResponse<GarbeLio.MelriTro.Rest.Model.FileSystemResponse>> apiCall = () =>
             {
-                var task = _FileSystemsApi.Api226FileSystemsPatchWithHttpInfo(fileSystem, null, xRequestID, ids, names, apiVersion);
-                return task;
+                return _FileSystemsApi.Api226FileSystemsPatchWithHttpInfo(fileSystem, null, xRequestID, ids, names, apiVersion);
             };
             
             return DoRetries<GarbeLio.MelriTro.Rest.Model.FileSystemResponse>("PATCH", "/api/2.26/file-systems", apiVersion, apiCall);
@@ -562,8 +538,7 @@ namespace GarbeLio.MelriTro.Rest
             // Only names are sent. This POST takes no body.
             Func<Client.ApiResponse<GarbeLio.MelriTro.Rest.Model.FileSystemResponse>> apiCall = () =>
             {
-                var task = _FileSystemsApi.Api226FileSystemsPostWithHttpInfo(names, null, xRequestID, apiVersion);
-                return task;
+                return _FileSystemsApi.Api226FileSystemsPostWithHttpInfo(names, null, xRequestID, apiVersion);
             };
             
             return DoRetries<GarbeLio.MelriTro.Rest.Model.FileSystemResponse>("POST", "/api/2.26/file-systems", apiVersion, apiCall);
@@ -580,8 +555,7 @@ namespace GarbeLio.MelriTro.Rest
             // null unless it is set.
             Func<Client.ApiResponse<System.Object>> apiCall = () =>
             {
-                var task = _FilesApi.Api226FilesPostWithHttpInfo(sourceFile, null, xRequestID, directoryIds, directoryNames, paths, overwrite, apiVersion);
-                return task;
+                return _FilesApi.Api226FilesPostWithHttpInfo(sourceFile, null, xRequestID, directoryIds, directoryNames, paths, overwrite, apiVersion);
             };
             
             // The file POST returns an untyped object, so DoRetries is given object as its type
@@ -600,8 +574,7 @@ namespace GarbeLio.MelriTro.Rest
             // offset only.
             Func<Client.ApiResponse<GarbeLio.MelriTro.Rest.Model.HardwareGetResponse>> apiCall = () =>
             {
-                var task = _HardwareApi.Api226HardwareGetWithHttpInfo(null, xRequestID, filter, limit, names, offset, sort, totalItemCount, apiVersion);
-                return task;
+                return _HardwareApi.Api226HardwareGetWithHttpInfo(null, xRequestID, filter, limit, names, offset, sort, totalItemCount, apiVersion);
             };
             
             return DoRetries<GarbeLio.MelriTro.Rest.Model.HardwareGetResponse>("GET", "/api/2.26/hardware", apiVersion, apiCall);
@@ -622,8 +595,7 @@ namespace GarbeLio.MelriTro.Rest
             // Per the remarks, names is required to choose which component's indicator LED to set.
             Func<Client.ApiResponse<GarbeLio.MelriTro.Rest.Model.HardwareResponse>> apiCall = () =>
             {
-                var task = _HardwareApi.Api226HardwarePatchWithHttpInfo(hardware, null, xRequestID, names, apiVersion);
-                return task;
+                return _HardwareApi.Api226HardwarePatchWithHttpInfo(hardware, null, xRequestID, names, apiVersion);
             };
             
             return DoRetries<GarbeLio.MelriTro.Rest.Model.HardwareResponse>("PATCH", "/api/2.26/hardware", apiVersion, apiCall);
@@ -644,8 +616,7 @@ namespace GarbeLio.MelriTro.Rest
             // Host groups are deleted by names alone. There are no id selectors.
             Func<Client.ApiResponse<System.Object>> apiCall = () =>
             {
-                var task = _HostGroupsApi.Api226HostGroupsDeleteWithHttpInfo(null, xRequestID, names, apiVersion);
-                return task;
+                return _HostGroupsApi.Api226HostGroupsDeleteWithHttpInfo(null, xRequestID, names, apiVersion);
             };
             
             return DoRetries<object>("DELETE", "/api/2.26/host-groups", apiVersion, apiCall);
