@@ -70,8 +70,7 @@ namespace GarbeLio.MelriTro.Rest.Model
       // Names and values are read in parallel and must keep the same length and order.
       string[] propertyNames = { "Id" };
       object[] propertyValues = { this.Id };
-      string result = this.BaseToString(propertyNames, propertyValues);
-      return result;
+      return this.BaseToString(propertyNames, propertyValues);
     }
 
   }

@@ -245,8 +245,7 @@ namespace GarbeLio.MelriTro.Rest.Model
       // "_Certificate"; both arrays must keep the same length and order.
       string[] propertyNames = { "Name", "_Certificate", "CommonName", "Country", "Email", "IntermediateCertificate", "IssuedBy", "IssuedTo", "KeySize", "Locality", "Organization", "OrganizationalUnit", "State", "Status", "ValidFrom", "ValidTo" };
       object[] propertyValues = { this.Name, this._Certificate, this.CommonName, this.Country, this.Email, this.IntermediateCertificate, this.IssuedBy, this.IssuedTo, this.KeySize, this.Locality, this.Organization, this.OrganizationalUnit, this.State, this.Status, this.ValidFrom, this.ValidTo };
-      string result = this.BaseToString(propertyNames, propertyValues);
-      return result;
+      return this.BaseToString(propertyNames, propertyValues);
     }
 
   }

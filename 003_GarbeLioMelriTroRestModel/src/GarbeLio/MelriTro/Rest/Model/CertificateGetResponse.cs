@@ -106,8 +106,7 @@ namespace GarbeLio.MelriTro.Rest.Model
     {
       string[] propertyNames = { "MoreItemsRemaining", "TotalItemCount", "ContinuationToken", "Items" };
       object[] propertyValues = { this.MoreItemsRemaining, this.TotalItemCount, this.ContinuationToken, this.Items };
-      string result = this.BaseToString(propertyNames, propertyValues);
-      return result;
+      return this.BaseToString(propertyNames, propertyValues);
     }
 
   }

@@ -106,9 +106,7 @@ namespace GarbeLio.MelriTro.Rest.Model
             var stringArgumentNames = new string[]{ "Id" ,"Name" ,"Vcuuid" };
             var stringArgumentValues = new object[]{ Id ,Name ,Vcuuid };
 
-            string baseString = BaseToString(stringArgumentNames, stringArgumentValues);
-
-            return baseString;
+            return BaseToString(stringArgumentNames, stringArgumentValues);
         }
 
     }

@@ -122,9 +122,7 @@ namespace GarbeLio.MelriTro.Rest.Model
             var stringArgumentNames = new string[]{ "Certificate" ,"Endpoints" ,"Id" ,"Vchost" };
             var stringArgumentValues = new object[]{ Certificate ,Endpoints ,Id ,Vchost };
 
-            string baseString = BaseToString(stringArgumentNames, stringArgumentValues);
-
-            return baseString;
+            return BaseToString(stringArgumentNames, stringArgumentValues);
         }
 
     }

@@ -103,9 +103,7 @@ namespace GarbeLio.MelriTro.Rest.Model
             var stringArgumentNames = new string[]{ "Certificate" ,"Endpoints" };
             var stringArgumentValues = new object[]{ Certificate ,Endpoints };
 
-            string baseString = BaseToString(stringArgumentNames, stringArgumentValues);
-
-            return baseString;
+            return BaseToString(stringArgumentNames, stringArgumentValues);
         }
 
     }

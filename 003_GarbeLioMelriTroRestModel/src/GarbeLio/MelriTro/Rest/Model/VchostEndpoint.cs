@@ -131,9 +131,7 @@ namespace GarbeLio.MelriTro.Rest.Model
             var stringArgumentNames = new string[]{ "Certificates" ,"Endpoint" ,"Id" ,"Vchost" };
             var stringArgumentValues = new object[]{ Certificates ,Endpoint ,Id ,Vchost };
 
-            string baseString = BaseToString(stringArgumentNames, stringArgumentValues);
-
-            return baseString;
+            return BaseToString(stringArgumentNames, stringArgumentValues);
         }
 
     }

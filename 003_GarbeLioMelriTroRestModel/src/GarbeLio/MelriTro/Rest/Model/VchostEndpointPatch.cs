@@ -85,9 +85,7 @@ namespace GarbeLio.MelriTro.Rest.Model
             var stringArgumentNames = new string[]{ "Certificates" };
             var stringArgumentValues = new object[]{ Certificates };
 
-            string baseString = BaseToString(stringArgumentNames, stringArgumentValues);
-
-            return baseString;
+            return BaseToString(stringArgumentNames, stringArgumentValues);
         }
 
     }

@@ -129,9 +129,7 @@ namespace GarbeLio.MelriTro.Rest.Model
             var stringArgumentNames = new string[]{ "MoreItemsRemaining" ,"TotalItemCount" ,"ContinuationToken" ,"Items" };
             var stringArgumentValues = new object[]{ MoreItemsRemaining ,TotalItemCount ,ContinuationToken ,Items };
 
-            string baseString = BaseToString(stringArgumentNames, stringArgumentValues);
-
-            return baseString;
+            return BaseToString(stringArgumentNames, stringArgumentValues);
         }
 
     }

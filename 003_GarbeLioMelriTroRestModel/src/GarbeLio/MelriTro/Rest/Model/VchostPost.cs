@@ -84,9 +84,7 @@ namespace GarbeLio.MelriTro.Rest.Model
             var stringArgumentNames = new string[]{ "Vcuuid" };
             var stringArgumentValues = new object[]{ Vcuuid };
 
-            string baseString = BaseToString(stringArgumentNames, stringArgumentValues);
-
-            return baseString;
+            return BaseToString(stringArgumentNames, stringArgumentValues);
         }
 
     }

@@ -191,9 +191,7 @@ namespace GarbeLio.MelriTro.Rest.Model
             var stringArgumentNames = new string[]{ "Created" ,"Destroyed" ,"Id" ,"Name" ,"RecoverContext" ,"TimeRemaining" ,"VmId" ,"VmType" };
             var stringArgumentValues = new object[]{ Created ,Destroyed ,Id ,Name ,RecoverContext ,TimeRemaining ,VmId ,VmType };
 
-            string baseString = BaseToString(stringArgumentNames, stringArgumentValues);
-
-            return baseString;
+            return BaseToString(stringArgumentNames, stringArgumentValues);
         }
 
     }

@@ -128,9 +128,7 @@ namespace GarbeLio.MelriTro.Rest.Model
             var stringArgumentNames = new string[]{ "Id" ,"Source" ,"VmId" ,"VmType" };
             var stringArgumentValues = new object[]{ Id ,Source ,VmId ,VmType };
 
-            string baseString = BaseToString(stringArgumentNames, stringArgumentValues);
-
-            return baseString;
+            return BaseToString(stringArgumentNames, stringArgumentValues);
         }
 
     }
