@@ -18,14 +18,13 @@ namespace GarbeLio.MelriTro.Rest {
             // Authorization header has to come from the configuration's default headers or from
             // whatever DoRetries does around the call. The call is wrapped in a lambda rather than
             // made directly so that DoRetries can invoke it again on each attempt, rebuilding the
-            // request from the same captured arguments every time. The casts only fix which
-            // overload is picked and change no values.
-            Func<GarbeLio.MelriTro.Rest.Client.ApiResponse<GarbeLio.MelriTro.Rest.Model.TagResponse>> retriable = () => this._VolumesApi.Api226VolumesTagsBatchPutWithHttpInfo((List<GarbeLio.MelriTro.Rest.Model.Tag>) tag, (string) null, (string) xRequestID, (System.Collections.Generic.List<string>) resourceIds, (System.Collections.Generic.List<string>) resourceNames, (string) apiVersion);
+            // request from the same captured arguments every time.
+            Func<GarbeLio.MelriTro.Rest.Client.ApiResponse<GarbeLio.MelriTro.Rest.Model.TagResponse>> retriable = () => this._VolumesApi.Api226VolumesTagsBatchPutWithHttpInfo(tag, null, xRequestID, resourceIds, resourceNames, apiVersion);
             // The method, path and version passed here are labels for DoRetries and are not used
             // to build the request; the request itself is built inside
             // Api226VolumesTagsBatchPutWithHttpInfo. If the endpoint or its version changes, this
             // string and the generated call must be changed together or the two will disagree.
-            return this.DoRetries<GarbeLio.MelriTro.Rest.Model.TagResponse>("PUT", "/api/2.26/volumes/tags/batch", (string) apiVersion, retriable);
+            return this.DoRetries<GarbeLio.MelriTro.Rest.Model.TagResponse>("PUT", "/api/2.26/volumes/tags/batch", apiVersion, retriable);
         }
         /// <summary>
         /// Delete tags for the list of specified volumes Deletes tags from the list of specified resources. 
@@ -43,11 +42,11 @@ namespace GarbeLio.MelriTro.Rest {
             // no check is made here that at most one of them is given. That rule is left to the
             // server, so a call that supplies both reaches the array and fails there. The leading
             // null again leaves authorization to the configuration's default headers.
-            Func<GarbeLio.MelriTro.Rest.Client.ApiResponse<Object>> retriable = () => this._VolumesApi.Api226VolumesTagsDeleteWithHttpInfo((string) null, (string) xRequestID, (System.Collections.Generic.List<string>) keys, (System.Collections.Generic.List<string>) namespaces, (System.Collections.Generic.List<string>) resourceIds, (System.Collections.Generic.List<string>) resourceNames, (string) apiVersion);
+            Func<GarbeLio.MelriTro.Rest.Client.ApiResponse<Object>> retriable = () => this._VolumesApi.Api226VolumesTagsDeleteWithHttpInfo(null, xRequestID, keys, namespaces, resourceIds, resourceNames, apiVersion);
             // A delete that succeeds has no body, so the result's data is typed as Object. Because
             // the lambda can run more than once, a retry re-sends the same delete, and the outcome
             // of a second attempt depends on how the array treats tags that are already gone.
-            return this.DoRetries<Object>("DELETE", "/api/2.26/volumes/tags", (string) apiVersion, retriable);
+            return this.DoRetries<Object>("DELETE", "/api/2.26/volumes/tags", apiVersion, retriable);
         }
         /// <summary>
         /// List the tags for the list of specified volumes Returns a list of tags for a specified resource. 
@@ -67,15 +66,14 @@ namespace GarbeLio.MelriTro.Rest {
         /// <param name="apiVersion">Request API version</param>
         /// <returns>ApiResponse of TagGetResponse</returns>
         public GarbeLio.MelriTro.Rest.Client.ApiResponse<Model.TagGetResponse> Get_VolumesTags(string xRequestID = null, string continuationToken = null, string filter = null, int? limit = null, List<string> namespaces = null, int? offset = null, bool? resourceDestroyed = null, List<string> resourceIds = null, List<string> resourceNames = null, List<string> sort = null, bool? totalItemCount = null, string apiVersion = null) {
-            // Unlike the other methods, this one passes its arguments in order without casts. That
-            // works because every type already matches, but it means the order of this list must
-            // follow the generated method's parameter order exactly. Swapping limit and offset,
-            // both int?, would still compile and would silently send the wrong values.
+            // The arguments are passed in order, so the order of this list must follow the
+            // generated method's parameter order exactly. Swapping limit and offset, both int?,
+            // would still compile and would silently send the wrong values.
             Func<GarbeLio.MelriTro.Rest.Client.ApiResponse<Model.TagGetResponse>> retriable = () => _VolumesApi.Api226VolumesTagsGetWithHttpInfo(null, xRequestID, continuationToken, filter, limit, namespaces, offset, resourceDestroyed, resourceIds, resourceNames, sort, totalItemCount, apiVersion);
             // Paging is not done here: each call returns one page only. To read the rest, the
             // caller passes back the token from the x-next-token header as continuationToken and
             // calls again until the response carries no token.
-            return this.DoRetries<Model.TagGetResponse>("GET", "/api/2.26/volumes/tags", (string) apiVersion, retriable);
+            return this.DoRetries<Model.TagGetResponse>("GET", "/api/2.26/volumes/tags", apiVersion, retriable);
         }
         /// <summary>
         /// List volume groups and their members This is analogous to combining a GET volumes request with a GET volume-groups request. 
@@ -99,10 +97,10 @@ namespace GarbeLio.MelriTro.Rest {
             // groupNames and memberNames come last, after totalItemCount, and not next to groupIds
             // and memberIds; several of these are List<string>, so a misplaced argument would
             // still compile.
-            Func<GarbeLio.MelriTro.Rest.Client.ApiResponse<Model.MemberGetResponse>> retriable = () => _VolumesApi.Api226VolumesVolumeGroupsGetWithHttpInfo((string) null, (string) xRequestID, (string) continuationToken, (string) filter, (System.Collections.Generic.List<string>) groupIds, (int?) limit, (System.Collections.Generic.List<string>) memberIds, (int?) offset, (System.Collections.Generic.List<string>) sort, (bool?) totalItemCount, (System.Collections.Generic.List<string>) groupNames, (System.Collections.Generic.List<string>) memberNames, (string) apiVersion);
+            Func<GarbeLio.MelriTro.Rest.Client.ApiResponse<Model.MemberGetResponse>> retriable = () => _VolumesApi.Api226VolumesVolumeGroupsGetWithHttpInfo(null, xRequestID, continuationToken, filter, groupIds, limit, memberIds, offset, sort, totalItemCount, groupNames, memberNames, apiVersion);
             // The path is checked only against the version label given to DoRetries. The request
             // itself goes to the path built inside the generated VolumesApi call.
-            return this.DoRetries<Model.MemberGetResponse>("GET", "/api/2.26/volumes/volume-groups", (string) apiVersion, retriable);
+            return this.DoRetries<Model.MemberGetResponse>("GET", "/api/2.26/volumes/volume-groups", apiVersion, retriable);
         }
     }
 }
