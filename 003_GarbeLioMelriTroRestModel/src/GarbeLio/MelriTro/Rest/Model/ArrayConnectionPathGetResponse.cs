@@ -81,11 +81,11 @@ namespace GarbeLio.MelriTro.Rest.Model
                 return false;
 
             // These are the same four members that GetHashCode folds in. A member added here must
-            // also be added there, so that equal objects keep equal hash codes. The casts box the
-            // nullable values, and an unset value becomes a null reference.
+            // also be added there, so that equal objects keep equal hash codes. The nullable
+            // values are boxed for CompareMembers, and an unset value becomes a null reference.
             return 
-                CompareMembers((object)this.MoreItemsRemaining, (object)input.MoreItemsRemaining) && 
-                CompareMembers((object)this.TotalItemCount, (object)input.TotalItemCount) && 
+                CompareMembers(this.MoreItemsRemaining, input.MoreItemsRemaining) && 
+                CompareMembers(this.TotalItemCount, input.TotalItemCount) && 
                 CompareMembers(this.ContinuationToken, input.ContinuationToken) && 
                 CompareMembers(this.Items, input.Items);
         }

@@ -73,7 +73,7 @@ namespace GarbeLio.MelriTro.Rest.Model
             return 
                 CompareMembers(this.Id, input.Id) && 
                 CompareMembers(this.Name, input.Name) && 
-                CompareMembers((object)this.Token, (object)input.Token);
+                CompareMembers(this.Token, input.Token);
         }
 
         /// <summary>

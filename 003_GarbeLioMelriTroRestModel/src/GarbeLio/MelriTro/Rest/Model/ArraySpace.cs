@@ -101,16 +101,15 @@ namespace GarbeLio.MelriTro.Rest.Model
                 return false;
 
             // Time is part of equality, so two samples of the same array taken at different times
-            // are never equal. Nullable members are boxed to use the object overload of
-            // CompareMembers.
+            // are never equal. Nullable members are boxed for CompareMembers.
             return 
                 (
                     this.CompareMembers(this.Id, input.Id) && 
                     this.CompareMembers(this.Name, input.Name) && 
-                    this.CompareMembers((object)this.Capacity, (object)input.Capacity) && 
-                    this.CompareMembers((object)this.Parity, (object)input.Parity) && 
+                    this.CompareMembers(this.Capacity, input.Capacity) && 
+                    this.CompareMembers(this.Parity, input.Parity) && 
                     this.CompareMembers(this.Space, input.Space) && 
-                    this.CompareMembers((object)this.Time, (object)input.Time)
+                    this.CompareMembers(this.Time, input.Time)
                 );
         }
 

@@ -85,8 +85,8 @@ namespace GarbeLio.MelriTro.Rest.Model
             // the list's reference equality.
             return 
                 (
-                    this.CompareMembers((object)this.MoreItemsRemaining, (object)input.MoreItemsRemaining) && 
-                    this.CompareMembers((object)this.TotalItemCount, (object)input.TotalItemCount) && 
+                    this.CompareMembers(this.MoreItemsRemaining, input.MoreItemsRemaining) && 
+                    this.CompareMembers(this.TotalItemCount, input.TotalItemCount) && 
                     this.CompareMembers(this.ContinuationToken, input.ContinuationToken) && 
                     this.CompareMembers(this.Items, input.Items)
                 );

@@ -58,10 +58,10 @@ namespace GarbeLio.MelriTro.Rest.Model
             if (input == null)
                 return false;
 
-            // The cast boxes Enabled, and an unset value becomes a null reference.
+            // Enabled is boxed for CompareMembers, and an unset value becomes a null reference.
             return 
                 CompareMembers(this.Algorithm, input.Algorithm) && 
-                CompareMembers((object)this.Enabled, (object)input.Enabled);
+                CompareMembers(this.Enabled, input.Enabled);
         }
 
         /// <summary>

@@ -206,25 +206,24 @@ namespace GarbeLio.MelriTro.Rest.Model
             if (input == null)
                 return false;
 
-            // Nullable value members are boxed to object so they reach the object overload of
-            // CompareMembers; a null nullable boxes to null. Evaluation stops at the first
-            // mismatching member.
+            // Nullable value members are boxed for CompareMembers; a null nullable boxes to null.
+            // Evaluation stops at the first mismatching member.
             return 
                 (
                     this.CompareMembers(this.Id, input.Id) && 
                     this.CompareMembers(this.Name, input.Name) && 
-                    this.CompareMembers((object)this.AsOf, (object)input.AsOf) && 
+                    this.CompareMembers(this.AsOf, input.AsOf) && 
                     this.CompareMembers(this.Banner, input.Banner) && 
-                    this.CompareMembers((object)this.Capacity, (object)input.Capacity) && 
-                    this.CompareMembers((object)this.ConsoleLockEnabled, (object)input.ConsoleLockEnabled) && 
+                    this.CompareMembers(this.Capacity, input.Capacity) && 
+                    this.CompareMembers(this.ConsoleLockEnabled, input.ConsoleLockEnabled) && 
                     this.CompareMembers(this.Encryption, input.Encryption) && 
                     this.CompareMembers(this.EradicationConfig, input.EradicationConfig) && 
-                    this.CompareMembers((object)this.IdleTimeout, (object)input.IdleTimeout) && 
+                    this.CompareMembers(this.IdleTimeout, input.IdleTimeout) && 
                     this.CompareMembers(this.NtpServers, input.NtpServers) && 
                     this.CompareMembers(this.NtpSymmetricKey, input.NtpSymmetricKey) && 
                     this.CompareMembers(this.Os, input.Os) && 
-                    this.CompareMembers((object)this.Parity, (object)input.Parity) && 
-                    this.CompareMembers((object)this.ScsiTimeout, (object)input.ScsiTimeout) && 
+                    this.CompareMembers(this.Parity, input.Parity) && 
+                    this.CompareMembers(this.ScsiTimeout, input.ScsiTimeout) && 
                     this.CompareMembers(this.Space, input.Space) && 
                     this.CompareMembers(this.TimeZone, input.TimeZone) && 
                     this.CompareMembers(this.Version, input.Version)

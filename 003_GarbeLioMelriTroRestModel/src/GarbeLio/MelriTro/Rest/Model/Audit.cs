@@ -138,7 +138,7 @@ namespace GarbeLio.MelriTro.Rest.Model
                     this.CompareMembers(this.Command, input.Command) && 
                     this.CompareMembers(this.Origin, input.Origin) && 
                     this.CompareMembers(this.Subcommand, input.Subcommand) && 
-                    this.CompareMembers((object)this.Time, (object)input.Time) && 
+                    this.CompareMembers(this.Time, input.Time) && 
                     this.CompareMembers(this.User, input.User) && 
                     this.CompareMembers(this.UserInterface, input.UserInterface)
                 );

@@ -59,14 +59,15 @@ namespace GarbeLio.MelriTro.Rest.Model
             if (input == null)
                 return false;
 
-            // Casting to object boxes each DateTime?, and an unset value becomes a null reference.
+            // Each DateTime? is boxed for CompareMembers, and an unset value becomes a null
+            // reference.
             // Both timestamps must match for equality.
             return 
                 (
-                    CompareMembers((object)End, (object)input.End)
+                    CompareMembers(End, input.End)
                 ) && 
                 (
-                    CompareMembers((object)Start, (object)input.Start)
+                    CompareMembers(Start, input.Start)
                 );
         }
 

@@ -101,17 +101,17 @@ namespace GarbeLio.MelriTro.Rest.Model
             if (input == null)
                 return false;
 
-            // The nullable members are cast to object, which boxes them: an empty nullable becomes
-            // a null reference and a set one becomes its plain value. The && chain stops at the
+            // The nullable members are boxed for CompareMembers: an empty nullable becomes a null
+            // reference and a set one becomes its plain value. The && chain stops at the
             // first member that differs. Keep this member list in step with GetHashCode and
             // ToString.
             return 
                 CompareMembers(this.Name, input.Name) && 
-                CompareMembers((object)this.FractionRelativeToMax, (object)input.FractionRelativeToMax) && 
+                CompareMembers(this.FractionRelativeToMax, input.FractionRelativeToMax) && 
                 CompareMembers(this.Initiator, input.Initiator) && 
-                CompareMembers((object)this.OpCount, (object)input.OpCount) && 
+                CompareMembers(this.OpCount, input.OpCount) && 
                 CompareMembers(this.Target, input.Target) && 
-                CompareMembers((object)this.Time, (object)input.Time);
+                CompareMembers(this.Time, input.Time);
         }
 
         /// <summary>

@@ -82,12 +82,12 @@ namespace GarbeLio.MelriTro.Rest.Model
             if (input == null)
                 return false;
 
-            // The nullable bool and int are boxed by the casts, so an unset value arrives as a
+            // The nullable bool and int are boxed, so an unset value arrives as a
             // null reference. The && chain stops at the first mismatch. Keep these members
             // matching GetHashCode and ToString.
             return 
-                CompareMembers((object)this.MoreItemsRemaining, (object)input.MoreItemsRemaining) && 
-                CompareMembers((object)this.TotalItemCount, (object)input.TotalItemCount) && 
+                CompareMembers(this.MoreItemsRemaining, input.MoreItemsRemaining) && 
+                CompareMembers(this.TotalItemCount, input.TotalItemCount) && 
                 CompareMembers(this.ContinuationToken, input.ContinuationToken) && 
                 CompareMembers(this.Items, input.Items);
         }

@@ -56,11 +56,11 @@ namespace GarbeLio.MelriTro.Rest.Model
         {
             if (input == null)
                 return false;
-            // Casting to object boxes each nullable, so an unset Channel reaches CompareMembers as
-            // a null reference, not as channel 0.
+            // Each nullable is boxed, so an unset Channel reaches CompareMembers as a null
+            // reference, not as channel 0.
             return
-                 CompareMembers((object)Channel, (object)input.Channel) && 
-                 CompareMembers((object)Flag, (object)input.Flag);
+                 CompareMembers(Channel, input.Channel) && 
+                 CompareMembers(Flag, input.Flag);
 
         }
 

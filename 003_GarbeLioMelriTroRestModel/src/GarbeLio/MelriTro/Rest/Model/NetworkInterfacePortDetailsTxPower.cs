@@ -65,11 +65,11 @@ namespace GarbeLio.MelriTro.Rest.Model
         {
             if (input == null)
                 return false;
-            // The nullable members are boxed to object first, so an unset Channel or Measurement
+            // The nullable members are boxed to object, so an unset Channel or Measurement
             // is passed as a null reference. Comparison stops at the first mismatch.
             return
-                 CompareMembers((object)Channel, (object)input.Channel) && 
-                 CompareMembers((object)Measurement, (object)input.Measurement) && 
+                 CompareMembers(Channel, input.Channel) && 
+                 CompareMembers(Measurement, input.Measurement) && 
                  CompareMembers(Status, input.Status);
 
         }

@@ -69,8 +69,8 @@ namespace GarbeLio.MelriTro.Rest.Model
             // Equals compares the raw number, so the 3.3 and 3300 readings of the same supply are
             // not equal. The nullables are boxed, so an unset value is passed as null.
             return
-                 CompareMembers((object)Channel, (object)input.Channel) && 
-                 CompareMembers((object)Measurement, (object)input.Measurement) && 
+                 CompareMembers(Channel, input.Channel) && 
+                 CompareMembers(Measurement, input.Measurement) && 
                  CompareMembers(Status, input.Status);
 
         }

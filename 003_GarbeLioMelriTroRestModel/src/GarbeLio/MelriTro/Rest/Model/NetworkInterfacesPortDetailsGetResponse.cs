@@ -84,8 +84,8 @@ namespace GarbeLio.MelriTro.Rest.Model
             // The nullables are boxed, so unset values are passed as null references. Two pages
             // with the same items but different tokens or counts are not equal.
             return
-                 CompareMembers((object)MoreItemsRemaining, (object)input.MoreItemsRemaining) && 
-                 CompareMembers((object)TotalItemCount, (object)input.TotalItemCount) && 
+                 CompareMembers(MoreItemsRemaining, input.MoreItemsRemaining) && 
+                 CompareMembers(TotalItemCount, input.TotalItemCount) && 
                  CompareMembers(ContinuationToken, input.ContinuationToken) && 
                  CompareMembers(Items, input.Items);
 

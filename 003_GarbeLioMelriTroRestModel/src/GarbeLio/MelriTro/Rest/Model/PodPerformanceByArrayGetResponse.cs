@@ -86,12 +86,12 @@ namespace GarbeLio.MelriTro.Rest.Model
                 return false;
 
             // The checks run left to right and stop at the first member that differs. Nullable
-            // values are boxed first: an unset value becomes a null reference and a set one a
+            // values are boxed: an unset value becomes a null reference and a set one a
             // boxed bool or int. A member added to the class must be added both here and in
             // GetHashCode.
             return 
-                CompareMembers((object)this.MoreItemsRemaining, (object)input.MoreItemsRemaining) &&
-                CompareMembers((object)this.TotalItemCount, (object)input.TotalItemCount) &&
+                CompareMembers(this.MoreItemsRemaining, input.MoreItemsRemaining) &&
+                CompareMembers(this.TotalItemCount, input.TotalItemCount) &&
                 CompareMembers(this.ContinuationToken, input.ContinuationToken) &&
                 CompareMembers(this.Items, input.Items) &&
                 CompareMembers(this.Total, input.Total);

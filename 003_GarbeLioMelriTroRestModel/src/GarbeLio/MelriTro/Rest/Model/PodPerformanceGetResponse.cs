@@ -89,8 +89,8 @@ namespace GarbeLio.MelriTro.Rest.Model
             // and int are boxed, so an unset value is passed as a null reference. New members need
             // adding here and in GetHashCode together.
             return 
-                CompareMembers((object)this.MoreItemsRemaining, (object)input.MoreItemsRemaining) &&
-                CompareMembers((object)this.TotalItemCount, (object)input.TotalItemCount) &&
+                CompareMembers(this.MoreItemsRemaining, input.MoreItemsRemaining) &&
+                CompareMembers(this.TotalItemCount, input.TotalItemCount) &&
                 CompareMembers(this.ContinuationToken, input.ContinuationToken) &&
                 CompareMembers(this.Items, input.Items) &&
                 CompareMembers(this.Total, input.Total);

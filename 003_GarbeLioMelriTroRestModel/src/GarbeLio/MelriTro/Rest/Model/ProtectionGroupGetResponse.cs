@@ -87,8 +87,8 @@ namespace GarbeLio.MelriTro.Rest.Model
             // Equality covers both Items and Total as well as the paging fields. A different
             // continuation token alone makes two responses unequal.
             return 
-                CompareMembers((object)this.MoreItemsRemaining, (object)input.MoreItemsRemaining) && 
-                CompareMembers((object)this.TotalItemCount, (object)input.TotalItemCount) && 
+                CompareMembers(this.MoreItemsRemaining, input.MoreItemsRemaining) && 
+                CompareMembers(this.TotalItemCount, input.TotalItemCount) && 
                 CompareMembers(this.ContinuationToken, input.ContinuationToken) && 
                 CompareMembers(this.Items, input.Items) && 
                 CompareMembers(this.Total, input.Total);

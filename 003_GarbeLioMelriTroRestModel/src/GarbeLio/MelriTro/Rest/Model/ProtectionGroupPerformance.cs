@@ -82,8 +82,8 @@ namespace GarbeLio.MelriTro.Rest.Model
             return 
                 CompareMembers(this.Id, input.Id) && 
                 CompareMembers(this.Name, input.Name) && 
-                CompareMembers((object)this.BytesPerSec, (object)input.BytesPerSec) && 
-                CompareMembers((object)this.Time, (object)input.Time);
+                CompareMembers(this.BytesPerSec, input.BytesPerSec) && 
+                CompareMembers(this.Time, input.Time);
             
         }
 

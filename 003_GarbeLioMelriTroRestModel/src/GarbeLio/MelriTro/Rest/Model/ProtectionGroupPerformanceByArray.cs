@@ -98,10 +98,10 @@ namespace GarbeLio.MelriTro.Rest.Model
             return 
                 CompareMembers(this.Id, input.Id) && 
                 CompareMembers(this.Name, input.Name) && 
-                CompareMembers((object)this.BytesPerSec, (object)input.BytesPerSec) && 
+                CompareMembers(this.BytesPerSec, input.BytesPerSec) && 
                 CompareMembers(this.Source, input.Source) && 
                 CompareMembers(this.Target, input.Target) && 
-                CompareMembers((object)this.Time, (object)input.Time);
+                CompareMembers(this.Time, input.Time);
             
         }
 

@@ -87,8 +87,8 @@ namespace GarbeLio.MelriTro.Rest.Model
             // All five members must match; the nullable values are boxed so CompareMembers sees
             // null versus a value as unequal.
             return 
-                CompareMembers((object)this.MoreItemsRemaining, (object)input.MoreItemsRemaining) && 
-                CompareMembers((object)this.TotalItemCount, (object)input.TotalItemCount) && 
+                CompareMembers(this.MoreItemsRemaining, input.MoreItemsRemaining) && 
+                CompareMembers(this.TotalItemCount, input.TotalItemCount) && 
                 CompareMembers(this.ContinuationToken, input.ContinuationToken) && 
                 CompareMembers(this.Items, input.Items) && 
                 CompareMembers(this.Total, input.Total);

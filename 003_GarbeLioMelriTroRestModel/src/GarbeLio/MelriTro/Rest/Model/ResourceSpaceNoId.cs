@@ -72,7 +72,7 @@ namespace GarbeLio.MelriTro.Rest.Model
             return 
                 CompareMembers(this.Name, input.Name) && 
                 CompareMembers(this.Space, input.Space) && 
-                CompareMembers((object)this.Time, (object)input.Time);
+                CompareMembers(this.Time, input.Time);
         }
 
         /// <summary>

@@ -67,9 +67,9 @@ namespace GarbeLio.MelriTro.Rest.Model
 
             // All three counts must match, and null matches only null.
             return 
-                CompareMembers((object)this.AllForSec, (object)input.AllForSec) && 
-                CompareMembers((object)this.Days, (object)input.Days) && 
-                CompareMembers((object)this.PerDay, (object)input.PerDay);
+                CompareMembers(this.AllForSec, input.AllForSec) && 
+                CompareMembers(this.Days, input.Days) && 
+                CompareMembers(this.PerDay, input.PerDay);
         }
 
         /// <summary>

@@ -60,8 +60,8 @@ namespace GarbeLio.MelriTro.Rest.Model
             // member added here must also be folded into GetHashCode so that equal objects keep
             // equal hashes.
             return 
-                CompareMembers((object)this.SlpEnabled, (object)input.SlpEnabled) && 
-                CompareMembers((object)this.WbemHttpsEnabled, (object)input.WbemHttpsEnabled);
+                CompareMembers(this.SlpEnabled, input.SlpEnabled) && 
+                CompareMembers(this.WbemHttpsEnabled, input.WbemHttpsEnabled);
         }
 
         /// <summary>

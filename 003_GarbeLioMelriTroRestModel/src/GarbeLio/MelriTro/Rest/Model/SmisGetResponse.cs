@@ -79,8 +79,8 @@ namespace GarbeLio.MelriTro.Rest.Model
             // as well, which means two pages with the same items but different tokens are not
             // equal.
             return 
-                CompareMembers((object)this.MoreItemsRemaining, (object)input.MoreItemsRemaining) && 
-                CompareMembers((object)this.TotalItemCount, (object)input.TotalItemCount) && 
+                CompareMembers(this.MoreItemsRemaining, input.MoreItemsRemaining) && 
+                CompareMembers(this.TotalItemCount, input.TotalItemCount) && 
                 CompareMembers(this.ContinuationToken, input.ContinuationToken) && 
                 CompareMembers(this.Items, input.Items);
         }

@@ -102,13 +102,13 @@ namespace GarbeLio.MelriTro.Rest.Model
             // Every member, including the read-only ones, takes part in equality. Two snapshots
             // that differ only in TimeRemaining therefore compare as unequal.
             return 
-                CompareMembers((object)this.Created, (object)input.Created) && 
-                CompareMembers((object)this.Destroyed, (object)input.Destroyed) && 
+                CompareMembers(this.Created, input.Created) && 
+                CompareMembers(this.Destroyed, input.Destroyed) && 
                 CompareMembers(this.Pod, input.Pod) && 
-                CompareMembers((object)this.Provisioned, (object)input.Provisioned) && 
+                CompareMembers(this.Provisioned, input.Provisioned) && 
                 CompareMembers(this.Source, input.Source) && 
                 CompareMembers(this.Suffix, input.Suffix) && 
-                CompareMembers((object)this.TimeRemaining, (object)input.TimeRemaining);
+                CompareMembers(this.TimeRemaining, input.TimeRemaining);
         }
 
         /// <summary>

@@ -65,9 +65,9 @@ namespace GarbeLio.MelriTro.Rest.Model
             // All three members must match. A null in one instance and a value in the other counts
             // as a difference, as judged by CompareMembers.
             return 
-                CompareMembers((object)this.At, (object)input.At) && 
-                CompareMembers((object)this.Enabled, (object)input.Enabled) && 
-                CompareMembers((object)this.Frequency, (object)input.Frequency);
+                CompareMembers(this.At, input.At) && 
+                CompareMembers(this.Enabled, input.Enabled) && 
+                CompareMembers(this.Frequency, input.Frequency);
         }
 
         /// <summary>

@@ -136,7 +136,7 @@ namespace GarbeLio.MelriTro.Rest.Model
                 this.CompareMembers( Name, input.Name ) && 
                 this.CompareMembers( Details, input.Details ) && 
                 this.CompareMembers( PayloadId, input.PayloadId ) && 
-                this.CompareMembers( (object)Progress, (object)input.Progress ) && 
+                this.CompareMembers( Progress, input.Progress ) && 
                 this.CompareMembers( Status, input.Status ) && 
                 this.CompareMembers( UpgradeHops, input.UpgradeHops ) && 
                 this.CompareMembers( UpgradePlan, input.UpgradePlan ) && 

@@ -75,10 +75,10 @@ namespace GarbeLio.MelriTro.Rest.Model
             // null. Comparison stops at the first member that differs.
             return 
                 (
-                    CompareMembers((object)this.MoreItemsRemaining,(object)input.MoreItemsRemaining)
+                    CompareMembers(this.MoreItemsRemaining,input.MoreItemsRemaining)
                 ) && 
                 (
-                    CompareMembers((object)this.TotalItemCount,(object)input.TotalItemCount)
+                    CompareMembers(this.TotalItemCount,input.TotalItemCount)
                 ) && 
                 (
                     CompareMembers(this.ContinuationToken,input.ContinuationToken)

@@ -125,10 +125,10 @@ namespace GarbeLio.MelriTro.Rest.Model
                     CompareMembers(this.Name,input.Name)
                 ) && 
                 (
-                    CompareMembers((object)this.EndTime,(object)input.EndTime)
+                    CompareMembers(this.EndTime,input.EndTime)
                 ) && 
                 (
-                    CompareMembers((object)this.StartTime,(object)input.StartTime)
+                    CompareMembers(this.StartTime,input.StartTime)
                 ) && 
                 (
                     CompareMembers(this.Checks,input.Checks)

@@ -75,10 +75,10 @@ namespace GarbeLio.MelriTro.Rest.Model
             // nullable boxes to null. The chain stops at the first difference.
             return 
                 (
-                    CompareMembers((object)this.MoreItemsRemaining,(object)input.MoreItemsRemaining)
+                    CompareMembers(this.MoreItemsRemaining,input.MoreItemsRemaining)
                 ) && 
                 (
-                    CompareMembers((object)this.TotalItemCount,(object)input.TotalItemCount)
+                    CompareMembers(this.TotalItemCount,input.TotalItemCount)
                 ) && 
                 (
                     CompareMembers(this.ContinuationToken,input.ContinuationToken)

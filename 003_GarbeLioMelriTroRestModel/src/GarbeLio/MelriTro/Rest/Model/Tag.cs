@@ -83,11 +83,10 @@ namespace GarbeLio.MelriTro.Rest.Model
             if (input == null)
                 return false;
 
-            // Copyable is cast to object so that it goes through the same CompareMembers path as
-            // the reference members. A null bool? boxes to null, so an unset value on both sides
-            // is compared as two nulls.
+            // Copyable goes through the same CompareMembers path as the reference members. A null
+            // bool? boxes to null, so an unset value on both sides is compared as two nulls.
             return
-                CompareMembers((object)this.Copyable, (object)input.Copyable) && 
+                CompareMembers(this.Copyable, input.Copyable) && 
                 CompareMembers(this.Key, input.Key) && 
                 CompareMembers(this.Namespace, input.Namespace) && 
                 CompareMembers(this.Resource, input.Resource) && 

@@ -78,8 +78,8 @@ namespace GarbeLio.MelriTro.Rest.Model
             // The nullable value members are boxed so that an unset value on both sides is
             // compared as null against null. Items is handed to CompareMembers as the list itself.
             return
-                CompareMembers((object)this.MoreItemsRemaining, (object)input.MoreItemsRemaining) && 
-                CompareMembers((object)this.TotalItemCount, (object)input.TotalItemCount) && 
+                CompareMembers(this.MoreItemsRemaining, input.MoreItemsRemaining) && 
+                CompareMembers(this.TotalItemCount, input.TotalItemCount) && 
                 CompareMembers(this.ContinuationToken, input.ContinuationToken) && 
                 CompareMembers(this.Items, input.Items);
         }

@@ -68,7 +68,7 @@ namespace GarbeLio.MelriTro.Rest.Model
 
             // Allowed is boxed so that an unset value on both sides compares as null against null.
             return
-                CompareMembers((object)this.Allowed, (object)input.Allowed) && 
+                CompareMembers(this.Allowed, input.Allowed) && 
                 CompareMembers(this.Group, input.Group) && 
                 CompareMembers(this.Member, input.Member);
         }

@@ -68,7 +68,7 @@ namespace GarbeLio.MelriTro.Rest.Model
 
             // Allowed is boxed, so an unset value on both sides compares as equal nulls.
             return
-                CompareMembers((object)this.Allowed, (object)input.Allowed) && 
+                CompareMembers(this.Allowed, input.Allowed) && 
                 CompareMembers(this.ProtectionGroup, input.ProtectionGroup) && 
                 CompareMembers(this.Target, input.Target);
         }

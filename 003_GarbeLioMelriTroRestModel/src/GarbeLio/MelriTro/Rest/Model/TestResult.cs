@@ -115,9 +115,9 @@ namespace GarbeLio.MelriTro.Rest.Model
                 CompareMembers(this.ComponentName, input.ComponentName) && 
                 CompareMembers(this.Description, input.Description) && 
                 CompareMembers(this.Destination, input.Destination) && 
-                CompareMembers((object)this.Enabled, (object)input.Enabled) && 
+                CompareMembers(this.Enabled, input.Enabled) && 
                 CompareMembers(this.ResultDetails, input.ResultDetails) && 
-                CompareMembers((object)this.Success, (object)input.Success) && 
+                CompareMembers(this.Success, input.Success) && 
                 CompareMembers(this.TestType, input.TestType);
         }
 

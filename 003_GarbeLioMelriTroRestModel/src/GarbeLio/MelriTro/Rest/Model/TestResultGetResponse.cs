@@ -79,8 +79,8 @@ namespace GarbeLio.MelriTro.Rest.Model
             // The two nullable counters are boxed so that unset values on both sides compare
             // equal. The item lists go to CompareMembers as they are.
             return
-                CompareMembers((object)this.MoreItemsRemaining, (object)input.MoreItemsRemaining) && 
-                CompareMembers((object)this.TotalItemCount, (object)input.TotalItemCount) && 
+                CompareMembers(this.MoreItemsRemaining, input.MoreItemsRemaining) && 
+                CompareMembers(this.TotalItemCount, input.TotalItemCount) && 
                 CompareMembers(this.ContinuationToken, input.ContinuationToken) && 
                 CompareMembers(this.Items, input.Items);
         }

@@ -204,25 +204,25 @@ namespace GarbeLio.MelriTro.Rest.Model {
             if (input == null)
                 return false;
 
-            // The && chain stops at the first member that differs. Nullable value types are cast
-            // to object, so an unset value reaches CompareMembers as a null reference and a set
-            // value as a boxed bool or long.
+            // The && chain stops at the first member that differs. Nullable value types are boxed,
+            // so an unset value reaches CompareMembers as a null reference and a set value as a
+            // boxed bool or long.
             return 
                 CompareMembers(this.Name, input.Name) && 
-                CompareMembers((object)this.Destroyed, (object)input.Destroyed) && 
-                CompareMembers((object)this.HostCount, (object)input.HostCount) && 
-                CompareMembers((object)this.HostGroupCount, (object)input.HostGroupCount) && 
-                CompareMembers((object)this.IsLocal, (object)input.IsLocal) && 
+                CompareMembers(this.Destroyed, input.Destroyed) && 
+                CompareMembers(this.HostCount, input.HostCount) && 
+                CompareMembers(this.HostGroupCount, input.HostGroupCount) && 
+                CompareMembers(this.IsLocal, input.IsLocal) && 
                 CompareMembers(this.Pod, input.Pod) && 
                 CompareMembers(this.ReplicationSchedule, input.ReplicationSchedule) && 
                 CompareMembers(this.SnapshotSchedule, input.SnapshotSchedule) && 
                 CompareMembers(this.Source, input.Source) && 
                 CompareMembers(this.SourceRetention, input.SourceRetention) && 
                 CompareMembers(this.Space, input.Space) && 
-                CompareMembers((object)this.TargetCount, (object)input.TargetCount) && 
+                CompareMembers(this.TargetCount, input.TargetCount) && 
                 CompareMembers(this.TargetRetention, input.TargetRetention) && 
-                CompareMembers((object)this.TimeRemaining, (object)input.TimeRemaining) && 
-                CompareMembers((object)this.VolumeCount, (object)input.VolumeCount) && 
+                CompareMembers(this.TimeRemaining, input.TimeRemaining) && 
+                CompareMembers(this.VolumeCount, input.VolumeCount) && 
                 CompareMembers(this.EradicationConfig, input.EradicationConfig) && 
                 CompareMembers(this.RetentionLock, input.RetentionLock);
         }

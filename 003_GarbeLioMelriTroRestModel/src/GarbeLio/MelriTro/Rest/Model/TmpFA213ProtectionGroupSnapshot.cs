@@ -133,17 +133,17 @@ namespace GarbeLio.MelriTro.Rest.Model {
                 return false;
 
             // Members are compared in declaration order, and evaluation stops at the first
-            // mismatch. Created, Destroyed and TimeRemaining are boxed through the object cast, so
+            // mismatch. Created, Destroyed and TimeRemaining are boxed for CompareMembers, so
             // an unset value arrives as a null reference.
             return 
                 CompareMembers(this.Name, input.Name) && 
-                CompareMembers((object)this.Created, (object)input.Created) && 
-                CompareMembers((object)this.Destroyed, (object)input.Destroyed) && 
+                CompareMembers(this.Created, input.Created) && 
+                CompareMembers(this.Destroyed, input.Destroyed) && 
                 CompareMembers(this.Pod, input.Pod) && 
                 CompareMembers(this.Source, input.Source) && 
                 CompareMembers(this.Space, input.Space) && 
                 CompareMembers(this.Suffix, input.Suffix) && 
-                CompareMembers((object)this.TimeRemaining, (object)input.TimeRemaining) && 
+                CompareMembers(this.TimeRemaining, input.TimeRemaining) && 
                 CompareMembers(this.EradicationConfig, input.EradicationConfig);
         }
 

@@ -73,12 +73,12 @@ namespace GarbeLio.MelriTro.Rest.Model {
             if (input == null)
                 return false;
 
-            // The bool? values are cast to object, so an unset value is passed as a null reference
+            // The bool? values are boxed, so an unset value is passed as a null reference
             // and a set value as a boxed bool.
             return 
                 CompareMembers(this.Name, input.Name) && 
-                CompareMembers((object)this.Enabled, (object)input.Enabled) && 
-                CompareMembers((object)this.UserMappingEnabled, (object)input.UserMappingEnabled);
+                CompareMembers(this.Enabled, input.Enabled) && 
+                CompareMembers(this.UserMappingEnabled, input.UserMappingEnabled);
         }
 
         /// <summary>

@@ -178,7 +178,7 @@ namespace GarbeLio.MelriTro.Rest.Model {
             return 
                 CompareMembers(this.Name, input.Name) && 
                 CompareMembers(this.Chap, input.Chap) && 
-                CompareMembers((object)this.ConnectionCount, (object)input.ConnectionCount) && 
+                CompareMembers(this.ConnectionCount, input.ConnectionCount) && 
                 CompareMembers(this.HostGroup, input.HostGroup) && 
                 CompareMembers(this.Iqns, input.Iqns) && 
                 CompareMembers(this.Nqns, input.Nqns) && 
@@ -187,7 +187,7 @@ namespace GarbeLio.MelriTro.Rest.Model {
                 CompareMembers(this.PreferredArrays, input.PreferredArrays) && 
                 CompareMembers(this.Space, input.Space) && 
                 CompareMembers(this.Wwns, input.Wwns) && 
-                CompareMembers((object)this.IsLocal, (object)input.IsLocal) && 
+                CompareMembers(this.IsLocal, input.IsLocal) && 
                 CompareMembers(this.Vlan, input.Vlan);
         }
 

@@ -111,8 +111,8 @@ namespace GarbeLio.MelriTro.Rest.Model {
             if (input == null)
                 return false;
 
-            // Every member here is a reference type, so none needs the object cast that nullable
-            // members get in the other models. Evaluation stops at the first mismatch.
+            // Every member here is a reference type, so none is boxed. Evaluation stops at the
+            // first mismatch.
             return 
                 CompareMembers(this.Access, input.Access) && 
                 CompareMembers(this._Client, input._Client) && 

@@ -79,9 +79,8 @@ namespace GarbeLio.MelriTro.Rest.Model
 				return false;
 			}
 			// Every member counts, Id included, so two patches that differ only in Id are unequal.
-			// Destroyed is passed as object so that two nulls compare equal and a null never
-			// equals false.
-			return CompareMembers(Id, input.Id) && CompareMembers(Name, input.Name) && CompareMembers((object)Destroyed, (object)input.Destroyed) && CompareMembers(FailoverPreferences, input.FailoverPreferences) 
+			// Destroyed is boxed, so two nulls compare equal and a null never equals false.
+			return CompareMembers(Id, input.Id) && CompareMembers(Name, input.Name) && CompareMembers(Destroyed, input.Destroyed) && CompareMembers(FailoverPreferences, input.FailoverPreferences) 
 				&& CompareMembers(Mediator, input.Mediator);
 		}
 
