@@ -12,7 +12,7 @@ namespace GarbeLio.MelriTro.Rest.Client
     /// </summary>
     public class SwaggerDateConverter : JsonConverter
     {
-        private static readonly DateTime Epoch = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
+        private static readonly DateTime Epoch = DateTime.UnixEpoch;
 
         public override bool CanConvert(Type objectType)
         {
