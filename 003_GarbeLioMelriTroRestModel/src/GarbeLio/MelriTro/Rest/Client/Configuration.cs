@@ -74,7 +74,7 @@ namespace GarbeLio.MelriTro.Rest.Client
                 return new ApiReturnedException(null, PureRestErrorCode.ServiceUnavailable, new List<IErrorDetail>(), response.Content,
                     response.ErrorException ?? new WebException(response.ErrorMessage ?? methodName));
             }
-            if ((int)response.StatusCode < 400)
+            if (response.StatusCode < HttpStatusCode.BadRequest)
             {
                 return null;
             }
