@@ -62,7 +62,7 @@ namespace GarbeLio.MelriTro.Rest.Api
             // separate argument and does not change this path.
             var localVarPath = "/api/2.26/protection-groups";
 
-            var localVarQueryParams = new Dictionary<string, string>();
+            var localVarPathParams = new Dictionary<string, string>();
             // A list of pairs is used rather than a dictionary because ParameterToKeyValuePairs
             // may yield several pairs for one parameter and AddRange keeps them all. The list also
             // preserves the order in which the parameters are added.
@@ -108,11 +108,11 @@ namespace GarbeLio.MelriTro.Rest.Api
             if (xRequestID != null) localVarHeaderParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID)); // header parameter
 
             // make the HTTP request
-            var warpper = Configuration.ApiClient.CallApi(localVarPath, Method.DELETE, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarQueryParams, localVarHttpContentType, apiVersion);
+            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.DELETE, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarPathParams, localVarHttpContentType, apiVersion);
             // The request and response come back together from CallApi; the request is kept
             // alongside the response so a failure can be reported with what was actually sent.
-            var localVarRequest = warpper.Item1;
-            var localVarResponse = warpper.Item2;
+            var localVarRequest = apiResponse.Item1;
+            var localVarResponse = apiResponse.Item2;
 
             // ExceptionFactory judges the response under the operation name given here, which is
             // the method name without the WithHttpInfo suffix. When it returns an exception, that
@@ -151,7 +151,7 @@ namespace GarbeLio.MelriTro.Rest.Api
             // apiVersion.
             var localVarPath = "/api/2.26/protection-groups";
 
-            var localVarQueryParams = new Dictionary<string, string>();
+            var localVarPathParams = new Dictionary<string, string>();
             var localVarCollectionQueryParams = new List<KeyValuePair<String, String>>();
             var localVarHeaderParams = new Dictionary<string, string>(Configuration.DefaultHeader);
             var localVarFormParams = new Dictionary<string, string>();
@@ -214,12 +214,12 @@ namespace GarbeLio.MelriTro.Rest.Api
             if (xRequestID != null) localVarHeaderParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID)); // header parameter
 
             // make the HTTP request
-            var warpper = Configuration.ApiClient.CallApi(localVarPath, Method.GET, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarQueryParams, localVarHttpContentType, apiVersion);
+            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.GET, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarPathParams, localVarHttpContentType, apiVersion);
             // CallApi hands back the built request and the response as a pair, Item1 then Item2.
             // Both are kept because ExceptionFactory and the returned ApiResponse each take the
             // request as well as the response.
-            var localVarRequest = warpper.Item1;
-            var localVarResponse = warpper.Item2;
+            var localVarRequest = apiResponse.Item1;
+            var localVarResponse = apiResponse.Item2;
 
             var exception = Configuration.ExceptionFactory("Api226ProtectionGroupsGet", localVarResponse, localVarRequest);
             if (exception != null) throw exception;
@@ -247,7 +247,7 @@ namespace GarbeLio.MelriTro.Rest.Api
         {
             var localVarPath = "/api/2.26/protection-groups/host-groups";
 
-            var localVarQueryParams = new Dictionary<string, string>();
+            var localVarPathParams = new Dictionary<string, string>();
             var localVarCollectionQueryParams = new List<KeyValuePair<String, String>>();
             var localVarHeaderParams = new Dictionary<string, string>(Configuration.DefaultHeader);
             var localVarFormParams = new Dictionary<string, string>();
@@ -280,9 +280,9 @@ namespace GarbeLio.MelriTro.Rest.Api
             if (xRequestID != null) localVarHeaderParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID)); // header parameter
 
             // make the HTTP request
-            var warpper = Configuration.ApiClient.CallApi(localVarPath, Method.DELETE, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarQueryParams, localVarHttpContentType, apiVersion);
-            var localVarRequest = warpper.Item1;
-            var localVarResponse = warpper.Item2;
+            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.DELETE, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarPathParams, localVarHttpContentType, apiVersion);
+            var localVarRequest = apiResponse.Item1;
+            var localVarResponse = apiResponse.Item2;
 
             var exception = Configuration.ExceptionFactory("Api226ProtectionGroupsHostGroupsDelete", localVarResponse, localVarRequest);
             if (exception != null) throw exception;
@@ -313,7 +313,7 @@ namespace GarbeLio.MelriTro.Rest.Api
         {
             var localVarPath = "/api/2.26/protection-groups/host-groups";
 
-            var localVarQueryParams = new Dictionary<string, string>();
+            var localVarPathParams = new Dictionary<string, string>();
             var localVarCollectionQueryParams = new List<KeyValuePair<String, String>>();
             var localVarHeaderParams = new Dictionary<string, string>(Configuration.DefaultHeader);
             var localVarFormParams = new Dictionary<string, string>();
@@ -351,9 +351,9 @@ namespace GarbeLio.MelriTro.Rest.Api
             if (xRequestID != null) localVarHeaderParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID)); // header parameter
 
             // make the HTTP request
-            var warpper = Configuration.ApiClient.CallApi(localVarPath, Method.GET, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarQueryParams, localVarHttpContentType, apiVersion);
-            var localVarRequest = warpper.Item1;
-            var localVarResponse = warpper.Item2;
+            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.GET, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarPathParams, localVarHttpContentType, apiVersion);
+            var localVarRequest = apiResponse.Item1;
+            var localVarResponse = apiResponse.Item2;
 
             var exception = Configuration.ExceptionFactory("Api226ProtectionGroupsHostGroupsGet", localVarResponse, localVarRequest);
             if (exception != null) throw exception;
@@ -379,7 +379,7 @@ namespace GarbeLio.MelriTro.Rest.Api
         {
             var localVarPath = "/api/2.26/protection-groups/host-groups";
 
-            var localVarQueryParams = new Dictionary<string, string>();
+            var localVarPathParams = new Dictionary<string, string>();
             var localVarCollectionQueryParams = new List<KeyValuePair<String, String>>();
             var localVarHeaderParams = new Dictionary<string, string>(Configuration.DefaultHeader);
             var localVarFormParams = new Dictionary<string, string>();
@@ -414,9 +414,9 @@ namespace GarbeLio.MelriTro.Rest.Api
             if (xRequestID != null) localVarHeaderParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID)); // header parameter
 
             // make the HTTP request
-            var warpper = Configuration.ApiClient.CallApi(localVarPath, Method.POST, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarQueryParams, localVarHttpContentType, apiVersion);
-            var localVarRequest = warpper.Item1;
-            var localVarResponse = warpper.Item2;
+            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.POST, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarPathParams, localVarHttpContentType, apiVersion);
+            var localVarRequest = apiResponse.Item1;
+            var localVarResponse = apiResponse.Item2;
 
             var exception = Configuration.ExceptionFactory("Api226ProtectionGroupsHostGroupsPost", localVarResponse, localVarRequest);
             if (exception != null) throw exception;
@@ -442,7 +442,7 @@ namespace GarbeLio.MelriTro.Rest.Api
         {
             var localVarPath = "/api/2.26/protection-groups/hosts";
 
-            var localVarQueryParams = new Dictionary<string, string>();
+            var localVarPathParams = new Dictionary<string, string>();
             var localVarCollectionQueryParams = new List<KeyValuePair<String, String>>();
             var localVarHeaderParams = new Dictionary<string, string>(Configuration.DefaultHeader);
             var localVarFormParams = new Dictionary<string, string>();
@@ -474,9 +474,9 @@ namespace GarbeLio.MelriTro.Rest.Api
             if (xRequestID != null) localVarHeaderParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID)); // header parameter
 
             // make the HTTP request
-            var warpper = Configuration.ApiClient.CallApi(localVarPath, Method.DELETE, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarQueryParams, localVarHttpContentType, apiVersion);
-            var localVarRequest = warpper.Item1;
-            var localVarResponse = warpper.Item2;
+            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.DELETE, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarPathParams, localVarHttpContentType, apiVersion);
+            var localVarRequest = apiResponse.Item1;
+            var localVarResponse = apiResponse.Item2;
 
             var exception = Configuration.ExceptionFactory("Api226ProtectionGroupsHostsDelete", localVarResponse, localVarRequest);
             if (exception != null) throw exception;
@@ -507,7 +507,7 @@ namespace GarbeLio.MelriTro.Rest.Api
         {
             var localVarPath = "/api/2.26/protection-groups/hosts";
 
-            var localVarQueryParams = new Dictionary<string, string>();
+            var localVarPathParams = new Dictionary<string, string>();
             var localVarCollectionQueryParams = new List<KeyValuePair<String, String>>();
             var localVarHeaderParams = new Dictionary<string, string>(Configuration.DefaultHeader);
             var localVarFormParams = new Dictionary<string, string>();
@@ -544,9 +544,9 @@ namespace GarbeLio.MelriTro.Rest.Api
             if (xRequestID != null) localVarHeaderParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID)); // header parameter
 
             // make the HTTP request
-            var warpper = Configuration.ApiClient.CallApi(localVarPath, Method.GET, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarQueryParams, localVarHttpContentType, apiVersion);
-            var localVarRequest = warpper.Item1;
-            var localVarResponse = warpper.Item2;
+            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.GET, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarPathParams, localVarHttpContentType, apiVersion);
+            var localVarRequest = apiResponse.Item1;
+            var localVarResponse = apiResponse.Item2;
 
             var exception = Configuration.ExceptionFactory("Api226ProtectionGroupsHostsGet", localVarResponse, localVarRequest);
             if (exception != null) throw exception;
@@ -572,7 +572,7 @@ namespace GarbeLio.MelriTro.Rest.Api
         {
             var localVarPath = "/api/2.26/protection-groups/hosts";
 
-            var localVarQueryParams = new Dictionary<string, string>();
+            var localVarPathParams = new Dictionary<string, string>();
             var localVarCollectionQueryParams = new List<KeyValuePair<String, String>>();
             var localVarHeaderParams = new Dictionary<string, string>(Configuration.DefaultHeader);
             var localVarFormParams = new Dictionary<string, string>();
@@ -606,9 +606,9 @@ namespace GarbeLio.MelriTro.Rest.Api
             if (xRequestID != null) localVarHeaderParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID)); // header parameter
 
             // make the HTTP request
-            var warpper = Configuration.ApiClient.CallApi(localVarPath, Method.POST, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarQueryParams, localVarHttpContentType, apiVersion);
-            var localVarRequest = warpper.Item1;
-            var localVarResponse = warpper.Item2;
+            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.POST, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarPathParams, localVarHttpContentType, apiVersion);
+            var localVarRequest = apiResponse.Item1;
+            var localVarResponse = apiResponse.Item2;
 
             var exception = Configuration.ExceptionFactory("Api226ProtectionGroupsHostsPost", localVarResponse, localVarRequest);
             if (exception != null) throw exception;
@@ -640,7 +640,7 @@ namespace GarbeLio.MelriTro.Rest.Api
             // and must be kept in step if the method or parameter is renamed.
             var localVarPath = "/api/2.26/protection-groups";
 
-            var localVarQueryParams = new Dictionary<string, string>();
+            var localVarPathParams = new Dictionary<string, string>();
             var localVarCollectionQueryParams = new List<KeyValuePair<String, String>>();
             var localVarHeaderParams = new Dictionary<string, string>(Configuration.DefaultHeader);
             var localVarFormParams = new Dictionary<string, string>();
@@ -678,9 +678,9 @@ namespace GarbeLio.MelriTro.Rest.Api
                 localVarPostBody = protectionGroup; // byte array
 
             // make the HTTP request
-            var warpper = Configuration.ApiClient.CallApi(localVarPath, Method.PATCH, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarQueryParams, localVarHttpContentType, apiVersion);
-            var localVarRequest = warpper.Item1;
-            var localVarResponse = warpper.Item2;
+            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.PATCH, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarPathParams, localVarHttpContentType, apiVersion);
+            var localVarRequest = apiResponse.Item1;
+            var localVarResponse = apiResponse.Item2;
 
             var exception = Configuration.ExceptionFactory("Api226ProtectionGroupsPatch", localVarResponse, localVarRequest);
             if (exception != null) throw exception;
@@ -717,7 +717,7 @@ namespace GarbeLio.MelriTro.Rest.Api
             // ProtectionGroupPerformanceArrayResponse, not ProtectionGroupPerformanceResponse.
             var localVarPath = "/api/2.26/protection-groups/performance/replication/by-array";
 
-            var localVarQueryParams = new Dictionary<string, string>();
+            var localVarPathParams = new Dictionary<string, string>();
             var localVarCollectionQueryParams = new List<KeyValuePair<String, String>>();
             var localVarHeaderParams = new Dictionary<string, string>(Configuration.DefaultHeader);
             var localVarFormParams = new Dictionary<string, string>();
@@ -764,9 +764,9 @@ namespace GarbeLio.MelriTro.Rest.Api
             if (xRequestID != null) localVarHeaderParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID)); // header parameter
 
             // make the HTTP request
-            var warpper = Configuration.ApiClient.CallApi(localVarPath, Method.GET, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarQueryParams, localVarHttpContentType, apiVersion);
-            var localVarRequest = warpper.Item1;
-            var localVarResponse = warpper.Item2;
+            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.GET, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarPathParams, localVarHttpContentType, apiVersion);
+            var localVarRequest = apiResponse.Item1;
+            var localVarResponse = apiResponse.Item2;
 
             var exception = Configuration.ExceptionFactory("Api226ProtectionGroupsPerformanceReplicationByArrayGet", localVarResponse, localVarRequest);
             if (exception != null) throw exception;
@@ -802,7 +802,7 @@ namespace GarbeLio.MelriTro.Rest.Api
             // connected targets rather than listed per target.
             var localVarPath = "/api/2.26/protection-groups/performance/replication";
 
-            var localVarQueryParams = new Dictionary<string, string>();
+            var localVarPathParams = new Dictionary<string, string>();
             var localVarCollectionQueryParams = new List<KeyValuePair<String, String>>();
             var localVarHeaderParams = new Dictionary<string, string>(Configuration.DefaultHeader);
             var localVarFormParams = new Dictionary<string, string>();
@@ -843,9 +843,9 @@ namespace GarbeLio.MelriTro.Rest.Api
             if (xRequestID != null) localVarHeaderParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID)); // header parameter
 
             // make the HTTP request
-            var warpper = Configuration.ApiClient.CallApi(localVarPath, Method.GET, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarQueryParams, localVarHttpContentType, apiVersion);
-            var localVarRequest = warpper.Item1;
-            var localVarResponse = warpper.Item2;
+            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.GET, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarPathParams, localVarHttpContentType, apiVersion);
+            var localVarRequest = apiResponse.Item1;
+            var localVarResponse = apiResponse.Item2;
 
             var exception = Configuration.ExceptionFactory("Api226ProtectionGroupsPerformanceReplicationGet", localVarResponse, localVarRequest);
             if (exception != null) throw exception;
@@ -872,7 +872,7 @@ namespace GarbeLio.MelriTro.Rest.Api
         {
             var localVarPath = "/api/2.26/protection-groups";
 
-            var localVarQueryParams = new Dictionary<string, string>();
+            var localVarPathParams = new Dictionary<string, string>();
             var localVarCollectionQueryParams = new List<KeyValuePair<String, String>>();
             var localVarHeaderParams = new Dictionary<string, string>(Configuration.DefaultHeader);
             var localVarFormParams = new Dictionary<string, string>();
@@ -910,9 +910,9 @@ namespace GarbeLio.MelriTro.Rest.Api
             if (xRequestID != null) localVarHeaderParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID)); // header parameter
 
             // make the HTTP request
-            var warpper = Configuration.ApiClient.CallApi(localVarPath, Method.POST, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarQueryParams, localVarHttpContentType, apiVersion);
-            var localVarRequest = warpper.Item1;
-            var localVarResponse = warpper.Item2;
+            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.POST, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarPathParams, localVarHttpContentType, apiVersion);
+            var localVarRequest = apiResponse.Item1;
+            var localVarResponse = apiResponse.Item2;
 
             var exception = Configuration.ExceptionFactory("Api226ProtectionGroupsPost", localVarResponse, localVarRequest);
             if (exception != null) throw exception;
@@ -946,7 +946,7 @@ namespace GarbeLio.MelriTro.Rest.Api
             // ResourceSpaceGetResponse, not a protection-group type.
             var localVarPath = "/api/2.26/protection-groups/space";
 
-            var localVarQueryParams = new Dictionary<string, string>();
+            var localVarPathParams = new Dictionary<string, string>();
             var localVarCollectionQueryParams = new List<KeyValuePair<String, String>>();
             var localVarHeaderParams = new Dictionary<string, string>(Configuration.DefaultHeader);
             var localVarFormParams = new Dictionary<string, string>();
@@ -984,9 +984,9 @@ namespace GarbeLio.MelriTro.Rest.Api
             if (xRequestID != null) localVarHeaderParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID)); // header parameter
 
             // make the HTTP request
-            var warpper = Configuration.ApiClient.CallApi(localVarPath, Method.GET, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarQueryParams, localVarHttpContentType, apiVersion);
-            var localVarRequest = warpper.Item1;
-            var localVarResponse = warpper.Item2;
+            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.GET, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarPathParams, localVarHttpContentType, apiVersion);
+            var localVarRequest = apiResponse.Item1;
+            var localVarResponse = apiResponse.Item2;
 
             var exception = Configuration.ExceptionFactory("Api226ProtectionGroupsSpaceGet", localVarResponse, localVarRequest);
             if (exception != null) throw exception;
@@ -1012,7 +1012,7 @@ namespace GarbeLio.MelriTro.Rest.Api
         {
             var localVarPath = "/api/2.26/protection-groups/targets";
 
-            var localVarQueryParams = new Dictionary<string, string>();
+            var localVarPathParams = new Dictionary<string, string>();
             var localVarCollectionQueryParams = new List<KeyValuePair<String, String>>();
             var localVarHeaderParams = new Dictionary<string, string>(Configuration.DefaultHeader);
             var localVarFormParams = new Dictionary<string, string>();
@@ -1044,9 +1044,9 @@ namespace GarbeLio.MelriTro.Rest.Api
             if (xRequestID != null) localVarHeaderParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID)); // header parameter
 
             // make the HTTP request
-            var warpper = Configuration.ApiClient.CallApi(localVarPath, Method.DELETE, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarQueryParams, localVarHttpContentType, apiVersion);
-            var localVarRequest = warpper.Item1;
-            var localVarResponse = warpper.Item2;
+            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.DELETE, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarPathParams, localVarHttpContentType, apiVersion);
+            var localVarRequest = apiResponse.Item1;
+            var localVarResponse = apiResponse.Item2;
 
             var exception = Configuration.ExceptionFactory("Api226ProtectionGroupsTargetsDelete", localVarResponse, localVarRequest);
             if (exception != null) throw exception;
@@ -1077,7 +1077,7 @@ namespace GarbeLio.MelriTro.Rest.Api
         {
             var localVarPath = "/api/2.26/protection-groups/targets";
 
-            var localVarQueryParams = new Dictionary<string, string>();
+            var localVarPathParams = new Dictionary<string, string>();
             var localVarCollectionQueryParams = new List<KeyValuePair<String, String>>();
             var localVarHeaderParams = new Dictionary<string, string>(Configuration.DefaultHeader);
             var localVarFormParams = new Dictionary<string, string>();
@@ -1117,9 +1117,9 @@ namespace GarbeLio.MelriTro.Rest.Api
             if (xRequestID != null) localVarHeaderParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID)); // header parameter
 
             // make the HTTP request
-            var warpper = Configuration.ApiClient.CallApi(localVarPath, Method.GET, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarQueryParams, localVarHttpContentType, apiVersion);
-            var localVarRequest = warpper.Item1;
-            var localVarResponse = warpper.Item2;
+            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.GET, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarPathParams, localVarHttpContentType, apiVersion);
+            var localVarRequest = apiResponse.Item1;
+            var localVarResponse = apiResponse.Item2;
 
             var exception = Configuration.ExceptionFactory("Api226ProtectionGroupsTargetsGet", localVarResponse, localVarRequest);
             if (exception != null) throw exception;
@@ -1153,7 +1153,7 @@ namespace GarbeLio.MelriTro.Rest.Api
             // caller gets that exception rather than an error response from the server.
             var localVarPath = "/api/2.26/protection-groups/targets";
 
-            var localVarQueryParams = new Dictionary<string, string>();
+            var localVarPathParams = new Dictionary<string, string>();
             var localVarCollectionQueryParams = new List<KeyValuePair<String, String>>();
             var localVarHeaderParams = new Dictionary<string, string>(Configuration.DefaultHeader);
             var localVarFormParams = new Dictionary<string, string>();
@@ -1192,9 +1192,9 @@ namespace GarbeLio.MelriTro.Rest.Api
                 localVarPostBody = target; // byte array
 
             // make the HTTP request
-            var warpper = Configuration.ApiClient.CallApi(localVarPath, Method.PATCH, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarQueryParams, localVarHttpContentType, apiVersion);
-            var localVarRequest = warpper.Item1;
-            var localVarResponse = warpper.Item2;
+            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.PATCH, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarPathParams, localVarHttpContentType, apiVersion);
+            var localVarRequest = apiResponse.Item1;
+            var localVarResponse = apiResponse.Item2;
 
             var exception = Configuration.ExceptionFactory("Api226ProtectionGroupsTargetsPatch", localVarResponse, localVarRequest);
             if (exception != null) throw exception;
@@ -1220,7 +1220,7 @@ namespace GarbeLio.MelriTro.Rest.Api
         {
             var localVarPath = "/api/2.26/protection-groups/targets";
 
-            var localVarQueryParams = new Dictionary<string, string>();
+            var localVarPathParams = new Dictionary<string, string>();
             var localVarCollectionQueryParams = new List<KeyValuePair<String, String>>();
             var localVarHeaderParams = new Dictionary<string, string>(Configuration.DefaultHeader);
             var localVarFormParams = new Dictionary<string, string>();
@@ -1254,9 +1254,9 @@ namespace GarbeLio.MelriTro.Rest.Api
             if (xRequestID != null) localVarHeaderParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID)); // header parameter
 
             // make the HTTP request
-            var warpper = Configuration.ApiClient.CallApi(localVarPath, Method.POST, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarQueryParams, localVarHttpContentType, apiVersion);
-            var localVarRequest = warpper.Item1;
-            var localVarResponse = warpper.Item2;
+            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.POST, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarPathParams, localVarHttpContentType, apiVersion);
+            var localVarRequest = apiResponse.Item1;
+            var localVarResponse = apiResponse.Item2;
 
             var exception = Configuration.ExceptionFactory("Api226ProtectionGroupsTargetsPost", localVarResponse, localVarRequest);
             if (exception != null) throw exception;
@@ -1283,7 +1283,7 @@ namespace GarbeLio.MelriTro.Rest.Api
         {
             var localVarPath = "/api/2.26/protection-groups/volumes";
 
-            var localVarQueryParams = new Dictionary<string, string>();
+            var localVarPathParams = new Dictionary<string, string>();
             var localVarCollectionQueryParams = new List<KeyValuePair<String, String>>();
             var localVarHeaderParams = new Dictionary<string, string>(Configuration.DefaultHeader);
             var localVarFormParams = new Dictionary<string, string>();
@@ -1315,9 +1315,9 @@ namespace GarbeLio.MelriTro.Rest.Api
             if (xRequestID != null) localVarHeaderParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID)); // header parameter
 
             // make the HTTP request
-            var warpper = Configuration.ApiClient.CallApi(localVarPath, Method.DELETE, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarQueryParams, localVarHttpContentType, apiVersion);
-            var localVarRequest = warpper.Item1;
-            var localVarResponse = warpper.Item2;
+            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.DELETE, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarPathParams, localVarHttpContentType, apiVersion);
+            var localVarRequest = apiResponse.Item1;
+            var localVarResponse = apiResponse.Item2;
 
             var exception = Configuration.ExceptionFactory("Api226ProtectionGroupsVolumesDelete", localVarResponse, localVarRequest);
             if (exception != null) throw exception;
@@ -1349,7 +1349,7 @@ namespace GarbeLio.MelriTro.Rest.Api
         {
             var localVarPath = "/api/2.26/protection-groups/volumes";
 
-            var localVarQueryParams = new Dictionary<string, string>();
+            var localVarPathParams = new Dictionary<string, string>();
             var localVarCollectionQueryParams = new List<KeyValuePair<String, String>>();
             var localVarHeaderParams = new Dictionary<string, string>(Configuration.DefaultHeader);
             var localVarFormParams = new Dictionary<string, string>();
@@ -1389,9 +1389,9 @@ namespace GarbeLio.MelriTro.Rest.Api
             if (xRequestID != null) localVarHeaderParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID)); // header parameter
 
             // make the HTTP request
-            var warpper = Configuration.ApiClient.CallApi(localVarPath, Method.GET, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarQueryParams, localVarHttpContentType, apiVersion);
-            var localVarRequest = warpper.Item1;
-            var localVarResponse = warpper.Item2;
+            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.GET, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarPathParams, localVarHttpContentType, apiVersion);
+            var localVarRequest = apiResponse.Item1;
+            var localVarResponse = apiResponse.Item2;
 
             var exception = Configuration.ExceptionFactory("Api226ProtectionGroupsVolumesGet", localVarResponse, localVarRequest);
             if (exception != null) throw exception;
@@ -1418,7 +1418,7 @@ namespace GarbeLio.MelriTro.Rest.Api
         {
             var localVarPath = "/api/2.26/protection-groups/volumes";
 
-            var localVarQueryParams = new Dictionary<string, string>();
+            var localVarPathParams = new Dictionary<string, string>();
             var localVarCollectionQueryParams = new List<KeyValuePair<String, String>>();
             var localVarHeaderParams = new Dictionary<string, string>(Configuration.DefaultHeader);
             var localVarFormParams = new Dictionary<string, string>();
@@ -1451,9 +1451,9 @@ namespace GarbeLio.MelriTro.Rest.Api
             if (xRequestID != null) localVarHeaderParams.Add("X-Request-ID", Configuration.ApiClient.ParameterToString(xRequestID)); // header parameter
 
             // make the HTTP request
-            var warpper = Configuration.ApiClient.CallApi(localVarPath, Method.POST, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarQueryParams, localVarHttpContentType, apiVersion);
-            var localVarRequest = warpper.Item1;
-            var localVarResponse = warpper.Item2;
+            var apiResponse = Configuration.ApiClient.CallApi(localVarPath, Method.POST, localVarCollectionQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams, localVarPathParams, localVarHttpContentType, apiVersion);
+            var localVarRequest = apiResponse.Item1;
+            var localVarResponse = apiResponse.Item2;
 
             var exception = Configuration.ExceptionFactory("Api226ProtectionGroupsVolumesPost", localVarResponse, localVarRequest);
             if (exception != null) throw exception;
