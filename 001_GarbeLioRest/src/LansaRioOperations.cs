@@ -76,7 +76,7 @@ namespace GarbeLio.Rest
         {
             // The string casts pick the overload without a time range; removing them could make
             // the null arguments ambiguous between overloads.
-            return GetListResponseFromJson<LansaRioIOMetrics>(mvOperations.GetIOMetrics(client.RestApiVersion, false, (string)null, (string)null, null, null).WebResponseBody);
+            return GetListResponseFromJson<LansaRioIOMetrics>(mvOperations.GetIOMetrics(client.RestApiVersion, false, null, null, null, null).WebResponseBody);
         }
 
         public PaginatedResponse<LansaRioIOMetrics> StartPaginationGetIOMetrics(string filter, string sort, int? startElement, int? pageSize)
@@ -113,7 +113,7 @@ namespace GarbeLio.Rest
         /// </summary>
         public IList<LansaRioIOMetrics> GetIOMetrics(string timeRange)
         {
-            return GetListResponseFromJson<LansaRioIOMetrics>(mvOperations.GetIOMetrics(client.RestApiVersion, false, timeRange, (string)null, (string)null, null, null).WebResponseBody);
+            return GetListResponseFromJson<LansaRioIOMetrics>(mvOperations.GetIOMetrics(client.RestApiVersion, false, timeRange, null, null, null, null).WebResponseBody);
         }
 
         /// <summary>
@@ -306,7 +306,7 @@ namespace GarbeLio.Rest
         {
             // The string casts select the overload without a time range, which yields a single
             // snapshot rather than a history list.
-            return GetResponseFromJson<LansaRioSpaceMetrics>(mvOperations.GetSpaceMetrics(client.RestApiVersion, false, (string)null, (string)null, null, null).WebResponseBody);
+            return GetResponseFromJson<LansaRioSpaceMetrics>(mvOperations.GetSpaceMetrics(client.RestApiVersion, false, null, null, null, null).WebResponseBody);
         }
 
         /// <summary>
@@ -315,7 +315,7 @@ namespace GarbeLio.Rest
         /// </summary>
         public IList<LansaRioSpaceMetricsHistory> GetSpaceMetrics(string timeRange)
         {
-            return GetListResponseFromJson<LansaRioSpaceMetricsHistory>(mvOperations.GetSpaceMetrics(client.RestApiVersion, false, timeRange, (string)null, (string)null, null, null).WebResponseBody);
+            return GetListResponseFromJson<LansaRioSpaceMetricsHistory>(mvOperations.GetSpaceMetrics(client.RestApiVersion, false, timeRange, null, null, null, null).WebResponseBody);
         }
 
         public PaginatedResponse<LansaRioSpaceMetricsHistory> StartPaginationGetSpaceMetrics(string filter, string sort, int? startElement, int? pageSize, string timeRange)

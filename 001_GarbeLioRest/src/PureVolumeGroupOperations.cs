@@ -648,7 +648,7 @@ namespace GarbeLio.Rest
 
         // The nulls are cast to string to pick the overload without a time range; an uncast null
         // would not choose between the two overloads.
-        var response = mvOperations.GetIOMetrics(client.RestApiVersion,false,  name, (string)null, (string)null, null, null);
+        var response = mvOperations.GetIOMetrics(client.RestApiVersion,false,  name, null, null, null, null);
         return PureOperations.GetListResponseFromJson<PureVolumeIOMetrics>(response.WebResponseBody, false);
      }
 
@@ -690,7 +690,7 @@ namespace GarbeLio.Rest
     /// </summary>
     public IList<PureIOLatencyMetrics> GetIOLatencyMetrics( string name) {
 
-        var response = mvOperations.GetIOLatencyMetrics(client.RestApiVersion,false,  name, (string)null, (string)null, null, null);
+        var response = mvOperations.GetIOLatencyMetrics(client.RestApiVersion,false,  name, null, null, null, null);
         return PureOperations.GetListResponseFromJson<PureIOLatencyMetrics>(response.WebResponseBody, false);
      }
 
@@ -776,7 +776,7 @@ namespace GarbeLio.Rest
     public IList<PureVolumeIOMetrics> GetIOMetrics( string name, string timeRange) {
 
         // This overload adds timeRange, which turns the latest reading into a history request.
-        var response = mvOperations.GetIOMetrics(client.RestApiVersion,false,  name, timeRange, (string)null, (string)null, null, null);
+        var response = mvOperations.GetIOMetrics(client.RestApiVersion,false,  name, timeRange, null, null, null, null);
         return PureOperations.GetListResponseFromJson<PureVolumeIOMetrics>(response.WebResponseBody, false);
      }
 
@@ -820,7 +820,7 @@ namespace GarbeLio.Rest
     /// </summary>
     public IList<PureIOLatencyMetrics> GetIOLatencyMetrics( string name, string timeRange) {
 
-        var response = mvOperations.GetIOLatencyMetrics(client.RestApiVersion,false,  name, timeRange, (string)null, (string)null, null, null);
+        var response = mvOperations.GetIOLatencyMetrics(client.RestApiVersion,false,  name, timeRange, null, null, null, null);
         return PureOperations.GetListResponseFromJson<PureIOLatencyMetrics>(response.WebResponseBody, false);
      }
 

@@ -167,7 +167,7 @@ namespace GarbeLio.Rest
                 }
                 catch (WebException webException)
                 {
-                    Exception pureException = convertToPureException ? ConvertException(webException) : (Exception)webException;
+                    Exception pureException = convertToPureException ? ConvertException(webException) : webException;
                     httpWebResponse = webException.Response as HttpWebResponse;
                     if (httpWebResponse != null && httpWebResponse.StatusCode == HttpStatusCode.Unauthorized
                         && SessionCookie != null && attempt < maxAttempts - 1 && (!(request is DeleteSessionRequest)))
