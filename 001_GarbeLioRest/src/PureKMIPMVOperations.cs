@@ -36,52 +36,44 @@ namespace GarbeLio.Rest
 				var request = new GetAllKmipRequestv1Dot12() { OperationId = this.OperationID, filter = filter, sort = sort, startElement =  startElement, pageSize = pageSize };
                 // The offline flag goes straight to the client, which decides whether to actually
                 // send the GET.
-                RequestResult results = client.DoWebRequest(offline, request, "GET");
-				return results;
+				return client.DoWebRequest(offline, request, "GET");
 			}
 			else if (api_version == "1.13")
 			{
 				var request = new GetAllKmipRequestv1Dot13() { OperationId = this.OperationID, filter = filter, sort = sort, startElement =  startElement, pageSize = pageSize };
-                RequestResult results = client.DoWebRequest(offline, request, "GET");
-				return results;
+				return client.DoWebRequest(offline, request, "GET");
 			}
 			else if (api_version == "1.14")
 			{
 				var request = new GetAllKmipRequestv1Dot14() { OperationId = this.OperationID, filter = filter, sort = sort, startElement =  startElement, pageSize = pageSize };
-                RequestResult results = client.DoWebRequest(offline, request, "GET");
-				return results;
+				return client.DoWebRequest(offline, request, "GET");
 			}
 			else if (api_version == "1.15")
 			{
 				var request = new GetAllKmipRequestv1Dot15() { OperationId = this.OperationID, filter = filter, sort = sort, startElement =  startElement, pageSize = pageSize };
-                RequestResult results = client.DoWebRequest(offline, request, "GET");
-				return results;
+				return client.DoWebRequest(offline, request, "GET");
 			}
 			else if (api_version == "1.16")
 			{
 				var request = new GetAllKmipRequestv1Dot16() { OperationId = this.OperationID, filter = filter, sort = sort, startElement =  startElement, pageSize = pageSize };
-                RequestResult results = client.DoWebRequest(offline, request, "GET");
-				return results;
+				return client.DoWebRequest(offline, request, "GET");
 			}
 			else if (api_version == "1.17")
 			{
 				var request = new GetAllKmipRequestv1Dot17() { OperationId = this.OperationID, filter = filter, sort = sort, startElement =  startElement, pageSize = pageSize };
-                RequestResult results = client.DoWebRequest(offline, request, "GET");
-				return results;
+				return client.DoWebRequest(offline, request, "GET");
 			}
 			else if (api_version == "1.18")
 			{
 				var request = new GetAllKmipRequestv1Dot18() { OperationId = this.OperationID, filter = filter, sort = sort, startElement =  startElement, pageSize = pageSize };
-                RequestResult results = client.DoWebRequest(offline, request, "GET");
-				return results;
+				return client.DoWebRequest(offline, request, "GET");
 			}
             else if(api_version == "1.19")
             {
                 // Supporting a new API version means adding a branch here and in every other
                 // method of this class, plus matching request types.
                 var request = new GetAllKmipRequestv1Dot19() { OperationId = this.OperationID, filter = filter, sort = sort, startElement =  startElement, pageSize = pageSize };
-                RequestResult results = client.DoWebRequest(offline, request, "GET");
-                return results;
+                return client.DoWebRequest(offline, request, "GET");
             }
             else
 			{
@@ -108,50 +100,42 @@ namespace GarbeLio.Rest
 				// A null or empty name is not checked here and is handed to the request type as
 				// is.
 				var request = new GetKmipRequestv1Dot12() { Name =  name, OperationId = this.OperationID, filter = filter, sort = sort, startElement =  startElement, pageSize = pageSize };
-                RequestResult results = client.DoWebRequest(offline, request, "GET");
-				return results;
+				return client.DoWebRequest(offline, request, "GET");
 			}
 			else if (api_version == "1.13")
 			{
 				var request = new GetKmipRequestv1Dot13() { Name =  name, OperationId = this.OperationID, filter = filter, sort = sort, startElement =  startElement, pageSize = pageSize };
-                RequestResult results = client.DoWebRequest(offline, request, "GET");
-				return results;
+				return client.DoWebRequest(offline, request, "GET");
 			}
 			else if (api_version == "1.14")
 			{
 				var request = new GetKmipRequestv1Dot14() { Name =  name, OperationId = this.OperationID, filter = filter, sort = sort, startElement =  startElement, pageSize = pageSize };
-                RequestResult results = client.DoWebRequest(offline, request, "GET");
-				return results;
+				return client.DoWebRequest(offline, request, "GET");
 			}
 			else if (api_version == "1.15")
 			{
 				var request = new GetKmipRequestv1Dot15() { Name =  name, OperationId = this.OperationID, filter = filter, sort = sort, startElement =  startElement, pageSize = pageSize };
-				RequestResult results = client.DoWebRequest(offline, request, "GET");
-				return results;
+				return client.DoWebRequest(offline, request, "GET");
 			}
 			else if (api_version == "1.16")
 			{
 				var request = new GetKmipRequestv1Dot16() { Name =  name, OperationId = this.OperationID, filter = filter, sort = sort, startElement =  startElement, pageSize = pageSize };
-				RequestResult results = client.DoWebRequest(offline, request, "GET");
-				return results;
+				return client.DoWebRequest(offline, request, "GET");
 			}
 			else if (api_version == "1.17")
 			{
 				var request = new GetKmipRequestv1Dot17() { Name =  name, OperationId = this.OperationID, filter = filter, sort = sort, startElement =  startElement, pageSize = pageSize };
-				RequestResult results = client.DoWebRequest(offline, request, "GET");
-				return results;
+				return client.DoWebRequest(offline, request, "GET");
 			}
 			else if (api_version == "1.18")
 			{
 				var request = new GetKmipRequestv1Dot18() { Name =  name, OperationId = this.OperationID, filter = filter, sort = sort, startElement =  startElement, pageSize = pageSize };
-				RequestResult results = client.DoWebRequest(offline, request, "GET");
-				return results;
+				return client.DoWebRequest(offline, request, "GET");
 			}
 			else if (api_version == "1.19")
 			{
 				var request = new GetKmipRequestv1Dot19() { Name =  name, OperationId = this.OperationID, filter = filter, sort = sort, startElement =  startElement, pageSize = pageSize };
-				RequestResult results = client.DoWebRequest(offline, request, "GET");
-				return results;
+				return client.DoWebRequest(offline, request, "GET");
 			}
 			else
 			{
@@ -175,52 +159,44 @@ namespace GarbeLio.Rest
 				// Versions 1.12 to 1.16 have no CaCertificate property, so a ca_certificate passed
 				// for these versions is silently dropped.
 				var request = new CreateKmipRequestv1Dot12() { Name =  name, Uri =  uri, Certificate =  certificate, OperationId = this.OperationID, filter = filter, sort = sort, startElement =  startElement, pageSize = pageSize };
-                RequestResult results = client.DoWebRequest(offline, request, "POST");
-				return results;
+				return client.DoWebRequest(offline, request, "POST");
 			}
 			else if (api_version == "1.13")
 			{
 				var request = new CreateKmipRequestv1Dot13() { Name =  name, Uri =  uri, Certificate =  certificate, OperationId = this.OperationID, filter = filter, sort = sort, startElement =  startElement, pageSize = pageSize };
-                RequestResult results = client.DoWebRequest(offline, request, "POST");
-				return results;
+				return client.DoWebRequest(offline, request, "POST");
 			}
 			else if (api_version == "1.14")
 			{
 				var request = new CreateKmipRequestv1Dot14() { Name =  name, Uri =  uri, Certificate =  certificate, OperationId = this.OperationID, filter = filter, sort = sort, startElement =  startElement, pageSize = pageSize };
-                RequestResult results = client.DoWebRequest(offline, request, "POST");
-				return results;
+				return client.DoWebRequest(offline, request, "POST");
 			}
 			else if (api_version == "1.15")
 			{
 				var request = new CreateKmipRequestv1Dot15() { Name =  name, Uri =  uri, Certificate =  certificate, OperationId = this.OperationID, filter = filter, sort = sort, startElement =  startElement, pageSize = pageSize };
-				RequestResult results = client.DoWebRequest(offline, request, "POST");
-				return results;
+				return client.DoWebRequest(offline, request, "POST");
 			}
 			else if (api_version == "1.16")
 			{
 				var request = new CreateKmipRequestv1Dot16() { Name =  name, Uri =  uri, Certificate =  certificate, OperationId = this.OperationID, filter = filter, sort = sort, startElement =  startElement, pageSize = pageSize };
-				RequestResult results = client.DoWebRequest(offline, request, "POST");
-				return results;
+				return client.DoWebRequest(offline, request, "POST");
 			}
 			else if (api_version == "1.17")
 			{
 				// From 1.17 on the CA certificate travels with the request; when it is null it is
 				// left out of the body.
 				var request = new CreateKmipRequestv1Dot17() { Name =  name, Uri =  uri, Certificate =  certificate, CaCertificate =  ca_certificate, OperationId = this.OperationID, filter = filter, sort = sort, startElement =  startElement, pageSize = pageSize };
-				RequestResult results = client.DoWebRequest(offline, request, "POST");
-				return results;
+				return client.DoWebRequest(offline, request, "POST");
 			}
 			else if (api_version == "1.18")
 			{
 				var request = new CreateKmipRequestv1Dot18() { Name =  name, Uri =  uri, Certificate =  certificate, CaCertificate =  ca_certificate, OperationId = this.OperationID, filter = filter, sort = sort, startElement =  startElement, pageSize = pageSize };
-				RequestResult results = client.DoWebRequest(offline, request, "POST");
-				return results;
+				return client.DoWebRequest(offline, request, "POST");
 			}
 			else if (api_version == "1.19")
 			{
 				var request = new CreateKmipRequestv1Dot19() { Name =  name, Uri =  uri, Certificate =  certificate, CaCertificate =  ca_certificate, OperationId = this.OperationID, filter = filter, sort = sort, startElement =  startElement, pageSize = pageSize };
-				RequestResult results = client.DoWebRequest(offline, request, "POST");
-				return results;
+				return client.DoWebRequest(offline, request, "POST");
 			}
 			else
 			{
@@ -244,51 +220,43 @@ namespace GarbeLio.Rest
 			{
 				// Before 1.17 only uri and certificate can be changed; ca_certificate is ignored.
 				var request = new UpdateKmipRequestv1Dot12() { Name =  name, Uri =  uri, Certificate =  certificate, OperationId = this.OperationID, filter = filter, sort = sort, startElement =  startElement, pageSize = pageSize };
-                RequestResult results = client.DoWebRequest(offline, request, "PUT");
-				return results;
+				return client.DoWebRequest(offline, request, "PUT");
 			}
 			else if (api_version == "1.13")
 			{
 				var request = new UpdateKmipRequestv1Dot13() { Name =  name, Uri =  uri, Certificate =  certificate, OperationId = this.OperationID, filter = filter, sort = sort, startElement =  startElement, pageSize = pageSize };
-                RequestResult results = client.DoWebRequest(offline, request, "PUT");
-				return results;
+				return client.DoWebRequest(offline, request, "PUT");
 			}
 			else if (api_version == "1.14")
 			{
 				var request = new UpdateKmipRequestv1Dot14() { Name =  name, Uri =  uri, Certificate =  certificate, OperationId = this.OperationID, filter = filter, sort = sort, startElement =  startElement, pageSize = pageSize };
-                RequestResult results = client.DoWebRequest(offline, request, "PUT");
-				return results;
+				return client.DoWebRequest(offline, request, "PUT");
 			}
 			else if (api_version == "1.15")
 			{
 				var request = new UpdateKmipRequestv1Dot15() { Name =  name, Uri =  uri, Certificate =  certificate, OperationId = this.OperationID, filter = filter, sort = sort, startElement =  startElement, pageSize = pageSize };
-				RequestResult results = client.DoWebRequest(offline, request, "PUT");
-				return results;
+				return client.DoWebRequest(offline, request, "PUT");
 			}
 			else if (api_version == "1.16")
 			{
 				var request = new UpdateKmipRequestv1Dot16() { Name =  name, Uri =  uri, Certificate =  certificate, OperationId = this.OperationID, filter = filter, sort = sort, startElement =  startElement, pageSize = pageSize };
-				RequestResult results = client.DoWebRequest(offline, request, "PUT");
-				return results;
+				return client.DoWebRequest(offline, request, "PUT");
 			}
 			else if (api_version == "1.17")
 			{
 				// From 1.17 the CA certificate can also be updated.
 				var request = new UpdateKmipRequestv1Dot17() { Name =  name, Uri =  uri, Certificate =  certificate, CaCertificate =  ca_certificate, OperationId = this.OperationID, filter = filter, sort = sort, startElement =  startElement, pageSize = pageSize };
-				RequestResult results = client.DoWebRequest(offline, request, "PUT");
-				return results;
+				return client.DoWebRequest(offline, request, "PUT");
 			}
 			else if (api_version == "1.18")
 			{
 				var request = new UpdateKmipRequestv1Dot18() { Name =  name, Uri =  uri, Certificate =  certificate, CaCertificate =  ca_certificate, OperationId = this.OperationID, filter = filter, sort = sort, startElement =  startElement, pageSize = pageSize };
-				RequestResult results = client.DoWebRequest(offline, request, "PUT");
-				return results;
+				return client.DoWebRequest(offline, request, "PUT");
 			}
 			else if (api_version == "1.19")
 			{
 				var request = new UpdateKmipRequestv1Dot19() { Name =  name, Uri =  uri, Certificate =  certificate, CaCertificate =  ca_certificate, OperationId = this.OperationID, filter = filter, sort = sort, startElement =  startElement, pageSize = pageSize };
-				RequestResult results = client.DoWebRequest(offline, request, "PUT");
-				return results;
+				return client.DoWebRequest(offline, request, "PUT");
 			}
 			else
 			{
@@ -311,50 +279,42 @@ namespace GarbeLio.Rest
 			if (api_version == "1.12")
 			{
 				var request = new DeleteKmipRequestv1Dot12() { Name =  name, OperationId = this.OperationID, filter = filter, sort = sort, startElement =  startElement, pageSize = pageSize };
-                RequestResult results = client.DoWebRequest(offline, request, "DELETE");
-				return results;
+				return client.DoWebRequest(offline, request, "DELETE");
 			}
 			else if (api_version == "1.13")
 			{
 				var request = new DeleteKmipRequestv1Dot13() { Name =  name, OperationId = this.OperationID, filter = filter, sort = sort, startElement =  startElement, pageSize = pageSize };
-                RequestResult results = client.DoWebRequest(offline, request, "DELETE");
-				return results;
+				return client.DoWebRequest(offline, request, "DELETE");
 			}
 			else if (api_version == "1.14")
 			{
 				var request = new DeleteKmipRequestv1Dot14() { Name =  name, OperationId = this.OperationID, filter = filter, sort = sort, startElement =  startElement, pageSize = pageSize };
-                RequestResult results = client.DoWebRequest(offline, request, "DELETE");
-				return results;
+				return client.DoWebRequest(offline, request, "DELETE");
 			}
 			else if (api_version == "1.15")
 			{
 				var request = new DeleteKmipRequestv1Dot15() { Name =  name, OperationId = this.OperationID, filter = filter, sort = sort, startElement =  startElement, pageSize = pageSize };
-				RequestResult results = client.DoWebRequest(offline, request, "DELETE");
-				return results;
+				return client.DoWebRequest(offline, request, "DELETE");
 			}
 			else if (api_version == "1.16")
 			{
 				var request = new DeleteKmipRequestv1Dot16() { Name =  name, OperationId = this.OperationID, filter = filter, sort = sort, startElement =  startElement, pageSize = pageSize };
-				RequestResult results = client.DoWebRequest(offline, request, "DELETE");
-				return results;
+				return client.DoWebRequest(offline, request, "DELETE");
 			}
 			else if (api_version == "1.17")
 			{
 				var request = new DeleteKmipRequestv1Dot17() { Name =  name, OperationId = this.OperationID, filter = filter, sort = sort, startElement =  startElement, pageSize = pageSize };
-				RequestResult results = client.DoWebRequest(offline, request, "DELETE");
-				return results;
+				return client.DoWebRequest(offline, request, "DELETE");
 			}
 			else if (api_version == "1.18")
 			{
 				var request = new DeleteKmipRequestv1Dot18() { Name =  name, OperationId = this.OperationID, filter = filter, sort = sort, startElement =  startElement, pageSize = pageSize };
-				RequestResult results = client.DoWebRequest(offline, request, "DELETE");
-				return results;
+				return client.DoWebRequest(offline, request, "DELETE");
 			}
 			else if (api_version == "1.19")
 			{
 				var request = new DeleteKmipRequestv1Dot19() { Name =  name, OperationId = this.OperationID, filter = filter, sort = sort, startElement =  startElement, pageSize = pageSize };
-				RequestResult results = client.DoWebRequest(offline, request, "DELETE");
-				return results;
+				return client.DoWebRequest(offline, request, "DELETE");
 			}
 			else
 			{
@@ -377,50 +337,42 @@ namespace GarbeLio.Rest
 			if (api_version == "1.12")
 			{
 				var request = new TestKmipRequestv1Dot12() { Name =  name, OperationId = this.OperationID, filter = filter, sort = sort, startElement =  startElement, pageSize = pageSize };
-                RequestResult results = client.DoWebRequest(offline, request, "PUT");
-				return results;
+				return client.DoWebRequest(offline, request, "PUT");
 			}
 			else if (api_version == "1.13")
 			{
 				var request = new TestKmipRequestv1Dot13() { Name =  name, OperationId = this.OperationID, filter = filter, sort = sort, startElement =  startElement, pageSize = pageSize };
-                RequestResult results = client.DoWebRequest(offline, request, "PUT");
-				return results;
+				return client.DoWebRequest(offline, request, "PUT");
 			}
 			else if (api_version == "1.14")
 			{
 				var request = new TestKmipRequestv1Dot14() { Name =  name, OperationId = this.OperationID, filter = filter, sort = sort, startElement =  startElement, pageSize = pageSize };
-                RequestResult results = client.DoWebRequest(offline, request, "PUT");
-				return results;
+				return client.DoWebRequest(offline, request, "PUT");
 			}
 			else if (api_version == "1.15")
 			{
 				var request = new TestKmipRequestv1Dot15() { Name =  name, OperationId = this.OperationID, filter = filter, sort = sort, startElement =  startElement, pageSize = pageSize };
-				RequestResult results = client.DoWebRequest(offline, request, "PUT");
-				return results;
+				return client.DoWebRequest(offline, request, "PUT");
 			}
 			else if (api_version == "1.16")
 			{
 				var request = new TestKmipRequestv1Dot16() { Name =  name, OperationId = this.OperationID, filter = filter, sort = sort, startElement =  startElement, pageSize = pageSize };
-				RequestResult results = client.DoWebRequest(offline, request, "PUT");
-				return results;
+				return client.DoWebRequest(offline, request, "PUT");
 			}
 			else if (api_version == "1.17")
 			{
 				var request = new TestKmipRequestv1Dot17() { Name =  name, OperationId = this.OperationID, filter = filter, sort = sort, startElement =  startElement, pageSize = pageSize };
-				RequestResult results = client.DoWebRequest(offline, request, "PUT");
-				return results;
+				return client.DoWebRequest(offline, request, "PUT");
 			}
 			else if (api_version == "1.18")
 			{
 				var request = new TestKmipRequestv1Dot18() { Name =  name, OperationId = this.OperationID, filter = filter, sort = sort, startElement =  startElement, pageSize = pageSize };
-				RequestResult results = client.DoWebRequest(offline, request, "PUT");
-				return results;
+				return client.DoWebRequest(offline, request, "PUT");
 			}
 			else if (api_version == "1.19")
 			{
 				var request = new TestKmipRequestv1Dot19() { Name =  name, OperationId = this.OperationID, filter = filter, sort = sort, startElement =  startElement, pageSize = pageSize };
-				RequestResult results = client.DoWebRequest(offline, request, "PUT");
-				return results;
+				return client.DoWebRequest(offline, request, "PUT");
 			}
 			else
 			{

@@ -39,10 +39,9 @@ namespace GarbeLio.Rest
                 // untouched. The method makes one call, does no retry and does not inspect the
                 // result. There is no try/catch here, so any exception from DoWebRequest reaches
                 // the caller.
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
                 // The result is returned as-is. Whatever DoWebRequest yields, including a null,
                 // reaches the caller unchanged.
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
             else if (api_version == "1.3")
             {
@@ -54,8 +53,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize                   
                 };
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
             else if (api_version == "1.4")
             {
@@ -70,8 +68,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize                   
                 };
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
             else if (api_version == "1.5")
             {
@@ -83,8 +80,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize                   
                 };
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
             else if (api_version == "1.6")
             {
@@ -96,8 +92,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize                   
                 };
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
             else if (api_version == "1.7")
             {
@@ -109,8 +104,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize                   
                 };
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
             else if (api_version == "1.8")
             {
@@ -122,8 +116,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize                   
                 };
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
             else if (api_version == "1.9")
             {
@@ -135,8 +128,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize                   
                 };
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
             else if (api_version == "1.10")
             {
@@ -151,8 +143,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize                   
                 };
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
             else if (api_version == "1.11")
             {
@@ -164,8 +155,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize                   
                 };
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
             else if (api_version == "1.12")
             {
@@ -177,8 +167,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize                   
                 };
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
             else if (api_version == "1.13")
             {
@@ -190,8 +179,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize                   
                 };
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
             else if (api_version == "1.14")
             {
@@ -203,8 +191,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize                   
                 };
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
 			else if (api_version == "1.15")
             {
@@ -216,8 +203,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize                   
                 };
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
 			else if (api_version == "1.16")
             {
@@ -229,8 +215,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize                   
                 };
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
 			else if (api_version == "1.17")
             {
@@ -242,8 +227,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize                   
                 };
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
 			else if (api_version == "1.18")
             {
@@ -255,8 +239,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize                   
                 };
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
 			else if (api_version == "1.19")
             {
@@ -270,8 +253,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize                   
                 };
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
 			else
 			{
@@ -310,8 +292,7 @@ namespace GarbeLio.Rest
                 };
                 // Uses the same GET call as the non-source retention list. The only difference
                 // between the two methods is the request type handed to DoWebRequest.
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
             else if (api_version == "1.3")
             {
@@ -323,8 +304,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize                   
                 };
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
             else if (api_version == "1.4")
             {
@@ -336,8 +316,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize                   
                 };
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
             else if (api_version == "1.5")
             {
@@ -349,8 +328,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize                   
                 };
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
             else if (api_version == "1.6")
             {
@@ -362,8 +340,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize                   
                 };
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
             else if (api_version == "1.7")
             {
@@ -375,8 +352,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize                   
                 };
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
             else if (api_version == "1.8")
             {
@@ -388,8 +364,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize                   
                 };
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
             else if (api_version == "1.9")
             {
@@ -401,8 +376,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize                   
                 };
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
             else if (api_version == "1.10")
             {
@@ -414,8 +388,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize                   
                 };
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
             else if (api_version == "1.11")
             {
@@ -427,8 +400,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize                   
                 };
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
             else if (api_version == "1.12")
             {
@@ -440,8 +412,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize                   
                 };
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
             else if (api_version == "1.13")
             {
@@ -453,8 +424,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize                   
                 };
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
             else if (api_version == "1.14")
             {
@@ -466,8 +436,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize                   
                 };
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
 			else if (api_version == "1.15")
             {
@@ -479,8 +448,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize                   
                 };
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
 			else if (api_version == "1.16")
             {
@@ -492,8 +460,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize                   
                 };
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
 			else if (api_version == "1.17")
             {
@@ -505,8 +472,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize                   
                 };
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
 			else if (api_version == "1.18")
             {
@@ -518,8 +484,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize                   
                 };
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
 			else if (api_version == "1.19")
             {
@@ -533,8 +498,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize                   
                 };
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
 			else
 			{
@@ -573,8 +537,7 @@ namespace GarbeLio.Rest
                 // One GET per call. This method makes no separate call to confirm that the named
                 // group exists, so the outcome for an unknown name is whatever DoWebRequest
                 // returns or throws.
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
             else if (api_version == "1.3")
             {
@@ -587,8 +550,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize
 				};
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
             else if (api_version == "1.4")
             {
@@ -601,8 +563,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize
 				};
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
             else if (api_version == "1.5")
             {
@@ -615,8 +576,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize
 				};
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
             else if (api_version == "1.6")
             {
@@ -629,8 +589,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize
 				};
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
             else if (api_version == "1.7")
             {
@@ -646,8 +605,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize
 				};
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
             else if (api_version == "1.8")
             {
@@ -660,8 +618,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize
 				};
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
             else if (api_version == "1.9")
             {
@@ -674,8 +631,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize
 				};
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
             else if (api_version == "1.10")
             {
@@ -688,8 +644,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize
 				};
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
             else if (api_version == "1.11")
             {
@@ -702,8 +657,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize
 				};
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
             else if (api_version == "1.12")
             {
@@ -716,8 +670,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize
 				};
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
             else if (api_version == "1.13")
             {
@@ -730,8 +683,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize
 				};
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
             else if (api_version == "1.14")
             {
@@ -744,8 +696,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize
 				};
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
 			else if (api_version == "1.15")
             {
@@ -758,8 +709,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize
 				};
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
 			else if (api_version == "1.16")
             {
@@ -772,8 +722,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize
 				};
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
 			else if (api_version == "1.17")
             {
@@ -786,8 +735,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize
 				};
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
 			else if (api_version == "1.18")
             {
@@ -800,8 +748,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize
 				};
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
 			else if (api_version == "1.19")
             {
@@ -816,8 +763,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize
 				};
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
 			else
 			{
@@ -849,8 +795,7 @@ namespace GarbeLio.Rest
                 };
                 // The request and its result are not kept on the instance, so repeated calls with
                 // the same arguments each send a fresh GET.
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
             else if (api_version == "1.3")
             {
@@ -862,8 +807,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize                   
                 };
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
             else if (api_version == "1.4")
             {
@@ -875,8 +819,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize                   
                 };
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
             else if (api_version == "1.5")
             {
@@ -888,8 +831,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize                   
                 };
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
             else if (api_version == "1.6")
             {
@@ -901,8 +843,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize                   
                 };
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
             else if (api_version == "1.7")
             {
@@ -914,8 +855,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize                   
                 };
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
             else if (api_version == "1.8")
             {
@@ -927,8 +867,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize                   
                 };
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
             else if (api_version == "1.9")
             {
@@ -940,8 +879,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize                   
                 };
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
             else if (api_version == "1.10")
             {
@@ -955,8 +893,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize                   
                 };
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
             else if (api_version == "1.11")
             {
@@ -968,8 +905,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize                   
                 };
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
             else if (api_version == "1.12")
             {
@@ -981,8 +917,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize                   
                 };
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
             else if (api_version == "1.13")
             {
@@ -994,8 +929,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize                   
                 };
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
             else if (api_version == "1.14")
             {
@@ -1007,8 +941,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize                   
                 };
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
 			else if (api_version == "1.15")
             {
@@ -1020,8 +953,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize                   
                 };
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
 			else if (api_version == "1.16")
             {
@@ -1033,8 +965,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize                   
                 };
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
 			else if (api_version == "1.17")
             {
@@ -1046,8 +977,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize                   
                 };
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
 			else if (api_version == "1.18")
             {
@@ -1059,8 +989,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize                   
                 };
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
 			else if (api_version == "1.19")
             {
@@ -1074,8 +1003,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize                   
                 };
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
 			else
 			{
@@ -1108,8 +1036,7 @@ namespace GarbeLio.Rest
                 // Nothing is done with the result before it is returned. Paging across several
                 // pages, if needed, is up to the caller, which can call again with a different
                 // startElement.
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
             else if (api_version == "1.3")
             {
@@ -1121,8 +1048,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize                   
                 };
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
             else if (api_version == "1.4")
             {
@@ -1134,8 +1060,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize                   
                 };
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
             else if (api_version == "1.5")
             {
@@ -1147,8 +1072,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize                   
                 };
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
             else if (api_version == "1.6")
             {
@@ -1160,8 +1084,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize                   
                 };
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
             else if (api_version == "1.7")
             {
@@ -1173,8 +1096,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize                   
                 };
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
             else if (api_version == "1.8")
             {
@@ -1186,8 +1108,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize                   
                 };
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
             else if (api_version == "1.9")
             {
@@ -1199,8 +1120,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize                   
                 };
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
             else if (api_version == "1.10")
             {
@@ -1215,8 +1135,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize                   
                 };
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
             else if (api_version == "1.11")
             {
@@ -1228,8 +1147,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize                   
                 };
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
             else if (api_version == "1.12")
             {
@@ -1241,8 +1159,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize                   
                 };
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
             else if (api_version == "1.13")
             {
@@ -1254,8 +1171,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize                   
                 };
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
             else if (api_version == "1.14")
             {
@@ -1267,8 +1183,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize                   
                 };
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
 			else if (api_version == "1.15")
             {
@@ -1280,8 +1195,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize                   
                 };
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
 			else if (api_version == "1.16")
             {
@@ -1293,8 +1207,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize                   
                 };
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
 			else if (api_version == "1.17")
             {
@@ -1306,8 +1219,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize                   
                 };
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
 			else if (api_version == "1.18")
             {
@@ -1319,8 +1231,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize                   
                 };
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
 			else if (api_version == "1.19")
             {
@@ -1334,8 +1245,7 @@ namespace GarbeLio.Rest
                     startElement = startElement,
                     pageSize = pageSize                   
                 };
-                RequestResult result = client.DoWebRequest(offline, request, "GET");
-                return result;
+                return client.DoWebRequest(offline, request, "GET");
             }
 			else
 			{
