@@ -62,8 +62,7 @@ namespace GarbeLio.Rest
             // The pagination arguments follow the same false flag as the plain listing, so both
             // calls reach the same operation and differ only in paging.
             RequestResult a = mvOperations.ListHardwareAttributes(client.RestApiVersion, false, filter, sort, startElement, pageSize);
-            PaginatedResponse<PureHardwareAttributes> returnObj = new PaginatedResponse<PureHardwareAttributes>(a.WebResponseBody, a.nextToken, a.totalElements);
-            return returnObj;
+            return new PaginatedResponse<PureHardwareAttributes>(a.WebResponseBody, a.nextToken, a.totalElements);
         }
 
         /// <summary>
@@ -90,8 +89,7 @@ namespace GarbeLio.Rest
         public PaginatedResponse<PureDriveAttributes> StartPaginationListDriveAttributes(string filter, string sort, int? startElement, int? pageSize)
         {
             RequestResult a = mvOperations.ListDriveAttributes(client.RestApiVersion, false, filter, sort, startElement, pageSize);
-            PaginatedResponse<PureDriveAttributes> returnObj = new PaginatedResponse<PureDriveAttributes>(a.WebResponseBody, a.nextToken, a.totalElements);
-            return returnObj;
+            return new PaginatedResponse<PureDriveAttributes>(a.WebResponseBody, a.nextToken, a.totalElements);
         }
 
         public PureDriveAttributes GetDriveAttributes(string name)

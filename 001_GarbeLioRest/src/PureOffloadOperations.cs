@@ -99,8 +99,7 @@ namespace GarbeLio.Rest
             RequestResult r = mvOperations.ListOffloadTargets(client.RestApiVersion, false, filter, sort, startElement, pageSize);
 
             // The body is handed over unparsed; PaginatedResponse owns its decoding.
-            var paginatedResponse = new PaginatedResponse<OffloadTarget>(r.WebResponseBody, r.nextToken, r.totalElements);
-            return paginatedResponse;
+            return new PaginatedResponse<OffloadTarget>(r.WebResponseBody, r.nextToken, r.totalElements);
 
         }
 
@@ -121,8 +120,7 @@ namespace GarbeLio.Rest
 
             RequestResult r = mvOperations.ListOffloadTargetsWithSpace(client.RestApiVersion, false, filter, sort, startElement, pageSize);
 
-            var paginatedResponse = new PaginatedResponse<OffloadTargetWithSpace>(r.WebResponseBody, r.nextToken, r.totalElements);
-            return paginatedResponse;
+            return new PaginatedResponse<OffloadTargetWithSpace>(r.WebResponseBody, r.nextToken, r.totalElements);
 
         }
 
@@ -142,8 +140,7 @@ namespace GarbeLio.Rest
 
             RequestResult r = mvOperations.ListOffloadS3Target(client.RestApiVersion, false, filter, sort, startElement, pageSize);
 
-            var paginatedResponse = new PaginatedResponse<OffloadS3Target>(r.WebResponseBody, r.nextToken, r.totalElements);
-            return paginatedResponse;
+            return new PaginatedResponse<OffloadS3Target>(r.WebResponseBody, r.nextToken, r.totalElements);
 
         }
 
@@ -163,8 +160,7 @@ namespace GarbeLio.Rest
 
             RequestResult r = mvOperations.ListOffloadNfsTargets(client.RestApiVersion, false, filter, sort, startElement, pageSize);
 
-            var paginatedResponse = new PaginatedResponse<OffloadNfsTarget>(r.WebResponseBody, r.nextToken, r.totalElements);
-            return paginatedResponse;
+            return new PaginatedResponse<OffloadNfsTarget>(r.WebResponseBody, r.nextToken, r.totalElements);
 
         }
 
@@ -184,8 +180,7 @@ namespace GarbeLio.Rest
 
             RequestResult r = mvOperations.ListOffloadAzureTargets(client.RestApiVersion, false, filter, sort, startElement, pageSize);
 
-            var paginatedResponse = new PaginatedResponse<OffloadAzureTarget>(r.WebResponseBody, r.nextToken, r.totalElements);
-            return paginatedResponse;
+            return new PaginatedResponse<OffloadAzureTarget>(r.WebResponseBody, r.nextToken, r.totalElements);
 
         }
 

@@ -256,8 +256,7 @@ namespace GarbeLio.Rest
         {
             string absoluteUrl = GetEndPointAbsoluteURIString(inputEndPoint);
 
-            string apiEndPoint = string.Format( "{0}api", absoluteUrl );
-            return apiEndPoint;
+            return string.Format( "{0}api", absoluteUrl );
         }
 
         /// <summary>

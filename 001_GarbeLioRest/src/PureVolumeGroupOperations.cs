@@ -75,12 +75,11 @@ namespace GarbeLio.Rest
             );
         // The next token and total count come from the response so the caller can request further
         // pages; the body holds only this page.
-        var paginatedResponse =  new PaginatedResponse<PureVolumeGroup>(
+        return new PaginatedResponse<PureVolumeGroup>(
             response.WebResponseBody,
             response.nextToken,
             response.totalElements
         );
-        return paginatedResponse;
     }
 
 
@@ -119,12 +118,11 @@ namespace GarbeLio.Rest
                 startElement,
                 pageSize
             );
-        var paginatedResponse =  new PaginatedResponse<PureVolumeGroup>(
+        return new PaginatedResponse<PureVolumeGroup>(
             response.WebResponseBody,
             response.nextToken,
             response.totalElements
         );
-        return paginatedResponse;
     }
 
 
@@ -163,12 +161,11 @@ namespace GarbeLio.Rest
                 startElement,
                 pageSize
             );
-        var paginatedResponse =  new PaginatedResponse<PureVolumeGroup>(
+        return new PaginatedResponse<PureVolumeGroup>(
             response.WebResponseBody,
             response.nextToken,
             response.totalElements
         );
-        return paginatedResponse;
     }
 
 
@@ -279,12 +276,11 @@ namespace GarbeLio.Rest
                 startElement,
                 pageSize
             );
-        var paginatedResponse =  new PaginatedResponse<PureIOLatencyMetrics>(
+        return new PaginatedResponse<PureIOLatencyMetrics>(
             response.WebResponseBody,
             response.nextToken,
             response.totalElements
         );
-        return paginatedResponse;
     }
 
 
@@ -321,12 +317,11 @@ namespace GarbeLio.Rest
                 startElement,
                 pageSize
             );
-        var paginatedResponse =  new PaginatedResponse<PureVolumeIOMetrics>(
+        return new PaginatedResponse<PureVolumeIOMetrics>(
             response.WebResponseBody,
             response.nextToken,
             response.totalElements
         );
-        return paginatedResponse;
     }
 
 
@@ -367,12 +362,11 @@ namespace GarbeLio.Rest
                 startElement,
                 pageSize
             );
-        var paginatedResponse =  new PaginatedResponse<PureVolumeIOMetrics>(
+        return new PaginatedResponse<PureVolumeIOMetrics>(
             response.WebResponseBody,
             response.nextToken,
             response.totalElements
         );
-        return paginatedResponse;
     }
 
 
@@ -411,12 +405,11 @@ namespace GarbeLio.Rest
                 startElement,
                 pageSize
             );
-        var paginatedResponse =  new PaginatedResponse<PureIOLatencyMetrics>(
+        return new PaginatedResponse<PureIOLatencyMetrics>(
             response.WebResponseBody,
             response.nextToken,
             response.totalElements
         );
-        return paginatedResponse;
     }
 
 
@@ -459,12 +452,11 @@ namespace GarbeLio.Rest
                 startElement,
                 pageSize
             );
-        var paginatedResponse =  new PaginatedResponse<PureVolumeIOMetrics>(
+        return new PaginatedResponse<PureVolumeIOMetrics>(
             response.WebResponseBody,
             response.nextToken,
             response.totalElements
         );
-        return paginatedResponse;
     }
 
 
@@ -505,12 +497,11 @@ namespace GarbeLio.Rest
                 startElement,
                 pageSize
             );
-        var paginatedResponse =  new PaginatedResponse<PureIOLatencyMetrics>(
+        return new PaginatedResponse<PureIOLatencyMetrics>(
             response.WebResponseBody,
             response.nextToken,
             response.totalElements
         );
-        return paginatedResponse;
     }
 
 
@@ -547,12 +538,11 @@ namespace GarbeLio.Rest
                 startElement,
                 pageSize
             );
-        var paginatedResponse =  new PaginatedResponse<PureVolumeIOMetricsAverage>(
+        return new PaginatedResponse<PureVolumeIOMetricsAverage>(
             response.WebResponseBody,
             response.nextToken,
             response.totalElements
         );
-        return paginatedResponse;
     }
 
 
@@ -589,12 +579,11 @@ namespace GarbeLio.Rest
                 startElement,
                 pageSize
             );
-        var paginatedResponse =  new PaginatedResponse<PureVolumeIOMetricsAverage>(
+        return new PaginatedResponse<PureVolumeIOMetricsAverage>(
             response.WebResponseBody,
             response.nextToken,
             response.totalElements
         );
-        return paginatedResponse;
     }
 
 
@@ -631,12 +620,11 @@ namespace GarbeLio.Rest
                 startElement,
                 pageSize
             );
-        var paginatedResponse =  new PaginatedResponse<PureIOLatencyMetrics>(
+        return new PaginatedResponse<PureIOLatencyMetrics>(
             response.WebResponseBody,
             response.nextToken,
             response.totalElements
         );
-        return paginatedResponse;
     }
 
 
@@ -675,12 +663,11 @@ namespace GarbeLio.Rest
                 startElement,
                 pageSize
             );
-        var paginatedResponse =  new PaginatedResponse<PureVolumeIOMetrics>(
+        return new PaginatedResponse<PureVolumeIOMetrics>(
             response.WebResponseBody,
             response.nextToken,
             response.totalElements
         );
-        return paginatedResponse;
     }
 
 
@@ -717,12 +704,11 @@ namespace GarbeLio.Rest
                 startElement,
                 pageSize
             );
-        var paginatedResponse =  new PaginatedResponse<PureIOLatencyMetrics>(
+        return new PaginatedResponse<PureIOLatencyMetrics>(
             response.WebResponseBody,
             response.nextToken,
             response.totalElements
         );
-        return paginatedResponse;
     }
 
 
@@ -759,12 +745,11 @@ namespace GarbeLio.Rest
                 startElement,
                 pageSize
             );
-        var paginatedResponse =  new PaginatedResponse<PureVolumeIOMetricsAverage>(
+        return new PaginatedResponse<PureVolumeIOMetricsAverage>(
             response.WebResponseBody,
             response.nextToken,
             response.totalElements
         );
-        return paginatedResponse;
     }
 
 
@@ -804,12 +789,11 @@ namespace GarbeLio.Rest
                 startElement,
                 pageSize
             );
-        var paginatedResponse =  new PaginatedResponse<PureVolumeIOMetrics>(
+        return new PaginatedResponse<PureVolumeIOMetrics>(
             response.WebResponseBody,
             response.nextToken,
             response.totalElements
         );
-        return paginatedResponse;
     }
 
 
@@ -848,12 +832,11 @@ namespace GarbeLio.Rest
                 startElement,
                 pageSize
             );
-        var paginatedResponse =  new PaginatedResponse<PureIOLatencyMetrics>(
+        return new PaginatedResponse<PureIOLatencyMetrics>(
             response.WebResponseBody,
             response.nextToken,
             response.totalElements
         );
-        return paginatedResponse;
     }
 
 
@@ -899,12 +882,11 @@ namespace GarbeLio.Rest
                 startElement,
                 pageSize
             );
-        var paginatedResponse =  new PaginatedResponse<PureVolumeSpaceMetrics>(
+        return new PaginatedResponse<PureVolumeSpaceMetrics>(
             response.WebResponseBody,
             response.nextToken,
             response.totalElements
         );
-        return paginatedResponse;
     }
 
     }
