@@ -47,59 +47,59 @@ namespace GarbeLio.Rest
                 // object is built. startElement and pageSize stay null when not given and are
                 // passed through as they are. No range check happens here, so a zero or negative
                 // value reaches the request object unchanged.
-                var query_params_0 = new GetAllSnapshotsRequestv1Dot0() { IncludePendingDeletes = includePendingDeletes, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
+                var request = new GetAllSnapshotsRequestv1Dot0() { IncludePendingDeletes = includePendingDeletes, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
                 // offline is forwarded unchanged. Per its description, true returns the request
                 // through the RequestResult, and false has the REST client execute it. Every
                 // request in this region is sent as GET. The branch returns at once, so each call
                 // builds exactly one request object.
-                return client.DoWebRequest(offline, query_params_0, HttpRequestConstants.Method.GET);
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             if (api_version == "1.1")
             {
                 // Same fields as the "1.0" branch. Only the request type changes, and that type
                 // decides the version the request is built for.
-                var query_params_1 = new GetAllSnapshotsRequestv1Dot1() { IncludePendingDeletes = includePendingDeletes, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
-                return client.DoWebRequest(offline, query_params_1, HttpRequestConstants.Method.GET);
+                var request = new GetAllSnapshotsRequestv1Dot1() { IncludePendingDeletes = includePendingDeletes, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             if (api_version == "1.2")
             {
-                var query_params_2 = new GetAllSnapshotsRequestv1Dot2() { IncludePendingDeletes = includePendingDeletes, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
-                return client.DoWebRequest(offline, query_params_2, HttpRequestConstants.Method.GET);
+                var request = new GetAllSnapshotsRequestv1Dot2() { IncludePendingDeletes = includePendingDeletes, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             if (api_version == "1.3")
             {
-                var query_params_3 = new GetAllSnapshotsRequestv1Dot3() { IncludePendingDeletes = includePendingDeletes, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
-                return client.DoWebRequest(offline, query_params_3, HttpRequestConstants.Method.GET);
+                var request = new GetAllSnapshotsRequestv1Dot3() { IncludePendingDeletes = includePendingDeletes, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             if (api_version == "1.4")
             {
-                var query_params_4 = new GetAllSnapshotsRequestv1Dot4() { IncludePendingDeletes = includePendingDeletes, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
-                return client.DoWebRequest(offline, query_params_4, HttpRequestConstants.Method.GET);
+                var request = new GetAllSnapshotsRequestv1Dot4() { IncludePendingDeletes = includePendingDeletes, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             if (api_version == "1.5")
             {
-                var query_params_5 = new GetAllSnapshotsRequestv1Dot5() { IncludePendingDeletes = includePendingDeletes, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
-                return client.DoWebRequest(offline, query_params_5, HttpRequestConstants.Method.GET);
+                var request = new GetAllSnapshotsRequestv1Dot5() { IncludePendingDeletes = includePendingDeletes, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             if (api_version == "1.6")
             {
-                var query_params_6 = new GetAllSnapshotsRequestv1Dot6() { IncludePendingDeletes = includePendingDeletes, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
-                return client.DoWebRequest(offline, query_params_6, HttpRequestConstants.Method.GET);
+                var request = new GetAllSnapshotsRequestv1Dot6() { IncludePendingDeletes = includePendingDeletes, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             if (api_version == "1.7")
             {
-                var query_params_7 = new GetAllSnapshotsRequestv1Dot7() { IncludePendingDeletes = includePendingDeletes, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
-                return client.DoWebRequest(offline, query_params_7, HttpRequestConstants.Method.GET);
+                var request = new GetAllSnapshotsRequestv1Dot7() { IncludePendingDeletes = includePendingDeletes, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             if (api_version == "1.8")
             {
-                var query_params_8 = new GetAllSnapshotsRequestv1Dot8() { IncludePendingDeletes = includePendingDeletes, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
-                return client.DoWebRequest(offline, query_params_8, HttpRequestConstants.Method.GET);
+                var request = new GetAllSnapshotsRequestv1Dot8() { IncludePendingDeletes = includePendingDeletes, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             if (api_version == "1.9")
             {
-                var query_params_9 = new GetAllSnapshotsRequestv1Dot9() { IncludePendingDeletes = includePendingDeletes, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
-                return client.DoWebRequest(offline, query_params_9, HttpRequestConstants.Method.GET);
+                var request = new GetAllSnapshotsRequestv1Dot9() { IncludePendingDeletes = includePendingDeletes, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             // "1.10" is compared as a whole string, not as a number, so it never matches the "1.1"
             // check above. Because every check is an exact match, the order of these branches does
@@ -107,55 +107,55 @@ namespace GarbeLio.Rest
             // later check.
             if (api_version == "1.10")
             {
-                var query_params_10 = new GetAllSnapshotsRequestv1Dot10() { IncludePendingDeletes = includePendingDeletes, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
-                return client.DoWebRequest(offline, query_params_10, HttpRequestConstants.Method.GET);
+                var request = new GetAllSnapshotsRequestv1Dot10() { IncludePendingDeletes = includePendingDeletes, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             if (api_version == "1.11")
             {
-                var query_params_11 = new GetAllSnapshotsRequestv1Dot11() { IncludePendingDeletes = includePendingDeletes, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
-                return client.DoWebRequest(offline, query_params_11, HttpRequestConstants.Method.GET);
+                var request = new GetAllSnapshotsRequestv1Dot11() { IncludePendingDeletes = includePendingDeletes, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             if (api_version == "1.12")
             {
-                var query_params_12 = new GetAllSnapshotsRequestv1Dot12() { IncludePendingDeletes = includePendingDeletes, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
-                return client.DoWebRequest(offline, query_params_12, HttpRequestConstants.Method.GET);
+                var request = new GetAllSnapshotsRequestv1Dot12() { IncludePendingDeletes = includePendingDeletes, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             if (api_version == "1.13")
             {
-                var query_params_13 = new GetAllSnapshotsRequestv1Dot13() { IncludePendingDeletes = includePendingDeletes, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
-                return client.DoWebRequest(offline, query_params_13, HttpRequestConstants.Method.GET);
+                var request = new GetAllSnapshotsRequestv1Dot13() { IncludePendingDeletes = includePendingDeletes, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             if (api_version == "1.14")
             {
-                var query_params_14 = new GetAllSnapshotsRequestv1Dot14() { IncludePendingDeletes = includePendingDeletes, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
-                return client.DoWebRequest(offline, query_params_14, HttpRequestConstants.Method.GET);
+                var request = new GetAllSnapshotsRequestv1Dot14() { IncludePendingDeletes = includePendingDeletes, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             if (api_version == "1.15")
             {
-                var query_params_15 = new GetAllSnapshotsRequestv1Dot15() { IncludePendingDeletes = includePendingDeletes, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
-                return client.DoWebRequest(offline, query_params_15, HttpRequestConstants.Method.GET);
+                var request = new GetAllSnapshotsRequestv1Dot15() { IncludePendingDeletes = includePendingDeletes, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             if (api_version == "1.16")
             {
-                var query_params_16 = new GetAllSnapshotsRequestv1Dot16() { IncludePendingDeletes = includePendingDeletes, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
-                return client.DoWebRequest(offline, query_params_16, HttpRequestConstants.Method.GET);
+                var request = new GetAllSnapshotsRequestv1Dot16() { IncludePendingDeletes = includePendingDeletes, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             if (api_version == "1.17")
             {
-                var query_params_17 = new GetAllSnapshotsRequestv1Dot17() { IncludePendingDeletes = includePendingDeletes, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
-                return client.DoWebRequest(offline, query_params_17, HttpRequestConstants.Method.GET);
+                var request = new GetAllSnapshotsRequestv1Dot17() { IncludePendingDeletes = includePendingDeletes, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             if (api_version == "1.18")
             {
-                var query_params_18 = new GetAllSnapshotsRequestv1Dot18() { IncludePendingDeletes = includePendingDeletes, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
-                return client.DoWebRequest(offline, query_params_18, HttpRequestConstants.Method.GET);
+                var request = new GetAllSnapshotsRequestv1Dot18() { IncludePendingDeletes = includePendingDeletes, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             // "1.19" is the highest version any method in this region accepts. A newer version
             // string is rejected even where the request would otherwise be unchanged.
             if (api_version == "1.19")
             {
-                var query_params_19 = new GetAllSnapshotsRequestv1Dot19() { IncludePendingDeletes = includePendingDeletes, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
-                return client.DoWebRequest(offline, query_params_19, HttpRequestConstants.Method.GET);
+                var request = new GetAllSnapshotsRequestv1Dot19() { IncludePendingDeletes = includePendingDeletes, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             // Reached for any string outside "1.0" to "1.19". When api_version is null,
             // String.Format writes it as an empty string, so the message reads "version  of" with
@@ -186,45 +186,45 @@ namespace GarbeLio.Rest
                 // The parameter named on is copied into OffloadTargetName unchanged. It is
                 // required and positional, ahead of the optional filter, sort and paging values.
                 // This method does not check it for null or empty before building the request.
-                var query_params_14 = new GetAllOffloadSnapshotsRequestv1Dot14() { 
+                var request = new GetAllOffloadSnapshotsRequestv1Dot14() { 
                      OffloadTargetName = on,
                      OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
-                return client.DoWebRequest(offline, query_params_14, HttpRequestConstants.Method.GET);
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             if (api_version == "1.15")
             {
-                var query_params_15 = new GetAllOffloadSnapshotsRequestv1Dot15() { 
+                var request = new GetAllOffloadSnapshotsRequestv1Dot15() { 
                  OffloadTargetName = on,
                     OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
-                return client.DoWebRequest(offline, query_params_15, HttpRequestConstants.Method.GET);
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             if (api_version == "1.16")
             {
-                var query_params_16 = new GetAllOffloadSnapshotsRequestv1Dot16() { 
+                var request = new GetAllOffloadSnapshotsRequestv1Dot16() { 
                     OffloadTargetName = on,
                     OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
-                return client.DoWebRequest(offline, query_params_16, HttpRequestConstants.Method.GET);
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             if (api_version == "1.17")
             {
-                var query_params_17 = new GetAllOffloadSnapshotsRequestv1Dot17() { 
+                var request = new GetAllOffloadSnapshotsRequestv1Dot17() { 
                     OffloadTargetName = on,
                     OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
-                return client.DoWebRequest(offline, query_params_17, HttpRequestConstants.Method.GET);
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             if (api_version == "1.18")
             {
-                var query_params_18 = new GetAllOffloadSnapshotsRequestv1Dot18() { 
+                var request = new GetAllOffloadSnapshotsRequestv1Dot18() { 
                     OffloadTargetName = on,
                     OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
-                return client.DoWebRequest(offline, query_params_18, HttpRequestConstants.Method.GET);
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             // The last branch for the offload listing. Its initializer sets the same fields as the
             // branches above, only on one line.
             if (api_version == "1.19")
             {
-                var query_params_19 = new GetAllOffloadSnapshotsRequestv1Dot19() { OffloadTargetName = on, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
-                return client.DoWebRequest(offline, query_params_19, HttpRequestConstants.Method.GET);
+                var request = new GetAllOffloadSnapshotsRequestv1Dot19() { OffloadTargetName = on, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             // Thrown for every version below "1.14" as well as for unknown strings. A
             // NotSupportedException here therefore does not by itself mean the version string was
@@ -249,33 +249,33 @@ namespace GarbeLio.Rest
             // this region.
             if (api_version == "1.14")
             {
-                var query_params_14 = new GetOffloadSnapshotRestoreStatusRequestv1Dot14() { SnapshotName = snapshotName, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
-                return client.DoWebRequest(offline, query_params_14, HttpRequestConstants.Method.GET);
+                var request = new GetOffloadSnapshotRestoreStatusRequestv1Dot14() { SnapshotName = snapshotName, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             if (api_version == "1.15")
             {
-                var query_params_15 = new GetOffloadSnapshotRestoreStatusRequestv1Dot15() { SnapshotName = snapshotName, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
-                return client.DoWebRequest(offline, query_params_15, HttpRequestConstants.Method.GET);
+                var request = new GetOffloadSnapshotRestoreStatusRequestv1Dot15() { SnapshotName = snapshotName, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             if (api_version == "1.16")
             {
-                var query_params_16 = new GetOffloadSnapshotRestoreStatusRequestv1Dot16() { SnapshotName = snapshotName, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
-                return client.DoWebRequest(offline, query_params_16, HttpRequestConstants.Method.GET);
+                var request = new GetOffloadSnapshotRestoreStatusRequestv1Dot16() { SnapshotName = snapshotName, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             if (api_version == "1.17")
             {
-                var query_params_17 = new GetOffloadSnapshotRestoreStatusRequestv1Dot17() { SnapshotName = snapshotName, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
-                return client.DoWebRequest(offline, query_params_17, HttpRequestConstants.Method.GET);
+                var request = new GetOffloadSnapshotRestoreStatusRequestv1Dot17() { SnapshotName = snapshotName, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             if (api_version == "1.18")
             {
-                var query_params_18 = new GetOffloadSnapshotRestoreStatusRequestv1Dot18() { SnapshotName = snapshotName, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
-                return client.DoWebRequest(offline, query_params_18, HttpRequestConstants.Method.GET);
+                var request = new GetOffloadSnapshotRestoreStatusRequestv1Dot18() { SnapshotName = snapshotName, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             if (api_version == "1.19")
             {
-                var query_params_19 = new GetOffloadSnapshotRestoreStatusRequestv1Dot19() { SnapshotName = snapshotName, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
-                return client.DoWebRequest(offline, query_params_19, HttpRequestConstants.Method.GET);
+                var request = new GetOffloadSnapshotRestoreStatusRequestv1Dot19() { SnapshotName = snapshotName, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             // Same rule as the other offload calls: only "1.14" to "1.19" reach a request, and any
             // other value, null included, ends here.
@@ -299,33 +299,33 @@ namespace GarbeLio.Rest
             // "1.14" to "1.19"; anything else throws below.
             if (api_version == "1.14")
             {
-                var query_params_14 = new GetAllOffloadSnapshotsRestoreStatusRequestv1Dot14() { OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
-                return client.DoWebRequest(offline, query_params_14, HttpRequestConstants.Method.GET);
+                var request = new GetAllOffloadSnapshotsRestoreStatusRequestv1Dot14() { OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             if (api_version == "1.15")
             {
-                var query_params_15 = new GetAllOffloadSnapshotsRestoreStatusRequestv1Dot15() { OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
-                return client.DoWebRequest(offline, query_params_15, HttpRequestConstants.Method.GET);
+                var request = new GetAllOffloadSnapshotsRestoreStatusRequestv1Dot15() { OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             if (api_version == "1.16")
             {
-                var query_params_16 = new GetAllOffloadSnapshotsRestoreStatusRequestv1Dot16() { OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
-                return client.DoWebRequest(offline, query_params_16, HttpRequestConstants.Method.GET);
+                var request = new GetAllOffloadSnapshotsRestoreStatusRequestv1Dot16() { OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             if (api_version == "1.17")
             {
-                var query_params_17 = new GetAllOffloadSnapshotsRestoreStatusRequestv1Dot17() { OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
-                return client.DoWebRequest(offline, query_params_17, HttpRequestConstants.Method.GET);
+                var request = new GetAllOffloadSnapshotsRestoreStatusRequestv1Dot17() { OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             if (api_version == "1.18")
             {
-                var query_params_18 = new GetAllOffloadSnapshotsRestoreStatusRequestv1Dot18() { OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
-                return client.DoWebRequest(offline, query_params_18, HttpRequestConstants.Method.GET);
+                var request = new GetAllOffloadSnapshotsRestoreStatusRequestv1Dot18() { OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             if (api_version == "1.19")
             {
-                var query_params_19 = new GetAllOffloadSnapshotsRestoreStatusRequestv1Dot19() { OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
-                return client.DoWebRequest(offline, query_params_19, HttpRequestConstants.Method.GET);
+                var request = new GetAllOffloadSnapshotsRestoreStatusRequestv1Dot19() { OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             // Reached for versions before "1.14", for unknown strings and for null. The message
             // carries the version text exactly as it was passed in.
@@ -350,33 +350,33 @@ namespace GarbeLio.Rest
             // are handled.
             if (api_version == "1.14")
             {
-                var query_params_14 = new GetOffloadSnapshotsRequestv1Dot14() { VolumeName = volumeName, OffloadTargetName = on, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
-                return client.DoWebRequest(offline, query_params_14, HttpRequestConstants.Method.GET);
+                var request = new GetOffloadSnapshotsRequestv1Dot14() { VolumeName = volumeName, OffloadTargetName = on, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             if (api_version == "1.15")
             {
-                var query_params_15 = new GetOffloadSnapshotsRequestv1Dot15() { VolumeName = volumeName, OffloadTargetName = on, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
-                return client.DoWebRequest(offline, query_params_15, HttpRequestConstants.Method.GET);
+                var request = new GetOffloadSnapshotsRequestv1Dot15() { VolumeName = volumeName, OffloadTargetName = on, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             if (api_version == "1.16")
             {
-                var query_params_16 = new GetOffloadSnapshotsRequestv1Dot16() { VolumeName = volumeName, OffloadTargetName = on, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
-                return client.DoWebRequest(offline, query_params_16, HttpRequestConstants.Method.GET);
+                var request = new GetOffloadSnapshotsRequestv1Dot16() { VolumeName = volumeName, OffloadTargetName = on, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             if (api_version == "1.17")
             {
-                var query_params_17 = new GetOffloadSnapshotsRequestv1Dot17() { VolumeName = volumeName, OffloadTargetName = on, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
-                return client.DoWebRequest(offline, query_params_17, HttpRequestConstants.Method.GET);
+                var request = new GetOffloadSnapshotsRequestv1Dot17() { VolumeName = volumeName, OffloadTargetName = on, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             if (api_version == "1.18")
             {
-                var query_params_18 = new GetOffloadSnapshotsRequestv1Dot18() { VolumeName = volumeName, OffloadTargetName = on, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
-                return client.DoWebRequest(offline, query_params_18, HttpRequestConstants.Method.GET);
+                var request = new GetOffloadSnapshotsRequestv1Dot18() { VolumeName = volumeName, OffloadTargetName = on, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             if (api_version == "1.19")
             {
-                var query_params_19 = new GetOffloadSnapshotsRequestv1Dot19() { VolumeName = volumeName, OffloadTargetName = on, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
-                return client.DoWebRequest(offline, query_params_19, HttpRequestConstants.Method.GET);
+                var request = new GetOffloadSnapshotsRequestv1Dot19() { VolumeName = volumeName, OffloadTargetName = on, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             // Reached for any version outside "1.14" to "1.19". Neither volumeName nor on is
             // checked before this point, so the version check is the only reason this method
@@ -403,103 +403,103 @@ namespace GarbeLio.Rest
             // adding a version.
             if (api_version == "1.0")
             {
-                var query_params_0 = new ListSnapshotSpacesMetricsRequestv1Dot0() { OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
-                return client.DoWebRequest(offline, query_params_0, HttpRequestConstants.Method.GET);
+                var request = new ListSnapshotSpacesMetricsRequestv1Dot0() { OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             if (api_version == "1.1")
             {
-                var query_params_1 = new ListSnapshotSpacesMetricsRequestv1Dot1() { OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
-                return client.DoWebRequest(offline, query_params_1, HttpRequestConstants.Method.GET);
+                var request = new ListSnapshotSpacesMetricsRequestv1Dot1() { OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             if (api_version == "1.2")
             {
-                var query_params_2 = new ListSnapshotSpacesMetricsRequestv1Dot2() { OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
-                return client.DoWebRequest(offline, query_params_2, HttpRequestConstants.Method.GET);
+                var request = new ListSnapshotSpacesMetricsRequestv1Dot2() { OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             if (api_version == "1.3")
             {
-                var query_params_3 = new ListSnapshotSpacesMetricsRequestv1Dot3() { OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
-                return client.DoWebRequest(offline, query_params_3, HttpRequestConstants.Method.GET);
+                var request = new ListSnapshotSpacesMetricsRequestv1Dot3() { OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             if (api_version == "1.4")
             {
-                var query_params_4 = new ListSnapshotSpacesMetricsRequestv1Dot4() { OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
-                return client.DoWebRequest(offline, query_params_4, HttpRequestConstants.Method.GET);
+                var request = new ListSnapshotSpacesMetricsRequestv1Dot4() { OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             if (api_version == "1.5")
             {
-                var query_params_5 = new ListSnapshotSpacesMetricsRequestv1Dot5() { OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
-                return client.DoWebRequest(offline, query_params_5, HttpRequestConstants.Method.GET);
+                var request = new ListSnapshotSpacesMetricsRequestv1Dot5() { OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             if (api_version == "1.6")
             {
-                var query_params_6 = new ListSnapshotSpacesMetricsRequestv1Dot6() { OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
-                return client.DoWebRequest(offline, query_params_6, HttpRequestConstants.Method.GET);
+                var request = new ListSnapshotSpacesMetricsRequestv1Dot6() { OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             if (api_version == "1.7")
             {
-                var query_params_7 = new ListSnapshotSpacesMetricsRequestv1Dot7() { OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
-                return client.DoWebRequest(offline, query_params_7, HttpRequestConstants.Method.GET);
+                var request = new ListSnapshotSpacesMetricsRequestv1Dot7() { OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             if (api_version == "1.8")
             {
-                var query_params_8 = new ListSnapshotSpacesMetricsRequestv1Dot8() { OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
-                return client.DoWebRequest(offline, query_params_8, HttpRequestConstants.Method.GET);
+                var request = new ListSnapshotSpacesMetricsRequestv1Dot8() { OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             if (api_version == "1.9")
             {
-                var query_params_9 = new ListSnapshotSpacesMetricsRequestv1Dot9() { OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
-                return client.DoWebRequest(offline, query_params_9, HttpRequestConstants.Method.GET);
+                var request = new ListSnapshotSpacesMetricsRequestv1Dot9() { OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             if (api_version == "1.10")
             {
-                var query_params_10 = new ListSnapshotSpacesMetricsRequestv1Dot10() { OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
-                return client.DoWebRequest(offline, query_params_10, HttpRequestConstants.Method.GET);
+                var request = new ListSnapshotSpacesMetricsRequestv1Dot10() { OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             if (api_version == "1.11")
             {
-                var query_params_11 = new ListSnapshotSpacesMetricsRequestv1Dot11() { OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
-                return client.DoWebRequest(offline, query_params_11, HttpRequestConstants.Method.GET);
+                var request = new ListSnapshotSpacesMetricsRequestv1Dot11() { OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             if (api_version == "1.12")
             {
-                var query_params_12 = new ListSnapshotSpacesMetricsRequestv1Dot12() { OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
-                return client.DoWebRequest(offline, query_params_12, HttpRequestConstants.Method.GET);
+                var request = new ListSnapshotSpacesMetricsRequestv1Dot12() { OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             if (api_version == "1.13")
             {
-                var query_params_13 = new ListSnapshotSpacesMetricsRequestv1Dot13() { OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
-                return client.DoWebRequest(offline, query_params_13, HttpRequestConstants.Method.GET);
+                var request = new ListSnapshotSpacesMetricsRequestv1Dot13() { OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             if (api_version == "1.14")
             {
-                var query_params_14 = new ListSnapshotSpacesMetricsRequestv1Dot14() { OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
-                return client.DoWebRequest(offline, query_params_14, HttpRequestConstants.Method.GET);
+                var request = new ListSnapshotSpacesMetricsRequestv1Dot14() { OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             if (api_version == "1.15")
             {
-                var query_params_15 = new ListSnapshotSpacesMetricsRequestv1Dot15() { OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
-                return client.DoWebRequest(offline, query_params_15, HttpRequestConstants.Method.GET);
+                var request = new ListSnapshotSpacesMetricsRequestv1Dot15() { OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             if (api_version == "1.16")
             {
-                var query_params_16 = new ListSnapshotSpacesMetricsRequestv1Dot16() { OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
-                return client.DoWebRequest(offline, query_params_16, HttpRequestConstants.Method.GET);
+                var request = new ListSnapshotSpacesMetricsRequestv1Dot16() { OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             if (api_version == "1.17")
             {
-                var query_params_17 = new ListSnapshotSpacesMetricsRequestv1Dot17() { OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
-                return client.DoWebRequest(offline, query_params_17, HttpRequestConstants.Method.GET);
+                var request = new ListSnapshotSpacesMetricsRequestv1Dot17() { OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             if (api_version == "1.18")
             {
-                var query_params_18 = new ListSnapshotSpacesMetricsRequestv1Dot18() { OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
-                return client.DoWebRequest(offline, query_params_18, HttpRequestConstants.Method.GET);
+                var request = new ListSnapshotSpacesMetricsRequestv1Dot18() { OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             if (api_version == "1.19")
             {
-                var query_params_19 = new ListSnapshotSpacesMetricsRequestv1Dot19() { OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
-                return client.DoWebRequest(offline, query_params_19, HttpRequestConstants.Method.GET);
+                var request = new ListSnapshotSpacesMetricsRequestv1Dot19() { OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             // Reached only for strings outside "1.0" to "1.19", since this method has a branch for
             // every version in that range.
@@ -531,103 +531,103 @@ namespace GarbeLio.Rest
             {
                 // volumeName is set as given. It is null when a literal null third argument
                 // selected this overload, and nothing here rejects that.
-                var query_params_0 = new GetSnapshotsRequestv1Dot0() { VolumeName = volumeName, IncludePendingDeletes = includePendingDeletes, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
-                return client.DoWebRequest(offline, query_params_0, HttpRequestConstants.Method.GET);
+                var request = new GetSnapshotsRequestv1Dot0() { VolumeName = volumeName, IncludePendingDeletes = includePendingDeletes, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             if (api_version == "1.1")
             {
-                var query_params_1 = new GetSnapshotsRequestv1Dot1() { VolumeName = volumeName, IncludePendingDeletes = includePendingDeletes, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
-                return client.DoWebRequest(offline, query_params_1, HttpRequestConstants.Method.GET);
+                var request = new GetSnapshotsRequestv1Dot1() { VolumeName = volumeName, IncludePendingDeletes = includePendingDeletes, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             if (api_version == "1.2")
             {
-                var query_params_2 = new GetSnapshotsRequestv1Dot2() { VolumeName = volumeName, IncludePendingDeletes = includePendingDeletes, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
-                return client.DoWebRequest(offline, query_params_2, HttpRequestConstants.Method.GET);
+                var request = new GetSnapshotsRequestv1Dot2() { VolumeName = volumeName, IncludePendingDeletes = includePendingDeletes, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             if (api_version == "1.3")
             {
-                var query_params_3 = new GetSnapshotsRequestv1Dot3() { VolumeName = volumeName, IncludePendingDeletes = includePendingDeletes, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
-                return client.DoWebRequest(offline, query_params_3, HttpRequestConstants.Method.GET);
+                var request = new GetSnapshotsRequestv1Dot3() { VolumeName = volumeName, IncludePendingDeletes = includePendingDeletes, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             if (api_version == "1.4")
             {
-                var query_params_4 = new GetSnapshotsRequestv1Dot4() { VolumeName = volumeName, IncludePendingDeletes = includePendingDeletes, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
-                return client.DoWebRequest(offline, query_params_4, HttpRequestConstants.Method.GET);
+                var request = new GetSnapshotsRequestv1Dot4() { VolumeName = volumeName, IncludePendingDeletes = includePendingDeletes, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             if (api_version == "1.5")
             {
-                var query_params_5 = new GetSnapshotsRequestv1Dot5() { VolumeName = volumeName, IncludePendingDeletes = includePendingDeletes, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
-                return client.DoWebRequest(offline, query_params_5, HttpRequestConstants.Method.GET);
+                var request = new GetSnapshotsRequestv1Dot5() { VolumeName = volumeName, IncludePendingDeletes = includePendingDeletes, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             if (api_version == "1.6")
             {
-                var query_params_6 = new GetSnapshotsRequestv1Dot6() { VolumeName = volumeName, IncludePendingDeletes = includePendingDeletes, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
-                return client.DoWebRequest(offline, query_params_6, HttpRequestConstants.Method.GET);
+                var request = new GetSnapshotsRequestv1Dot6() { VolumeName = volumeName, IncludePendingDeletes = includePendingDeletes, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             if (api_version == "1.7")
             {
-                var query_params_7 = new GetSnapshotsRequestv1Dot7() { VolumeName = volumeName, IncludePendingDeletes = includePendingDeletes, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
-                return client.DoWebRequest(offline, query_params_7, HttpRequestConstants.Method.GET);
+                var request = new GetSnapshotsRequestv1Dot7() { VolumeName = volumeName, IncludePendingDeletes = includePendingDeletes, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             if (api_version == "1.8")
             {
-                var query_params_8 = new GetSnapshotsRequestv1Dot8() { VolumeName = volumeName, IncludePendingDeletes = includePendingDeletes, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
-                return client.DoWebRequest(offline, query_params_8, HttpRequestConstants.Method.GET);
+                var request = new GetSnapshotsRequestv1Dot8() { VolumeName = volumeName, IncludePendingDeletes = includePendingDeletes, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             if (api_version == "1.9")
             {
-                var query_params_9 = new GetSnapshotsRequestv1Dot9() { VolumeName = volumeName, IncludePendingDeletes = includePendingDeletes, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
-                return client.DoWebRequest(offline, query_params_9, HttpRequestConstants.Method.GET);
+                var request = new GetSnapshotsRequestv1Dot9() { VolumeName = volumeName, IncludePendingDeletes = includePendingDeletes, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             if (api_version == "1.10")
             {
-                var query_params_10 = new GetSnapshotsRequestv1Dot10() { VolumeName = volumeName, IncludePendingDeletes = includePendingDeletes, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
-                return client.DoWebRequest(offline, query_params_10, HttpRequestConstants.Method.GET);
+                var request = new GetSnapshotsRequestv1Dot10() { VolumeName = volumeName, IncludePendingDeletes = includePendingDeletes, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             if (api_version == "1.11")
             {
-                var query_params_11 = new GetSnapshotsRequestv1Dot11() { VolumeName = volumeName, IncludePendingDeletes = includePendingDeletes, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
-                return client.DoWebRequest(offline, query_params_11, HttpRequestConstants.Method.GET);
+                var request = new GetSnapshotsRequestv1Dot11() { VolumeName = volumeName, IncludePendingDeletes = includePendingDeletes, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             if (api_version == "1.12")
             {
-                var query_params_12 = new GetSnapshotsRequestv1Dot12() { VolumeName = volumeName, IncludePendingDeletes = includePendingDeletes, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
-                return client.DoWebRequest(offline, query_params_12, HttpRequestConstants.Method.GET);
+                var request = new GetSnapshotsRequestv1Dot12() { VolumeName = volumeName, IncludePendingDeletes = includePendingDeletes, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             if (api_version == "1.13")
             {
-                var query_params_13 = new GetSnapshotsRequestv1Dot13() { VolumeName = volumeName, IncludePendingDeletes = includePendingDeletes, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
-                return client.DoWebRequest(offline, query_params_13, HttpRequestConstants.Method.GET);
+                var request = new GetSnapshotsRequestv1Dot13() { VolumeName = volumeName, IncludePendingDeletes = includePendingDeletes, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             if (api_version == "1.14")
             {
-                var query_params_14 = new GetSnapshotsRequestv1Dot14() { VolumeName = volumeName, IncludePendingDeletes = includePendingDeletes, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
-                return client.DoWebRequest(offline, query_params_14, HttpRequestConstants.Method.GET);
+                var request = new GetSnapshotsRequestv1Dot14() { VolumeName = volumeName, IncludePendingDeletes = includePendingDeletes, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             if (api_version == "1.15")
             {
-                var query_params_15 = new GetSnapshotsRequestv1Dot15() { VolumeName = volumeName, IncludePendingDeletes = includePendingDeletes, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
-                return client.DoWebRequest(offline, query_params_15, HttpRequestConstants.Method.GET);
+                var request = new GetSnapshotsRequestv1Dot15() { VolumeName = volumeName, IncludePendingDeletes = includePendingDeletes, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             if (api_version == "1.16")
             {
-                var query_params_16 = new GetSnapshotsRequestv1Dot16() { VolumeName = volumeName, IncludePendingDeletes = includePendingDeletes, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
-                return client.DoWebRequest(offline, query_params_16, HttpRequestConstants.Method.GET);
+                var request = new GetSnapshotsRequestv1Dot16() { VolumeName = volumeName, IncludePendingDeletes = includePendingDeletes, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             if (api_version == "1.17")
             {
-                var query_params_17 = new GetSnapshotsRequestv1Dot17() { VolumeName = volumeName, IncludePendingDeletes = includePendingDeletes, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
-                return client.DoWebRequest(offline, query_params_17, HttpRequestConstants.Method.GET);
+                var request = new GetSnapshotsRequestv1Dot17() { VolumeName = volumeName, IncludePendingDeletes = includePendingDeletes, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             if (api_version == "1.18")
             {
-                var query_params_18 = new GetSnapshotsRequestv1Dot18() { VolumeName = volumeName, IncludePendingDeletes = includePendingDeletes, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
-                return client.DoWebRequest(offline, query_params_18, HttpRequestConstants.Method.GET);
+                var request = new GetSnapshotsRequestv1Dot18() { VolumeName = volumeName, IncludePendingDeletes = includePendingDeletes, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             if (api_version == "1.19")
             {
-                var query_params_19 = new GetSnapshotsRequestv1Dot19() { VolumeName = volumeName, IncludePendingDeletes = includePendingDeletes, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
-                return client.DoWebRequest(offline, query_params_19, HttpRequestConstants.Method.GET);
+                var request = new GetSnapshotsRequestv1Dot19() { VolumeName = volumeName, IncludePendingDeletes = includePendingDeletes, OperationId = this.OperationID, filter = filter, sort = sort, startElement = startElement, pageSize = pageSize };
+                return client.DoWebRequest(offline, request, HttpRequestConstants.Method.GET);
             }
             // Reached for any string outside "1.0" to "1.19", or for null. volumeName plays no
             // part in choosing a branch, so a valid version always builds a request, whatever
