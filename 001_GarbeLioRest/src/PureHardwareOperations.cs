@@ -46,10 +46,10 @@ namespace GarbeLio.Rest
         {
             // Sends no filter, sort or paging arguments. The whole list comes back in one body,
             // and one response is deserialized from it.
-            RequestResult a = mvOperations.ListHardwareAttributes(client.RestApiVersion, false);
+            RequestResult result = mvOperations.ListHardwareAttributes(client.RestApiVersion, false);
             // The false passed here matches the flag used in the request above, so the body is
             // parsed the same way it was requested.
-            return PureOperations.GetListResponseFromJson<PureHardwareAttributes>(a.WebResponseBody, false);
+            return PureOperations.GetListResponseFromJson<PureHardwareAttributes>(result.WebResponseBody, false);
         }
 
         /// <summary>
@@ -61,8 +61,8 @@ namespace GarbeLio.Rest
         {
             // The pagination arguments follow the same false flag as the plain listing, so both
             // calls reach the same operation and differ only in paging.
-            RequestResult a = mvOperations.ListHardwareAttributes(client.RestApiVersion, false, filter, sort, startElement, pageSize);
-            return new PaginatedResponse<PureHardwareAttributes>(a.WebResponseBody, a.nextToken, a.totalElements);
+            RequestResult result = mvOperations.ListHardwareAttributes(client.RestApiVersion, false, filter, sort, startElement, pageSize);
+            return new PaginatedResponse<PureHardwareAttributes>(result.WebResponseBody, result.nextToken, result.totalElements);
         }
 
         /// <summary>
@@ -71,15 +71,15 @@ namespace GarbeLio.Rest
         /// </summary>
         public PureHardwareAttributes GetHardwareAttributes(string name)
         {
-            RequestResult a = mvOperations.GetHardwareAttributes(client.RestApiVersion, false, name);
+            RequestResult result = mvOperations.GetHardwareAttributes(client.RestApiVersion, false, name);
             // Deserializes one object from the body with no extra check in this method.
-            return PureOperations.GetResponseFromJson<PureHardwareAttributes>(a.WebResponseBody);
+            return PureOperations.GetResponseFromJson<PureHardwareAttributes>(result.WebResponseBody);
         }
 
         public IList<PureDriveAttributes> ListDriveAttributes()
         {
-            RequestResult a = mvOperations.ListDriveAttributes(client.RestApiVersion, false);
-            return PureOperations.GetListResponseFromJson<PureDriveAttributes>(a.WebResponseBody, false);
+            RequestResult result = mvOperations.ListDriveAttributes(client.RestApiVersion, false);
+            return PureOperations.GetListResponseFromJson<PureDriveAttributes>(result.WebResponseBody, false);
         }
 
         /// <summary>
@@ -88,14 +88,14 @@ namespace GarbeLio.Rest
         /// </summary>
         public PaginatedResponse<PureDriveAttributes> StartPaginationListDriveAttributes(string filter, string sort, int? startElement, int? pageSize)
         {
-            RequestResult a = mvOperations.ListDriveAttributes(client.RestApiVersion, false, filter, sort, startElement, pageSize);
-            return new PaginatedResponse<PureDriveAttributes>(a.WebResponseBody, a.nextToken, a.totalElements);
+            RequestResult result = mvOperations.ListDriveAttributes(client.RestApiVersion, false, filter, sort, startElement, pageSize);
+            return new PaginatedResponse<PureDriveAttributes>(result.WebResponseBody, result.nextToken, result.totalElements);
         }
 
         public PureDriveAttributes GetDriveAttributes(string name)
         {
-            RequestResult a = mvOperations.GetDriveAttributes(client.RestApiVersion, false, name);
-            return PureOperations.GetResponseFromJson<PureDriveAttributes>(a.WebResponseBody);
+            RequestResult result = mvOperations.GetDriveAttributes(client.RestApiVersion, false, name);
+            return PureOperations.GetResponseFromJson<PureDriveAttributes>(result.WebResponseBody);
         }
 
         /// <summary>

@@ -44,10 +44,10 @@ namespace GarbeLio.Rest
             // Every call passes the client's current RestApiVersion, so a change to that version
             // on the client affects later calls made through this object. The false argument is
             // passed the same way on every call here.
-            RequestResult v = this.mvOperations.GetDnsAttributes(this.client.RestApiVersion, false);
+            RequestResult result = this.mvOperations.GetDnsAttributes(this.client.RestApiVersion, false);
             // The body is parsed as a single object. A response that carries a list or an error
             // body would not map onto these attributes.
-            return GetResponseFromJson<PureDnsAttributes>(v.WebResponseBody);
+            return GetResponseFromJson<PureDnsAttributes>(result.WebResponseBody);
         }
 
         /// <summary>
@@ -62,8 +62,8 @@ namespace GarbeLio.Rest
         {
             // Only the domain is passed, so the name server list is left to the versioned helper;
             // the DNS request types skip null members because EmitDefaultValue is false.
-            RequestResult v = this.mvOperations.SetDnsDomain(this.client.RestApiVersion, false, domain);
-            return GetResponseFromJson<PureDnsAttributes>(v.WebResponseBody);
+            RequestResult result = this.mvOperations.SetDnsDomain(this.client.RestApiVersion, false, domain);
+            return GetResponseFromJson<PureDnsAttributes>(result.WebResponseBody);
         }
 
         /// <summary>
@@ -77,8 +77,8 @@ namespace GarbeLio.Rest
         {
             // An empty list and a null list are not the same on the wire: null is left out of the
             // request body, while an empty list is sent as an empty array.
-            RequestResult v = this.mvOperations.SetDnsNameServers(this.client.RestApiVersion, false, nameServers);
-            return GetResponseFromJson<PureDnsAttributes>(v.WebResponseBody);
+            RequestResult result = this.mvOperations.SetDnsNameServers(this.client.RestApiVersion, false, nameServers);
+            return GetResponseFromJson<PureDnsAttributes>(result.WebResponseBody);
 
         }
 
@@ -93,10 +93,10 @@ namespace GarbeLio.Rest
         {
             // Uses the overload without filter, sort or paging arguments, so the whole result
             // comes back in one response.
-            RequestResult v = this.mvOperations.ListInterfaces(this.client.RestApiVersion, false);
+            RequestResult result = this.mvOperations.ListInterfaces(this.client.RestApiVersion, false);
             // The false flag is passed to the list parser here as in every non-paged list call in
             // this class.
-            return GetListResponseFromJson<PureNetworkInterfaceAttributes>(v.WebResponseBody, false);
+            return GetListResponseFromJson<PureNetworkInterfaceAttributes>(result.WebResponseBody, false);
         }
 /// <summary>
 /// Performs the first GET request to start a pagination sequence.
@@ -112,11 +112,11 @@ namespace GarbeLio.Rest
         {
             // The same helper as the non-paged call, with the query arguments added. Null values
             // are passed through unchanged, leaving defaults to the helper or the array.
-            RequestResult v =this.mvOperations.ListInterfaces(this.client.RestApiVersion, false,filter, sort, startElement, pageSize);
+            RequestResult result =this.mvOperations.ListInterfaces(this.client.RestApiVersion, false,filter, sort, startElement, pageSize);
             // The next-page token and total count are read from the request result rather than
             // from the body, so later pages depend on the helper having captured them from the
             // response.
-            return new PaginatedResponse<PureNetworkInterfaceAttributes>(v.WebResponseBody,v.nextToken,v.totalElements);
+            return new PaginatedResponse<PureNetworkInterfaceAttributes>(result.WebResponseBody,result.nextToken,result.totalElements);
         }
 
         /// <summary>
@@ -129,8 +129,8 @@ namespace GarbeLio.Rest
         {
             // The aggregate form returns summed or averaged values across interfaces rather than a
             // row per interface.
-            RequestResult v = this.mvOperations.ListNetworkInterfaceMetricsTotal(this.client.RestApiVersion, false);
-            return GetListResponseFromJson<PureNetworkInterfaceMetric>(v.WebResponseBody, false);
+            RequestResult result = this.mvOperations.ListNetworkInterfaceMetricsTotal(this.client.RestApiVersion, false);
+            return GetListResponseFromJson<PureNetworkInterfaceMetric>(result.WebResponseBody, false);
         }
 /// <summary>
 /// Performs the first GET request to start a pagination sequence.
@@ -146,8 +146,8 @@ namespace GarbeLio.Rest
         {
             // Follows the same paging pattern as StartPaginationListInterfaces: the token and
             // total come from the request result.
-            RequestResult v =this.mvOperations.ListNetworkInterfaceMetricsTotal(this.client.RestApiVersion, false,filter, sort, startElement, pageSize);
-            return new PaginatedResponse<PureNetworkInterfaceMetric>(v.WebResponseBody,v.nextToken,v.totalElements);
+            RequestResult result =this.mvOperations.ListNetworkInterfaceMetricsTotal(this.client.RestApiVersion, false,filter, sort, startElement, pageSize);
+            return new PaginatedResponse<PureNetworkInterfaceMetric>(result.WebResponseBody,result.nextToken,result.totalElements);
         }
 
         /// <summary>
@@ -160,8 +160,8 @@ namespace GarbeLio.Rest
         {
             // Returns the same error metric type as the per-interface error listing, so callers
             // cannot tell aggregate rows from per-interface rows by type alone.
-            RequestResult v = this.mvOperations.ListNetworkInterfaceMetricsErrorTotal(this.client.RestApiVersion, false);
-            return GetListResponseFromJson<PureNetworkInterfaceMetricError>(v.WebResponseBody, false);
+            RequestResult result = this.mvOperations.ListNetworkInterfaceMetricsErrorTotal(this.client.RestApiVersion, false);
+            return GetListResponseFromJson<PureNetworkInterfaceMetricError>(result.WebResponseBody, false);
         }
 /// <summary>
 /// Performs the first GET request to start a pagination sequence.
@@ -176,8 +176,8 @@ namespace GarbeLio.Rest
         public PaginatedResponse<PureNetworkInterfaceMetricError> StartPaginationListNetworkInterfaceMetricsErrorTotal(string filter,string sort,int? startElement,int? pageSize)
         {
             // Same paging pattern, with the aggregate error metrics query.
-            RequestResult v =this.mvOperations.ListNetworkInterfaceMetricsErrorTotal(this.client.RestApiVersion, false,filter, sort, startElement, pageSize);
-            return new PaginatedResponse<PureNetworkInterfaceMetricError>(v.WebResponseBody,v.nextToken,v.totalElements);
+            RequestResult result =this.mvOperations.ListNetworkInterfaceMetricsErrorTotal(this.client.RestApiVersion, false,filter, sort, startElement, pageSize);
+            return new PaginatedResponse<PureNetworkInterfaceMetricError>(result.WebResponseBody,result.nextToken,result.totalElements);
         }
 
         /// <summary>
@@ -189,8 +189,8 @@ namespace GarbeLio.Rest
         public IList<PureNetworkInterfaceMetricError> ListNetworkInterfaceMetricsError()
         {
             // Per-interface error metrics, without filtering or paging.
-            RequestResult v = this.mvOperations.ListNetworkInterfaceMetricsError(this.client.RestApiVersion, false);
-            return GetListResponseFromJson<PureNetworkInterfaceMetricError>(v.WebResponseBody, false);
+            RequestResult result = this.mvOperations.ListNetworkInterfaceMetricsError(this.client.RestApiVersion, false);
+            return GetListResponseFromJson<PureNetworkInterfaceMetricError>(result.WebResponseBody, false);
         }
 /// <summary>
 /// Performs the first GET request to start a pagination sequence.
@@ -205,8 +205,8 @@ namespace GarbeLio.Rest
         public PaginatedResponse<PureNetworkInterfaceMetricError> StartPaginationListNetworkInterfaceMetricsError(string filter,string sort,int? startElement,int? pageSize)
         {
             // Same paging pattern, with the per-interface error metrics query.
-            RequestResult v =this.mvOperations.ListNetworkInterfaceMetricsError(this.client.RestApiVersion, false,filter, sort, startElement, pageSize);
-            return new PaginatedResponse<PureNetworkInterfaceMetricError>(v.WebResponseBody,v.nextToken,v.totalElements);
+            RequestResult result =this.mvOperations.ListNetworkInterfaceMetricsError(this.client.RestApiVersion, false,filter, sort, startElement, pageSize);
+            return new PaginatedResponse<PureNetworkInterfaceMetricError>(result.WebResponseBody,result.nextToken,result.totalElements);
         }
 
         /// <summary>
@@ -218,8 +218,8 @@ namespace GarbeLio.Rest
         public IList<PureNetworkInterfaceMetric> ListNetworkInterfaceMetrics()
         {
             // Per-interface traffic metrics, without filtering or paging.
-            RequestResult v = this.mvOperations.ListNetworkInterfaceMetrics(this.client.RestApiVersion, false);
-            return GetListResponseFromJson<PureNetworkInterfaceMetric>(v.WebResponseBody, false);
+            RequestResult result = this.mvOperations.ListNetworkInterfaceMetrics(this.client.RestApiVersion, false);
+            return GetListResponseFromJson<PureNetworkInterfaceMetric>(result.WebResponseBody, false);
         }
 /// <summary>
 /// Performs the first GET request to start a pagination sequence.
@@ -234,8 +234,8 @@ namespace GarbeLio.Rest
         public PaginatedResponse<PureNetworkInterfaceMetric> StartPaginationListNetworkInterfaceMetrics(string filter,string sort,int? startElement,int? pageSize)
         {
             // Same paging pattern, with the per-interface traffic metrics query.
-            RequestResult v =this.mvOperations.ListNetworkInterfaceMetrics(this.client.RestApiVersion, false,filter, sort, startElement, pageSize);
-            return new PaginatedResponse<PureNetworkInterfaceMetric>(v.WebResponseBody,v.nextToken,v.totalElements);
+            RequestResult result =this.mvOperations.ListNetworkInterfaceMetrics(this.client.RestApiVersion, false,filter, sort, startElement, pageSize);
+            return new PaginatedResponse<PureNetworkInterfaceMetric>(result.WebResponseBody,result.nextToken,result.totalElements);
         }
 
         /// <summary>
@@ -251,8 +251,8 @@ namespace GarbeLio.Rest
         {
             // The name is passed as given and identifies one interface, so the response is parsed
             // as a single metric object rather than a list.
-            RequestResult v = this.mvOperations.GetNetworkInterfaceMetricsError(this.client.RestApiVersion, false, name);
-            return GetResponseFromJson<PureNetworkInterfaceMetricError>(v.WebResponseBody);
+            RequestResult result = this.mvOperations.GetNetworkInterfaceMetricsError(this.client.RestApiVersion, false, name);
+            return GetResponseFromJson<PureNetworkInterfaceMetricError>(result.WebResponseBody);
         }
 
         /// <summary>
@@ -267,8 +267,8 @@ namespace GarbeLio.Rest
         public PureNetworkInterfaceMetric GetNetworkInterfaceMetrics(string name)
         {
             // Single interface lookup, parsed as one metric object.
-            RequestResult v = this.mvOperations.GetNetworkInterfaceMetrics(this.client.RestApiVersion, false, name);
-            return GetResponseFromJson<PureNetworkInterfaceMetric>(v.WebResponseBody);
+            RequestResult result = this.mvOperations.GetNetworkInterfaceMetrics(this.client.RestApiVersion, false, name);
+            return GetResponseFromJson<PureNetworkInterfaceMetric>(result.WebResponseBody);
         }
 
         /// <summary>
@@ -285,8 +285,8 @@ namespace GarbeLio.Rest
         public PureNetworkInterfaceAttributes GetInterface(string name)
         {
             // The name is handed on unchanged to the helper, which places it in the request.
-            RequestResult v = this.mvOperations.GetInterface(this.client.RestApiVersion, false, name);
-            return GetResponseFromJson<PureNetworkInterfaceAttributes>(v.WebResponseBody);
+            RequestResult result = this.mvOperations.GetInterface(this.client.RestApiVersion, false, name);
+            return GetResponseFromJson<PureNetworkInterfaceAttributes>(result.WebResponseBody);
         }
 
         /// <summary>
@@ -438,8 +438,8 @@ namespace GarbeLio.Rest
         public SubnetAttributes GetSubnet(string subnet)
         {
             // Parsed as a single subnet object.
-            RequestResult v = this.mvOperations.GetSubnet(this.client.RestApiVersion, false, subnet);
-            return GetResponseFromJson<SubnetAttributes>(v.WebResponseBody);
+            RequestResult result = this.mvOperations.GetSubnet(this.client.RestApiVersion, false, subnet);
+            return GetResponseFromJson<SubnetAttributes>(result.WebResponseBody);
         }
 
         /// <summary>
@@ -464,8 +464,8 @@ namespace GarbeLio.Rest
         public IList<SubnetAttributes> GetSubnets()
         {
             // All subnets in one response, with no paging.
-            RequestResult v = this.mvOperations.GetSubnets(this.client.RestApiVersion, false);
-            return GetListResponseFromJson<SubnetAttributes>(v.WebResponseBody, false);
+            RequestResult result = this.mvOperations.GetSubnets(this.client.RestApiVersion, false);
+            return GetListResponseFromJson<SubnetAttributes>(result.WebResponseBody, false);
         }
 /// <summary>
 /// Performs the first GET request to start a pagination sequence.
@@ -480,8 +480,8 @@ namespace GarbeLio.Rest
         public PaginatedResponse<SubnetAttributes> StartPaginationGetSubnets(string filter,string sort,int? startElement,int? pageSize)
         {
             // Same paging pattern as the interface listing.
-            RequestResult v =this.mvOperations.GetSubnets(this.client.RestApiVersion, false,filter, sort, startElement, pageSize);
-            return new PaginatedResponse<SubnetAttributes>(v.WebResponseBody,v.nextToken,v.totalElements);
+            RequestResult result =this.mvOperations.GetSubnets(this.client.RestApiVersion, false,filter, sort, startElement, pageSize);
+            return new PaginatedResponse<SubnetAttributes>(result.WebResponseBody,result.nextToken,result.totalElements);
         }
 
         /// <summary>
@@ -502,8 +502,8 @@ namespace GarbeLio.Rest
         {
             // Null gateway, mtu and vlan are passed on unchanged, leaving the array's defaults to
             // apply, for example an MTU of 1500. A given VLAN must be 1 through 4094.
-            RequestResult v = this.mvOperations.CreateSubnet(this.client.RestApiVersion, false, subnet,prefix,gateway,mtu,vlan);
-            return GetResponseFromJson<SubnetAttributes>(v.WebResponseBody);
+            RequestResult result = this.mvOperations.CreateSubnet(this.client.RestApiVersion, false, subnet,prefix,gateway,mtu,vlan);
+            return GetResponseFromJson<SubnetAttributes>(result.WebResponseBody);
         }
 
         /// <summary>
@@ -524,8 +524,8 @@ namespace GarbeLio.Rest
         {
             // Only the subnet name is required; null arguments are passed on unchanged and mean no
             // change is asked for that field.
-            RequestResult v = this.mvOperations.UpdateSubnet(this.client.RestApiVersion, false, subnet,prefix,gateway,mtu,vlan);
-            return GetResponseFromJson<SubnetAttributes>(v.WebResponseBody);
+            RequestResult result = this.mvOperations.UpdateSubnet(this.client.RestApiVersion, false, subnet,prefix,gateway,mtu,vlan);
+            return GetResponseFromJson<SubnetAttributes>(result.WebResponseBody);
         }
 
         /// <summary>
@@ -543,8 +543,8 @@ namespace GarbeLio.Rest
         {
             // A dedicated call for the enabled flag, so changing state does not touch prefix,
             // gateway, MTU or VLAN.
-            RequestResult v = this.mvOperations.UpdateSubnetStatus(this.client.RestApiVersion, false, subnet,enabled);
-            return GetResponseFromJson<SubnetAttributes>(v.WebResponseBody);
+            RequestResult result = this.mvOperations.UpdateSubnetStatus(this.client.RestApiVersion, false, subnet,enabled);
+            return GetResponseFromJson<SubnetAttributes>(result.WebResponseBody);
         }
 
         /// <summary>
@@ -561,8 +561,8 @@ namespace GarbeLio.Rest
         public SubnetAttributes RenameSubnet(string subnet, string new_name)
         {
             // Later calls must use the new name once this succeeds.
-            RequestResult v = this.mvOperations.RenameSubnet(this.client.RestApiVersion, false, subnet,new_name);
-            return GetResponseFromJson<SubnetAttributes>(v.WebResponseBody);
+            RequestResult result = this.mvOperations.RenameSubnet(this.client.RestApiVersion, false, subnet,new_name);
+            return GetResponseFromJson<SubnetAttributes>(result.WebResponseBody);
         }
 
         /// <summary>
@@ -583,8 +583,8 @@ namespace GarbeLio.Rest
         /// <returns>NetworkInterfaceAttributes</returns>
         public PureNetworkInterfaceAttributes CreateVlanInterface(string vlan_interface,string subnet,string address=null)
         {
-            RequestResult v = this.mvOperations.CreateVlanInterface(this.client.RestApiVersion, false, vlan_interface,subnet,address);
-            return GetResponseFromJson<PureNetworkInterfaceAttributes>(v.WebResponseBody);
+            RequestResult result = this.mvOperations.CreateVlanInterface(this.client.RestApiVersion, false, vlan_interface,subnet,address);
+            return GetResponseFromJson<PureNetworkInterfaceAttributes>(result.WebResponseBody);
         }
 
         /// <summary>

@@ -96,10 +96,10 @@ namespace GarbeLio.Rest
         public PaginatedResponse<OffloadTarget> StartPaginationListOffloadTargets(string filter, string sort, int? startElement, int? pageSize)
         {
 
-            RequestResult r = mvOperations.ListOffloadTargets(client.RestApiVersion, false, filter, sort, startElement, pageSize);
+            RequestResult result = mvOperations.ListOffloadTargets(client.RestApiVersion, false, filter, sort, startElement, pageSize);
 
             // The body is handed over unparsed; PaginatedResponse owns its decoding.
-            return new PaginatedResponse<OffloadTarget>(r.WebResponseBody, r.nextToken, r.totalElements);
+            return new PaginatedResponse<OffloadTarget>(result.WebResponseBody, result.nextToken, result.totalElements);
 
         }
 
@@ -118,9 +118,9 @@ namespace GarbeLio.Rest
         public PaginatedResponse<OffloadTargetWithSpace> StartPaginationListOffloadTargetsWithSpace(string filter, string sort, int? startElement, int? pageSize)
         {
 
-            RequestResult r = mvOperations.ListOffloadTargetsWithSpace(client.RestApiVersion, false, filter, sort, startElement, pageSize);
+            RequestResult result = mvOperations.ListOffloadTargetsWithSpace(client.RestApiVersion, false, filter, sort, startElement, pageSize);
 
-            return new PaginatedResponse<OffloadTargetWithSpace>(r.WebResponseBody, r.nextToken, r.totalElements);
+            return new PaginatedResponse<OffloadTargetWithSpace>(result.WebResponseBody, result.nextToken, result.totalElements);
 
         }
 
@@ -138,9 +138,9 @@ namespace GarbeLio.Rest
         public PaginatedResponse<OffloadS3Target> StartPaginationListOffloadS3Target(string filter, string sort, int? startElement, int? pageSize)
         {
 
-            RequestResult r = mvOperations.ListOffloadS3Target(client.RestApiVersion, false, filter, sort, startElement, pageSize);
+            RequestResult result = mvOperations.ListOffloadS3Target(client.RestApiVersion, false, filter, sort, startElement, pageSize);
 
-            return new PaginatedResponse<OffloadS3Target>(r.WebResponseBody, r.nextToken, r.totalElements);
+            return new PaginatedResponse<OffloadS3Target>(result.WebResponseBody, result.nextToken, result.totalElements);
 
         }
 
@@ -158,9 +158,9 @@ namespace GarbeLio.Rest
         public PaginatedResponse<OffloadNfsTarget> StartPaginationListOffloadNfsTargets(string filter, string sort, int? startElement, int? pageSize)
         {
 
-            RequestResult r = mvOperations.ListOffloadNfsTargets(client.RestApiVersion, false, filter, sort, startElement, pageSize);
+            RequestResult result = mvOperations.ListOffloadNfsTargets(client.RestApiVersion, false, filter, sort, startElement, pageSize);
 
-            return new PaginatedResponse<OffloadNfsTarget>(r.WebResponseBody, r.nextToken, r.totalElements);
+            return new PaginatedResponse<OffloadNfsTarget>(result.WebResponseBody, result.nextToken, result.totalElements);
 
         }
 
@@ -178,9 +178,9 @@ namespace GarbeLio.Rest
         public PaginatedResponse<OffloadAzureTarget> StartPaginationListOffloadAzureTargets(string filter, string sort, int? startElement, int? pageSize)
         {
 
-            RequestResult r = mvOperations.ListOffloadAzureTargets(client.RestApiVersion, false, filter, sort, startElement, pageSize);
+            RequestResult result = mvOperations.ListOffloadAzureTargets(client.RestApiVersion, false, filter, sort, startElement, pageSize);
 
-            return new PaginatedResponse<OffloadAzureTarget>(r.WebResponseBody, r.nextToken, r.totalElements);
+            return new PaginatedResponse<OffloadAzureTarget>(result.WebResponseBody, result.nextToken, result.totalElements);
 
         }
 
