@@ -264,76 +264,76 @@ namespace GarbeLio.Rest
                             case "1.11":
                             case "1.12":
                             case "1.13":
-                                foreach (var tmp in PureOperations.GetResponseFromJson<IList<LansaRioConnectionv1Dot13>>(result.WebResponseBody))
+                                foreach (var connection in PureOperations.GetResponseFromJson<IList<LansaRioConnectionv1Dot13>>(result.WebResponseBody))
                                 {
-                                    LansaRioConnectionCommon tmpDevice = new LansaRioConnectionCommon();
-                                    tmpDevice.Id = tmp.Id;
-                                    tmpDevice.ManagementAddress = tmp.ManagementAddress;
+                                    LansaRioConnectionCommon commonConnection = new LansaRioConnectionCommon();
+                                    commonConnection.Id = connection.Id;
+                                    commonConnection.ManagementAddress = connection.ManagementAddress;
                                     // Up to 1.13 the replication address is a single string, so it
                                     // is wrapped in a one-item list to fit the common shape.
-                                    tmpDevice.ReplicationAddress = new List<string>(){tmp.ReplicationAddress};
-                                    tmpDevice.Connected = tmp.Connected;
-                                    tmpDevice.ConnectionStatus = tmp.ConnectionStatus;
-                                    tmpDevice.Version = tmp.Version;
-                                    tmpDevice.Types = tmp.Type;
-                                    tmpDevice.ArrayName = tmp.ArrayName;
+                                    commonConnection.ReplicationAddress = new List<string>(){connection.ReplicationAddress};
+                                    commonConnection.Connected = connection.Connected;
+                                    commonConnection.ConnectionStatus = connection.ConnectionStatus;
+                                    commonConnection.Version = connection.Version;
+                                    commonConnection.Types = connection.Type;
+                                    commonConnection.ArrayName = connection.ArrayName;
 
                                     // This is needed because this property didn't exist in earlier versions of the API and PFA doesnt
                                     // populate this correctly and PFB is the only versioni currently running in the wild so this is 
                                     // the only option. 
-                                    tmpDevice.FixupConnectionStatus();
+                                    commonConnection.FixupConnectionStatus();
 
-                                    list.Add(tmpDevice);
+                                    list.Add(commonConnection);
                                 }
                               break;
                             case "1.14":
                             case "1.15":
                                 // From 1.14 to 1.15 both the replication address and the type
                                 // already arrive as lists and are copied as they are.
-                                foreach (var tmp in PureOperations.GetResponseFromJson<IList<LansaRioConnectionv1Dot14Andv1Dot15>>(result.WebResponseBody))
+                                foreach (var connection in PureOperations.GetResponseFromJson<IList<LansaRioConnectionv1Dot14Andv1Dot15>>(result.WebResponseBody))
                                 {
-                                    LansaRioConnectionCommon tmpDevice = new LansaRioConnectionCommon();
-                                    tmpDevice.Id = tmp.Id;
-                                    tmpDevice.ManagementAddress = tmp.ManagementAddress;
-                                    tmpDevice.ReplicationAddress = tmp.ReplicationAddress;
-                                    tmpDevice.Connected = tmp.Connected;
-                                    tmpDevice.ConnectionStatus = tmp.ConnectionStatus;
-                                    tmpDevice.Version = tmp.Version;
-                                    tmpDevice.Types = tmp.Type;
-                                    tmpDevice.ArrayName = tmp.ArrayName;
+                                    LansaRioConnectionCommon commonConnection = new LansaRioConnectionCommon();
+                                    commonConnection.Id = connection.Id;
+                                    commonConnection.ManagementAddress = connection.ManagementAddress;
+                                    commonConnection.ReplicationAddress = connection.ReplicationAddress;
+                                    commonConnection.Connected = connection.Connected;
+                                    commonConnection.ConnectionStatus = connection.ConnectionStatus;
+                                    commonConnection.Version = connection.Version;
+                                    commonConnection.Types = connection.Type;
+                                    commonConnection.ArrayName = connection.ArrayName;
 
                                     // This is needed because this property didn't exist in earlier versions of the API and PFA doesnt
                                     // populate this correctly and PFB is the only versioni currently running in the wild so this is 
                                     // the only option. 
-                                    tmpDevice.FixupConnectionStatus();
+                                    commonConnection.FixupConnectionStatus();
 
-                                    list.Add(tmpDevice);
+                                    list.Add(commonConnection);
                                 }
                               break;
                             case "1.16":
                             case "1.17":
                             case "1.18":
                             case "1.19":
-                                foreach (var tmp in PureOperations.GetResponseFromJson<IList<LansaRioConnectionv1Dot16>>(result.WebResponseBody))
+                                foreach (var connection in PureOperations.GetResponseFromJson<IList<LansaRioConnectionv1Dot16>>(result.WebResponseBody))
                                 {
-                                    LansaRioConnectionCommon tmpDevice = new LansaRioConnectionCommon();
-                                    tmpDevice.Id = tmp.Id;
-                                    tmpDevice.ManagementAddress = tmp.ManagementAddress;
-                                    tmpDevice.ReplicationAddress = tmp.ReplicationAddress;
-                                    tmpDevice.Connected = tmp.Connected;
-                                    tmpDevice.ConnectionStatus = tmp.ConnectionStatus;
-                                    tmpDevice.Version = tmp.Version;
+                                    LansaRioConnectionCommon commonConnection = new LansaRioConnectionCommon();
+                                    commonConnection.Id = connection.Id;
+                                    commonConnection.ManagementAddress = connection.ManagementAddress;
+                                    commonConnection.ReplicationAddress = connection.ReplicationAddress;
+                                    commonConnection.Connected = connection.Connected;
+                                    commonConnection.ConnectionStatus = connection.ConnectionStatus;
+                                    commonConnection.Version = connection.Version;
                                     // From 1.16 on, type is a single value again, so it is wrapped
                                     // in a one-item list.
-                                    tmpDevice.Types = new List<string>(){tmp.Type};
-                                    tmpDevice.ArrayName = tmp.ArrayName;
+                                    commonConnection.Types = new List<string>(){connection.Type};
+                                    commonConnection.ArrayName = connection.ArrayName;
 
                                     // This is needed because the connected property didn't exist in earlier versions of the API and PFA doesnt
                                     // populate version < 1.4 correctly and PFB is the only version currently running in the wild so this is 
                                     // the only option. 
-                                    tmpDevice.FixupConnectionStatus();
+                                    commonConnection.FixupConnectionStatus();
 
-                                    list.Add(tmpDevice);
+                                    list.Add(commonConnection);
                                 }
                               break;
                             default:
