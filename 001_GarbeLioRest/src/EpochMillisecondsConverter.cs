@@ -9,8 +9,6 @@ namespace GarbeLio.Rest
     /// </summary>
     internal class EpochMillisecondsConverter : JsonConverter
     {
-        private static readonly DateTime Epoch = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
-
         public override bool CanConvert(Type objectType)
         {
             return objectType == typeof(DateTime);
@@ -20,7 +18,7 @@ namespace GarbeLio.Rest
         {
             if (reader.TokenType == JsonToken.Integer)
             {
-                return Epoch.AddMilliseconds(Convert.ToInt64(reader.Value));
+                return DateTime.UnixEpoch.AddMilliseconds(Convert.ToInt64(reader.Value));
             }
             return serializer.Deserialize<DateTime>(reader);
         }
