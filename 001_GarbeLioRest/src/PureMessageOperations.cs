@@ -1,433 +1,182 @@
-
-namespace GarbeLio.Rest{
-	/// <summary>
-	/// Id fills the {0} path segment; the query flagged=true is fixed in the path, so this request
-	/// can only set the flag and never clear it.
-	/// </summary>
-	[PureRequest(RelativeUri = "/message/{0}?flagged=true")]
-	public class FlagItemRequestv1Dot0 : PureRequest {
-
-	/// <summary>
-	/// Order 0 binds Id to the first placeholder of RelativeUri; if the order changes, the id no
-	/// longer lands in the path.
-	/// </summary>
-	[PureRequestParam(Order = 0 , ParameterName="id")]
-		public long Id { get; set; }}
-
-	/// <summary>
-	/// Identical to the 1.0 shape; each API version gets its own class so a dispatcher can select
-	/// it by version.
-	/// </summary>
-	[PureRequest(RelativeUri = "/message/{0}?flagged=true")]
-	public class FlagItemRequestv1Dot1 : PureRequest {
-
-	[PureRequestParam(Order = 0 , ParameterName="id")]
-		public long Id { get; set; }}
-
-	[PureRequest(RelativeUri = "/message/{0}?flagged=true")]
-	public class FlagItemRequestv1Dot2 : PureRequest {
-
-	[PureRequestParam(Order = 0 , ParameterName="id")]
-		public long Id { get; set; }}
-
-	[PureRequest(RelativeUri = "/message/{0}?flagged=true")]
-	public class FlagItemRequestv1Dot3 : PureRequest {
-
-	[PureRequestParam(Order = 0 , ParameterName="id")]
-		public long Id { get; set; }}
-
-	[PureRequest(RelativeUri = "/message/{0}?flagged=true")]
-	public class FlagItemRequestv1Dot4 : PureRequest {
-
-	[PureRequestParam(Order = 0 , ParameterName="id")]
-		public long Id { get; set; }}
-
-	[PureRequest(RelativeUri = "/message/{0}?flagged=true")]
-	public class FlagItemRequestv1Dot5 : PureRequest {
-
-	[PureRequestParam(Order = 0 , ParameterName="id")]
-		public long Id { get; set; }}
-
-	[PureRequest(RelativeUri = "/message/{0}?flagged=true")]
-	public class FlagItemRequestv1Dot6 : PureRequest {
-
-	[PureRequestParam(Order = 0 , ParameterName="id")]
-		public long Id { get; set; }}
-
-	[PureRequest(RelativeUri = "/message/{0}?flagged=true")]
-	public class FlagItemRequestv1Dot7 : PureRequest {
-
-	[PureRequestParam(Order = 0 , ParameterName="id")]
-		public long Id { get; set; }}
-
-	[PureRequest(RelativeUri = "/message/{0}?flagged=true")]
-	public class FlagItemRequestv1Dot8 : PureRequest {
-
-	[PureRequestParam(Order = 0 , ParameterName="id")]
-		public long Id { get; set; }}
-
-	[PureRequest(RelativeUri = "/message/{0}?flagged=true")]
-	public class FlagItemRequestv1Dot9 : PureRequest {
-
-	[PureRequestParam(Order = 0 , ParameterName="id")]
-		public long Id { get; set; }}
-
-	[PureRequest(RelativeUri = "/message/{0}?flagged=true")]
-	public class FlagItemRequestv1Dot10 : PureRequest {
-
-	[PureRequestParam(Order = 0 , ParameterName="id")]
-		public long Id { get; set; }}
-
-	[PureRequest(RelativeUri = "/message/{0}?flagged=true")]
-	public class FlagItemRequestv1Dot11 : PureRequest {
-
-	[PureRequestParam(Order = 0 , ParameterName="id")]
-		public long Id { get; set; }}
-
-	[PureRequest(RelativeUri = "/message/{0}?flagged=true")]
-	public class FlagItemRequestv1Dot12 : PureRequest {
-
-	[PureRequestParam(Order = 0 , ParameterName="id")]
-		public long Id { get; set; }}
-
-	[PureRequest(RelativeUri = "/message/{0}?flagged=true")]
-	public class FlagItemRequestv1Dot13 : PureRequest {
-
-	[PureRequestParam(Order = 0 , ParameterName="id")]
-		public long Id { get; set; }}
-
-	[PureRequest(RelativeUri = "/message/{0}?flagged=true")]
-	public class FlagItemRequestv1Dot14 : PureRequest {
-
-	[PureRequestParam(Order = 0 , ParameterName="id")]
-		public long Id { get; set; }}
-
-	[PureRequest(RelativeUri = "/message/{0}?flagged=true")]
-	public class FlagItemRequestv1Dot15 : PureRequest {
-
-	[PureRequestParam(Order = 0 , ParameterName="id")]
-		public long Id { get; set; }}
-
-	[PureRequest(RelativeUri = "/message/{0}?flagged=true")]
-	public class FlagItemRequestv1Dot16 : PureRequest {
-
-	[PureRequestParam(Order = 0 , ParameterName="id")]
-		public long Id { get; set; }}
-
-	[PureRequest(RelativeUri = "/message/{0}?flagged=true")]
-	public class FlagItemRequestv1Dot17 : PureRequest {
-
-	[PureRequestParam(Order = 0 , ParameterName="id")]
-		public long Id { get; set; }}
-
-	[PureRequest(RelativeUri = "/message/{0}?flagged=true")]
-	public class FlagItemRequestv1Dot18 : PureRequest {
-
-	[PureRequestParam(Order = 0 , ParameterName="id")]
-		public long Id { get; set; }}
-
-	[PureRequest(RelativeUri = "/message/{0}?flagged=true")]
-	public class FlagItemRequestv1Dot19 : PureRequest {
-
-	[PureRequestParam(Order = 0 , ParameterName="id")]
-		public long Id { get; set; }}
-
-	/// <summary>
-	/// The fixed query audit=true restricts the message list to audit records.
-	/// </summary>
-	[PureRequest(RelativeUri = "/message?audit=true")]
-	public class ListAuditRecordsRequestv1Dot0 : PureRequest {
-
-	/// <summary>
-	/// Order -1 means User is not bound to a URI placeholder, since this path has none; how it is
-	/// sent depends on PureRequest.
-	/// </summary>
-	[PureRequestParam(Order = -1 , ParameterName="user")]
-		public string User { get; set; }}
-
-	/// <summary>
-	/// Identical to the 1.0 shape; only the class name marks the version.
-	/// </summary>
-	[PureRequest(RelativeUri = "/message?audit=true")]
-	public class ListAuditRecordsRequestv1Dot1 : PureRequest {
-
-	[PureRequestParam(Order = -1 , ParameterName="user")]
-		public string User { get; set; }}
-
-	[PureRequest(RelativeUri = "/message?audit=true")]
-	public class ListAuditRecordsRequestv1Dot2 : PureRequest {
-
-	[PureRequestParam(Order = -1 , ParameterName="user")]
-		public string User { get; set; }}
-
-	[PureRequest(RelativeUri = "/message?audit=true")]
-	public class ListAuditRecordsRequestv1Dot3 : PureRequest {
-
-	[PureRequestParam(Order = -1 , ParameterName="user")]
-		public string User { get; set; }}
-
-	[PureRequest(RelativeUri = "/message?audit=true")]
-	public class ListAuditRecordsRequestv1Dot4 : PureRequest {
-
-	[PureRequestParam(Order = -1 , ParameterName="user")]
-		public string User { get; set; }}
-
-	[PureRequest(RelativeUri = "/message?audit=true")]
-	public class ListAuditRecordsRequestv1Dot5 : PureRequest {
-
-	[PureRequestParam(Order = -1 , ParameterName="user")]
-		public string User { get; set; }}
-
-	[PureRequest(RelativeUri = "/message?audit=true")]
-	public class ListAuditRecordsRequestv1Dot6 : PureRequest {
-
-	[PureRequestParam(Order = -1 , ParameterName="user")]
-		public string User { get; set; }}
-
-	[PureRequest(RelativeUri = "/message?audit=true")]
-	public class ListAuditRecordsRequestv1Dot7 : PureRequest {
-
-	[PureRequestParam(Order = -1 , ParameterName="user")]
-		public string User { get; set; }}
-
-	[PureRequest(RelativeUri = "/message?audit=true")]
-	public class ListAuditRecordsRequestv1Dot8 : PureRequest {
-
-	[PureRequestParam(Order = -1 , ParameterName="user")]
-		public string User { get; set; }}
-
-	[PureRequest(RelativeUri = "/message?audit=true")]
-	public class ListAuditRecordsRequestv1Dot9 : PureRequest {
-
-	[PureRequestParam(Order = -1 , ParameterName="user")]
-		public string User { get; set; }}
-
-	[PureRequest(RelativeUri = "/message?audit=true")]
-	public class ListAuditRecordsRequestv1Dot10 : PureRequest {
-
-	[PureRequestParam(Order = -1 , ParameterName="user")]
-		public string User { get; set; }}
-
-	[PureRequest(RelativeUri = "/message?audit=true")]
-	public class ListAuditRecordsRequestv1Dot11 : PureRequest {
-
-	[PureRequestParam(Order = -1 , ParameterName="user")]
-		public string User { get; set; }}
-
-	[PureRequest(RelativeUri = "/message?audit=true")]
-	public class ListAuditRecordsRequestv1Dot12 : PureRequest {
-
-	[PureRequestParam(Order = -1 , ParameterName="user")]
-		public string User { get; set; }}
-
-	[PureRequest(RelativeUri = "/message?audit=true")]
-	public class ListAuditRecordsRequestv1Dot13 : PureRequest {
-
-	[PureRequestParam(Order = -1 , ParameterName="user")]
-		public string User { get; set; }}
-
-	[PureRequest(RelativeUri = "/message?audit=true")]
-	public class ListAuditRecordsRequestv1Dot14 : PureRequest {
-
-	[PureRequestParam(Order = -1 , ParameterName="user")]
-		public string User { get; set; }}
-
-	[PureRequest(RelativeUri = "/message?audit=true")]
-	public class ListAuditRecordsRequestv1Dot15 : PureRequest {
-
-	[PureRequestParam(Order = -1 , ParameterName="user")]
-		public string User { get; set; }}
-
-	[PureRequest(RelativeUri = "/message?audit=true")]
-	public class ListAuditRecordsRequestv1Dot16 : PureRequest {
-
-	[PureRequestParam(Order = -1 , ParameterName="user")]
-		public string User { get; set; }}
-
-	[PureRequest(RelativeUri = "/message?audit=true")]
-	public class ListAuditRecordsRequestv1Dot17 : PureRequest {
-
-	[PureRequestParam(Order = -1 , ParameterName="user")]
-		public string User { get; set; }}
-
-	[PureRequest(RelativeUri = "/message?audit=true")]
-	public class ListAuditRecordsRequestv1Dot18 : PureRequest {
-
-	[PureRequestParam(Order = -1 , ParameterName="user")]
-		public string User { get; set; }}
-
-	[PureRequest(RelativeUri = "/message?audit=true")]
-	public class ListAuditRecordsRequestv1Dot19 : PureRequest {
-
-	[PureRequestParam(Order = -1 , ParameterName="user")]
-		public string User { get; set; }}
-
-	/// <summary>
-	/// Combines audit=true with flagged=true, so only audit records that are also flagged are
-	/// returned.
-	/// </summary>
-	[PureRequest(RelativeUri = "/message?audit=true&flagged=true")]
-	public class ListFlaggedAuditRecordsRequestv1Dot0 : PureRequest {
-
-	/// <summary>
-	/// As with ListAuditRecords, User has Order -1 and fills no placeholder in this path.
-	/// </summary>
-	[PureRequestParam(Order = -1 , ParameterName="user")]
-		public string User { get; set; }}
-
-	/// <summary>
-	/// Identical to the 1.0 shape; only the class name marks the version.
-	/// </summary>
-	[PureRequest(RelativeUri = "/message?audit=true&flagged=true")]
-	public class ListFlaggedAuditRecordsRequestv1Dot1 : PureRequest {
-
-	[PureRequestParam(Order = -1 , ParameterName="user")]
-		public string User { get; set; }}
-
-	[PureRequest(RelativeUri = "/message?audit=true&flagged=true")]
-	public class ListFlaggedAuditRecordsRequestv1Dot2 : PureRequest {
-
-	[PureRequestParam(Order = -1 , ParameterName="user")]
-		public string User { get; set; }}
-
-	[PureRequest(RelativeUri = "/message?audit=true&flagged=true")]
-	public class ListFlaggedAuditRecordsRequestv1Dot3 : PureRequest {
-
-	[PureRequestParam(Order = -1 , ParameterName="user")]
-		public string User { get; set; }}
-
-	[PureRequest(RelativeUri = "/message?audit=true&flagged=true")]
-	public class ListFlaggedAuditRecordsRequestv1Dot4 : PureRequest {
-
-	[PureRequestParam(Order = -1 , ParameterName="user")]
-		public string User { get; set; }}
-
-	[PureRequest(RelativeUri = "/message?audit=true&flagged=true")]
-	public class ListFlaggedAuditRecordsRequestv1Dot5 : PureRequest {
-
-	[PureRequestParam(Order = -1 , ParameterName="user")]
-		public string User { get; set; }}
-
-	[PureRequest(RelativeUri = "/message?audit=true&flagged=true")]
-	public class ListFlaggedAuditRecordsRequestv1Dot6 : PureRequest {
-
-	[PureRequestParam(Order = -1 , ParameterName="user")]
-		public string User { get; set; }}
-
-	[PureRequest(RelativeUri = "/message?audit=true&flagged=true")]
-	public class ListFlaggedAuditRecordsRequestv1Dot7 : PureRequest {
-
-	[PureRequestParam(Order = -1 , ParameterName="user")]
-		public string User { get; set; }}
-
-	[PureRequest(RelativeUri = "/message?audit=true&flagged=true")]
-	public class ListFlaggedAuditRecordsRequestv1Dot8 : PureRequest {
-
-	[PureRequestParam(Order = -1 , ParameterName="user")]
-		public string User { get; set; }}
-
-	[PureRequest(RelativeUri = "/message?audit=true&flagged=true")]
-	public class ListFlaggedAuditRecordsRequestv1Dot9 : PureRequest {
-
-	[PureRequestParam(Order = -1 , ParameterName="user")]
-		public string User { get; set; }}
-
-	[PureRequest(RelativeUri = "/message?audit=true&flagged=true")]
-	public class ListFlaggedAuditRecordsRequestv1Dot10 : PureRequest {
-
-	[PureRequestParam(Order = -1 , ParameterName="user")]
-		public string User { get; set; }}
-
-	[PureRequest(RelativeUri = "/message?audit=true&flagged=true")]
-	public class ListFlaggedAuditRecordsRequestv1Dot11 : PureRequest {
-
-	[PureRequestParam(Order = -1 , ParameterName="user")]
-		public string User { get; set; }}
-
-	[PureRequest(RelativeUri = "/message?audit=true&flagged=true")]
-	public class ListFlaggedAuditRecordsRequestv1Dot12 : PureRequest {
-
-	[PureRequestParam(Order = -1 , ParameterName="user")]
-		public string User { get; set; }}
-
-	[PureRequest(RelativeUri = "/message?audit=true&flagged=true")]
-	public class ListFlaggedAuditRecordsRequestv1Dot13 : PureRequest {
-
-	[PureRequestParam(Order = -1 , ParameterName="user")]
-		public string User { get; set; }}
-
-	[PureRequest(RelativeUri = "/message?audit=true&flagged=true")]
-	public class ListFlaggedAuditRecordsRequestv1Dot14 : PureRequest {
-
-	[PureRequestParam(Order = -1 , ParameterName="user")]
-		public string User { get; set; }}
-
-	[PureRequest(RelativeUri = "/message?audit=true&flagged=true")]
-	public class ListFlaggedAuditRecordsRequestv1Dot15 : PureRequest {
-
-	[PureRequestParam(Order = -1 , ParameterName="user")]
-		public string User { get; set; }}
-
-	[PureRequest(RelativeUri = "/message?audit=true&flagged=true")]
-	public class ListFlaggedAuditRecordsRequestv1Dot16 : PureRequest {
-
-	[PureRequestParam(Order = -1 , ParameterName="user")]
-		public string User { get; set; }}
-
-	[PureRequest(RelativeUri = "/message?audit=true&flagged=true")]
-	public class ListFlaggedAuditRecordsRequestv1Dot17 : PureRequest {
-
-	[PureRequestParam(Order = -1 , ParameterName="user")]
-		public string User { get; set; }}
-
-	[PureRequest(RelativeUri = "/message?audit=true&flagged=true")]
-	public class ListFlaggedAuditRecordsRequestv1Dot18 : PureRequest {
-
-	[PureRequestParam(Order = -1 , ParameterName="user")]
-		public string User { get; set; }}
-
-	[PureRequest(RelativeUri = "/message?audit=true&flagged=true")]
-	public class ListFlaggedAuditRecordsRequestv1Dot19 : PureRequest {
-
-	[PureRequestParam(Order = -1 , ParameterName="user")]
-		public string User { get; set; }}
-
-	/// <summary>
-	/// Returns flagged messages of every kind; unlike the audit requests, it has no user parameter.
-	/// </summary>
-	[PureRequest(RelativeUri = "/message?flagged=true")]
-	public class ListFlaggedMessagesRequestv1Dot0 : PureRequest {}
-
-	/// <summary>
-	/// Identical to the 1.0 shape; only the class name marks the version.
-	/// </summary>
-	[PureRequest(RelativeUri = "/message?flagged=true")]
-	public class ListFlaggedMessagesRequestv1Dot1 : PureRequest {}
-
-	[PureRequest(RelativeUri = "/message?flagged=true")]
-	public class ListFlaggedMessagesRequestv1Dot2 : PureRequest {}
-
-	[PureRequest(RelativeUri = "/message?flagged=true")]
-	public class ListFlaggedMessagesRequestv1Dot3 : PureRequest {}
-
-	[PureRequest(RelativeUri = "/message?flagged=true")]
-	public class ListFlaggedMessagesRequestv1Dot4 : PureRequest {}
-
-	[PureRequest(RelativeUri = "/message?flagged=true")]
-	public class ListFlaggedMessagesRequestv1Dot5 : PureRequest {}
-
-	[PureRequest(RelativeUri = "/message?flagged=true")]
-	public class ListFlaggedMessagesRequestv1Dot6 : PureRequest {}
-
-	[PureRequest(RelativeUri = "/message?flagged=true")]
-	public class ListFlaggedMessagesRequestv1Dot7 : PureRequest {}
-
-	[PureRequest(RelativeUri = "/message?flagged=true")]
-	public class ListFlaggedMessagesRequestv1Dot8 : PureRequest {}
-
-	[PureRequest(RelativeUri = "/message?flagged=true")]
-	public class ListFlaggedMessagesRequestv1Dot9 : PureRequest {}
-
-	[PureRequest(RelativeUri = "/message?flagged=true")]
-	public class ListFlaggedMessagesRequestv1Dot10 : PureRequest {}
+using System.Collections.Generic;
+
+namespace GarbeLio.Rest
+{
+    /// <summary>
+    /// Public facade over the versioned message calls; every method passes the client's current
+    /// REST API version and false as the second argument, so each call is resolved against that
+    /// version.
+    /// </summary>
+    public class PureMessageOperations : PureOperations
+    {
+        /// <summary>
+        /// Created once per instance in the constructor and never replaced, so all calls share one
+        /// versioned operations object.
+        /// </summary>
+        private PureMessageMVOperations mvOperations;
+
+        internal PureMessageOperations(PureRestClient client)
+            : base(client)
+        {
+            mvOperations = new PureMessageMVOperations(client);
+        }
+
+        /// <summary>
+        /// Internal accessor for callers inside the library that need the versioned calls directly.
+        /// </summary>
+        internal PureMessageMVOperations GetMV()
+        {
+            return mvOperations;
+        }
+
+        /// <summary>
+        /// Returns the whole message list in one call; the response body is parsed as a JSON array
+        /// of PureMessage.
+        /// </summary>
+        public IList<PureMessage> List()
+        {
+            RequestResult response = mvOperations.List(client.RestApiVersion, false);
+            return PureOperations.GetListResponseFromJson<PureMessage>(response.WebResponseBody);
+        }
+        
+        /// <summary>
+        /// Unlike List, this keeps the continuation token and total count from the response so the
+        /// caller can fetch further pages.
+        /// </summary>
+        public PaginatedResponse<PureMessage> StartPaginationList(string filter, string sort, int? startElement, int? pageSize)
+        {
+            RequestResult response = mvOperations.List(client.RestApiVersion, false, filter,sort,startElement,pageSize);
+            // The body, next token and total element count are passed through as received, with no
+            // parsing or checks here.
+            return new PaginatedResponse<PureMessage>(response.WebResponseBody, response.nextToken, response.totalElements);
+        }
+
+        public IList<PureMessage> ListFlagged()
+        {
+            RequestResult response = mvOperations.ListFlagged(client.RestApiVersion, false);
+            return PureOperations.GetListResponseFromJson<PureMessage>(response.WebResponseBody);
+        }
+        
+        public PaginatedResponse<PureMessage> StartPaginationListFlagged(string filter, string sort, int? startElement, int? pageSize)
+        {
+            RequestResult response = mvOperations.ListFlagged(client.RestApiVersion, false, filter,sort,startElement,pageSize);
+            return new PaginatedResponse<PureMessage>(response.WebResponseBody, response.nextToken, response.totalElements);
+        }
+
+        public IList<PureMessage> ListOpen()
+        {
+            RequestResult response = mvOperations.ListOpen(client.RestApiVersion, false);
+            return PureOperations.GetListResponseFromJson<PureMessage>(response.WebResponseBody);
+        }
+        
+        public PaginatedResponse<PureMessage> StartPaginationListOpen(string filter, string sort, int? startElement, int? pageSize)
+        {
+            RequestResult response = mvOperations.ListOpen(client.RestApiVersion, false, filter,sort,startElement,pageSize);
+            return new PaginatedResponse<PureMessage>(response.WebResponseBody, response.nextToken, response.totalElements);
+        }
+
+        public IList<PureMessage> ListRecent()
+        {
+            RequestResult response = mvOperations.ListRecent(client.RestApiVersion, false);
+            return PureOperations.GetListResponseFromJson<PureMessage>(response.WebResponseBody);
+        }
+        
+        public PaginatedResponse<PureMessage> StartPaginationListRecent(string filter, string sort, int? startElement, int? pageSize)
+        {
+            RequestResult response = mvOperations.ListRecent(client.RestApiVersion, false, filter,sort,startElement,pageSize);
+            return new PaginatedResponse<PureMessage>(response.WebResponseBody, response.nextToken, response.totalElements);
+        }
+
+        /// <summary>
+        /// A null user is passed on unchanged, leaving any per-user filtering to the versioned
+        /// call.
+        /// </summary>
+        public IList<PureAuditRecord> ListAuditRecords(string user=null)
+        {
+            RequestResult response = mvOperations.ListAuditRecords(client.RestApiVersion, false, user);
+            return PureOperations.GetListResponseFromJson<PureAuditRecord>(response.WebResponseBody);
+        }
+        
+        /// <summary>
+        /// The user filter comes last so it can stay optional; the versioned call takes it before
+        /// the paging arguments.
+        /// </summary>
+        public PaginatedResponse<PureAuditRecord> StartPaginationListAuditRecords(string filter, string sort, int? startElement, int? pageSize, string user=null)
+        {
+            RequestResult response = mvOperations.ListAuditRecords(client.RestApiVersion, false, user, filter,sort,startElement,pageSize);
+            return new PaginatedResponse<PureAuditRecord>(response.WebResponseBody, response.nextToken, response.totalElements);
+        }
+
+        public IList<PureAuditRecord> ListFlaggedAuditRecords(string user=null)
+        {
+            RequestResult response = mvOperations.ListFlaggedAuditRecords(client.RestApiVersion, false, user);
+            return PureOperations.GetListResponseFromJson<PureAuditRecord>(response.WebResponseBody);
+        }
+        
+        public PaginatedResponse<PureAuditRecord> StartPaginationListFlaggedAuditRecords(string filter, string sort, int? startElement, int? pageSize, string user=null)
+        {
+            RequestResult response = mvOperations.ListFlaggedAuditRecords(client.RestApiVersion, false, user, filter,sort,startElement,pageSize);
+            return new PaginatedResponse<PureAuditRecord>(response.WebResponseBody, response.nextToken, response.totalElements);
+        }
+
+        public IList<PureUserSessionRecord> ListUserSessionRecords(string user=null)
+        {
+            RequestResult response = mvOperations.ListUserSessionRecords(client.RestApiVersion, false, user);
+            return PureOperations.GetListResponseFromJson<PureUserSessionRecord>(response.WebResponseBody);
+        }
+        
+        public PaginatedResponse<PureUserSessionRecord> StartPaginationListUserSessionRecords(string filter, string sort, int? startElement, int? pageSize, string user=null)
+        {
+            RequestResult response = mvOperations.ListUserSessionRecords(client.RestApiVersion, false, user, filter,sort,startElement,pageSize);
+            return new PaginatedResponse<PureUserSessionRecord>(response.WebResponseBody, response.nextToken, response.totalElements);
+        }
+
+        public IList<PureUserSessionRecord> ListRecentUserSessionRecords(string user=null)
+        {
+            RequestResult response = mvOperations.ListRecentUserSessionRecords(client.RestApiVersion, false, user);
+            return PureOperations.GetListResponseFromJson<PureUserSessionRecord>(response.WebResponseBody);
+        }
+        
+        public PaginatedResponse<PureUserSessionRecord> StartPaginationListRecentUserSessionRecords(string filter, string sort, int? startElement, int? pageSize, string user=null)
+        {
+            RequestResult response = mvOperations.ListRecentUserSessionRecords(client.RestApiVersion, false, user, filter,sort,startElement,pageSize);
+            return new PaginatedResponse<PureUserSessionRecord>(response.WebResponseBody, response.nextToken, response.totalElements);
+        }
+
+        public IList<PureAuditRecord> ListRecentAuditRecords(string user=null)
+        {
+            RequestResult response = mvOperations.ListRecentAuditRecords(client.RestApiVersion, false, user);
+            return PureOperations.GetListResponseFromJson<PureAuditRecord>(response.WebResponseBody);
+        }
+        
+        public PaginatedResponse<PureAuditRecord> StartPaginationListRecentAuditRecords(string filter, string sort, int? startElement, int? pageSize, string user=null)
+        {
+            RequestResult response = mvOperations.ListRecentAuditRecords(client.RestApiVersion, false, user, filter,sort,startElement,pageSize);
+            return new PaginatedResponse<PureAuditRecord>(response.WebResponseBody, response.nextToken, response.totalElements);
+        }
+
+        /// <summary>
+        /// Sets the flag to the given value, which allows both flagging and unflagging through one
+        /// request.
+        /// </summary>
+        public void FlagItem(long id, bool flagged)
+        {
+            mvOperations.FlagItem(client.RestApiVersion, false, id, flagged);
+        }
+        /// <summary>
+        /// Overload without a flag value; what it sends is decided by the versioned call.
+        /// </summary>
+        public void FlagItem(long id)
+        {
+            mvOperations.FlagItem(client.RestApiVersion, false, id);
+        }
+
+        /// <summary>
+        /// Goes through its own versioned request, which puts flagged=false in the query string.
+        /// </summary>
+        public void UnflagItem(long id)
+        {
+            mvOperations.UnflagItem(client.RestApiVersion, false, id);
+        }
+    }
 }

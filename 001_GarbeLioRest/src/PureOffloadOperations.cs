@@ -96,11 +96,10 @@ namespace GarbeLio.Rest
         public PaginatedResponse<OffloadTarget> StartPaginationListOffloadTargets(string filter, string sort, int? startElement, int? pageSize)
         {
 
-            RequestResult r = mvOperations.ListOffloadTargets(client.RestApiVersion, false, filter, sort, startElement, pageSize);
+            RequestResult result = mvOperations.ListOffloadTargets(client.RestApiVersion, false, filter, sort, startElement, pageSize);
 
             // The body is handed over unparsed; PaginatedResponse owns its decoding.
-            var paginatedResponse = new PaginatedResponse<OffloadTarget>(r.WebResponseBody, r.nextToken, r.totalElements);
-            return paginatedResponse;
+            return new PaginatedResponse<OffloadTarget>(result.WebResponseBody, result.nextToken, result.totalElements);
 
         }
 
@@ -119,10 +118,9 @@ namespace GarbeLio.Rest
         public PaginatedResponse<OffloadTargetWithSpace> StartPaginationListOffloadTargetsWithSpace(string filter, string sort, int? startElement, int? pageSize)
         {
 
-            RequestResult r = mvOperations.ListOffloadTargetsWithSpace(client.RestApiVersion, false, filter, sort, startElement, pageSize);
+            RequestResult result = mvOperations.ListOffloadTargetsWithSpace(client.RestApiVersion, false, filter, sort, startElement, pageSize);
 
-            var paginatedResponse = new PaginatedResponse<OffloadTargetWithSpace>(r.WebResponseBody, r.nextToken, r.totalElements);
-            return paginatedResponse;
+            return new PaginatedResponse<OffloadTargetWithSpace>(result.WebResponseBody, result.nextToken, result.totalElements);
 
         }
 
@@ -140,10 +138,9 @@ namespace GarbeLio.Rest
         public PaginatedResponse<OffloadS3Target> StartPaginationListOffloadS3Target(string filter, string sort, int? startElement, int? pageSize)
         {
 
-            RequestResult r = mvOperations.ListOffloadS3Target(client.RestApiVersion, false, filter, sort, startElement, pageSize);
+            RequestResult result = mvOperations.ListOffloadS3Target(client.RestApiVersion, false, filter, sort, startElement, pageSize);
 
-            var paginatedResponse = new PaginatedResponse<OffloadS3Target>(r.WebResponseBody, r.nextToken, r.totalElements);
-            return paginatedResponse;
+            return new PaginatedResponse<OffloadS3Target>(result.WebResponseBody, result.nextToken, result.totalElements);
 
         }
 
@@ -161,10 +158,9 @@ namespace GarbeLio.Rest
         public PaginatedResponse<OffloadNfsTarget> StartPaginationListOffloadNfsTargets(string filter, string sort, int? startElement, int? pageSize)
         {
 
-            RequestResult r = mvOperations.ListOffloadNfsTargets(client.RestApiVersion, false, filter, sort, startElement, pageSize);
+            RequestResult result = mvOperations.ListOffloadNfsTargets(client.RestApiVersion, false, filter, sort, startElement, pageSize);
 
-            var paginatedResponse = new PaginatedResponse<OffloadNfsTarget>(r.WebResponseBody, r.nextToken, r.totalElements);
-            return paginatedResponse;
+            return new PaginatedResponse<OffloadNfsTarget>(result.WebResponseBody, result.nextToken, result.totalElements);
 
         }
 
@@ -182,10 +178,9 @@ namespace GarbeLio.Rest
         public PaginatedResponse<OffloadAzureTarget> StartPaginationListOffloadAzureTargets(string filter, string sort, int? startElement, int? pageSize)
         {
 
-            RequestResult r = mvOperations.ListOffloadAzureTargets(client.RestApiVersion, false, filter, sort, startElement, pageSize);
+            RequestResult result = mvOperations.ListOffloadAzureTargets(client.RestApiVersion, false, filter, sort, startElement, pageSize);
 
-            var paginatedResponse = new PaginatedResponse<OffloadAzureTarget>(r.WebResponseBody, r.nextToken, r.totalElements);
-            return paginatedResponse;
+            return new PaginatedResponse<OffloadAzureTarget>(result.WebResponseBody, result.nextToken, result.totalElements);
 
         }
 

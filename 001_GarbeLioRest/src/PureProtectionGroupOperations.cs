@@ -1,409 +1,563 @@
-using System;
 using System.Collections.Generic;
-using System.Runtime.Serialization;
 
 namespace GarbeLio.Rest
 {
     /// <summary>
-    /// The protection group name fills the {0} slot in "/pgroup/{0}", so Name has to be set before
-    /// the request is sent or the address is incomplete.
+    /// Thin public wrapper over PureProtectionGroupMVOperations. Each method forwards to the
+    /// operation of the same name and turns the raw response body into typed results.
     /// </summary>
-    [DataContract]
-    [PureRequest(RelativeUri = "/pgroup/{0}")]
-    public class AllowReplicationRequestv1Dot2 : PureRequest
+    public class PureProtectionGroupOperations : PureOperations
     {
         /// <summary>
-        /// Order 0 ties this parameter to the {0} placeholder in RelativeUri.
+        /// Created once per wrapper and shared by every call, so all operations here go through the
+        /// same client the wrapper was built with.
         /// </summary>
-        [PureRequestParam(Order = 0, ParameterName = "name")]
-        public String Name { get; set; }
+        private PureProtectionGroupMVOperations mvOperations;
+
+        internal PureProtectionGroupOperations(PureRestClient client) : base(client)
+        {
+            mvOperations = new PureProtectionGroupMVOperations(client);
+        }
 
         /// <summary>
-        /// The value is fixed at true and has no setter, so this request can only allow replication
-        /// and can never send false. EmitDefaultValue only leaves out null, and the getter never
-        /// returns null, so "allowed" is always in the body.
+        /// Exposes the underlying operations object inside the assembly so other code can reach
+        /// calls or trailing arguments that this wrapper fixes to null.
         /// </summary>
-        [DataMember(Name = "allowed", EmitDefaultValue = false)]
-        public Boolean? AllowReplication { get { return true; } }
-    }
-    
-    /// <summary>
-    /// Same as the 1.2 form. A separate type for each version lets a version switch pick the class
-    /// by version without any shared logic.
-    /// </summary>
-    [DataContract]
-    [PureRequest(RelativeUri = "/pgroup/{0}")]
-    public class AllowReplicationRequestv1Dot3 : PureRequest
-    {
-        [PureRequestParam(Order = 0, ParameterName = "name")]
-        public String Name { get; set; }
-
-        [DataMember(Name = "allowed", EmitDefaultValue = false)]
-        public Boolean? AllowReplication { get { return true; } }
-    }
-    
-    /// <summary>
-    /// The body is the same as in versions 1.2 and 1.3. Changes to the fixed "allowed" member have
-    /// to be copied into every version class.
-    /// </summary>
-    [DataContract]
-    [PureRequest(RelativeUri = "/pgroup/{0}")]
-    public class AllowReplicationRequestv1Dot4 : PureRequest
-    {
-        [PureRequestParam(Order = 0, ParameterName = "name")]
-        public String Name { get; set; }
-
-        [DataMember(Name = "allowed", EmitDefaultValue = false)]
-        public Boolean? AllowReplication { get { return true; } }
-    }
-    
-    [DataContract]
-    [PureRequest(RelativeUri = "/pgroup/{0}")]
-    public class AllowReplicationRequestv1Dot5 : PureRequest
-    {
-        [PureRequestParam(Order = 0, ParameterName = "name")]
-        public String Name { get; set; }
-
-        [DataMember(Name = "allowed", EmitDefaultValue = false)]
-        public Boolean? AllowReplication { get { return true; } }
-    }
-    
-    [DataContract]
-    [PureRequest(RelativeUri = "/pgroup/{0}")]
-    public class AllowReplicationRequestv1Dot6 : PureRequest
-    {
-        [PureRequestParam(Order = 0, ParameterName = "name")]
-        public String Name { get; set; }
-
-        [DataMember(Name = "allowed", EmitDefaultValue = false)]
-        public Boolean? AllowReplication { get { return true; } }
-    }
-    
-    [DataContract]
-    [PureRequest(RelativeUri = "/pgroup/{0}")]
-    public class AllowReplicationRequestv1Dot7 : PureRequest
-    {
-        [PureRequestParam(Order = 0, ParameterName = "name")]
-        public String Name { get; set; }
-
-        [DataMember(Name = "allowed", EmitDefaultValue = false)]
-        public Boolean? AllowReplication { get { return true; } }
-    }
-
-    [DataContract]
-    [PureRequest(RelativeUri = "/pgroup/{0}")]
-    public class AllowReplicationRequestv1Dot8 : PureRequest
-    {
-        [PureRequestParam(Order = 0, ParameterName = "name")]
-        public String Name { get; set; }
-
-        [DataMember(Name = "allowed", EmitDefaultValue = false)]
-        public Boolean? AllowReplication { get { return true; } }
-    }
-
-    [DataContract]
-    [PureRequest(RelativeUri = "/pgroup/{0}")]
-    public class AllowReplicationRequestv1Dot9 : PureRequest
-    {
-        [PureRequestParam(Order = 0, ParameterName = "name")]
-        public String Name { get; set; }
-
-        [DataMember(Name = "allowed", EmitDefaultValue = false)]
-        public Boolean? AllowReplication { get { return true; } }
-    }
-
-    [DataContract]
-    [PureRequest(RelativeUri = "/pgroup/{0}")]
-    public class AllowReplicationRequestv1Dot10 : PureRequest
-    {
-        [PureRequestParam(Order = 0, ParameterName = "name")]
-        public String Name { get; set; }
-
-        [DataMember(Name = "allowed", EmitDefaultValue = false)]
-        public Boolean? AllowReplication { get { return true; } }
-    }
-
-    [DataContract]
-    [PureRequest(RelativeUri = "/pgroup/{0}")]
-    public class AllowReplicationRequestv1Dot11 : PureRequest
-    {
-        [PureRequestParam(Order = 0, ParameterName = "name")]
-        public String Name { get; set; }
-
-        [DataMember(Name = "allowed", EmitDefaultValue = false)]
-        public Boolean? AllowReplication { get { return true; } }
-    }
-
-    [DataContract]
-    [PureRequest(RelativeUri = "/pgroup/{0}")]
-    public class AllowReplicationRequestv1Dot12 : PureRequest
-    {
-        [PureRequestParam(Order = 0, ParameterName = "name")]
-        public String Name { get; set; }
-
-        [DataMember(Name = "allowed", EmitDefaultValue = false)]
-        public Boolean? AllowReplication { get { return true; } }
-    }
-
-    [DataContract]
-    [PureRequest(RelativeUri = "/pgroup/{0}")]
-    public class AllowReplicationRequestv1Dot13 : PureRequest
-    {
-        [PureRequestParam(Order = 0, ParameterName = "name")]
-        public String Name { get; set; }
-
-        [DataMember(Name = "allowed", EmitDefaultValue = false)]
-        public Boolean? AllowReplication { get { return true; } }
-    }
-
-    [DataContract]
-    [PureRequest(RelativeUri = "/pgroup/{0}")]
-    public class AllowReplicationRequestv1Dot14 : PureRequest
-    {
-        [PureRequestParam(Order = 0, ParameterName = "name")]
-        public String Name { get; set; }
-
-        [DataMember(Name = "allowed", EmitDefaultValue = false)]
-        public Boolean? AllowReplication { get { return true; } }
-    }
-
-    [DataContract]
-    [PureRequest(RelativeUri = "/pgroup/{0}")]
-    public class AllowReplicationRequestv1Dot15 : PureRequest
-    {
-        [PureRequestParam(Order = 0, ParameterName = "name")]
-        public String Name { get; set; }
-
-        [DataMember(Name = "allowed", EmitDefaultValue = false)]
-        public Boolean? AllowReplication { get { return true; } }
-    }
-
-    [DataContract]
-    [PureRequest(RelativeUri = "/pgroup/{0}")]
-    public class AllowReplicationRequestv1Dot16 : PureRequest
-    {
-        [PureRequestParam(Order = 0, ParameterName = "name")]
-        public String Name { get; set; }
-
-        [DataMember(Name = "allowed", EmitDefaultValue = false)]
-        public Boolean? AllowReplication { get { return true; } }
-    }
-
-    [DataContract]
-    [PureRequest(RelativeUri = "/pgroup/{0}")]
-    public class AllowReplicationRequestv1Dot17 : PureRequest
-    {
-        [PureRequestParam(Order = 0, ParameterName = "name")]
-        public String Name { get; set; }
-
-        [DataMember(Name = "allowed", EmitDefaultValue = false)]
-        public Boolean? AllowReplication { get { return true; } }
-    }
-
-    [DataContract]
-    [PureRequest(RelativeUri = "/pgroup/{0}")]
-    public class AllowReplicationRequestv1Dot18 : PureRequest
-    {
-        [PureRequestParam(Order = 0, ParameterName = "name")]
-        public String Name { get; set; }
-
-        [DataMember(Name = "allowed", EmitDefaultValue = false)]
-        public Boolean? AllowReplication { get { return true; } }
-    }
-
-    /// <summary>
-    /// This is the newest version that has a class here. A newer interface version needs its own
-    /// copy with the same name parameter and the same fixed "allowed" member.
-    /// </summary>
-    [DataContract]
-    [PureRequest(RelativeUri = "/pgroup/{0}")]
-    public class AllowReplicationRequestv1Dot19 : PureRequest
-    {
-        [PureRequestParam(Order = 0, ParameterName = "name")]
-        public String Name { get; set; }
-
-        [DataMember(Name = "allowed", EmitDefaultValue = false)]
-        public Boolean? AllowReplication { get { return true; } }
-    }
-
-    /// <summary>
-    /// A daily window given as two seconds-of-day counts. For example, 3600 to 7200 covers 01:00 to
-    /// 02:00.
-    /// </summary>
-    [DataContract]
-    public class Blackout
-    {
-        /// <summary>
-        /// Plain int with no EmitDefaultValue, so 0, meaning midnight, is always serialized and
-        /// never left out.
-        /// </summary>
-        [DataMember(Name = "start")]
-        public int StartSecondsOfDay { get; set; }
+        internal PureProtectionGroupMVOperations GetMV()
+        {
+            return mvOperations;
+        }
 
         /// <summary>
-        /// Nothing here checks that End is later than Start or falls within a day's 86400 seconds.
-        /// The values are sent as they are.
+        /// includePending defaults to false and on defaults to null, and both are forwarded
+        /// unchanged.
         /// </summary>
-        [DataMember(Name = "end")]
-        public int EndSecondsOfDay { get; set; }
-    }
+        public IList<PureProtectionGroup> List(bool includePending = false, string on = null)
+        {
+            // Every call in this class passes client.RestApiVersion followed by false. The version
+            // is read at call time, so a change on the client affects later calls made through
+            // this same instance.
+            return GetListResponseFromJson<PureProtectionGroup>(mvOperations.List(client.RestApiVersion, false, includePending, on, null, null).WebResponseBody, false);
+        }
 
-    /// <summary>
-    /// The name goes into the address through {0}, and every other member goes into the JSON body.
-    /// </summary>
-    [DataContract]
-    [PureRequest(RelativeUri = "/pgroup/{0}")]
-    public class CreateProtectionGroupRequestv1Dot2 : PureRequest
-    {
-        [PureRequestParam(Order = 0, ParameterName = "name")]
-        public String Name { get; set; }
+        /// <summary>
+        /// Each StartPagination method calls the same operation as its plain counterpart, but also
+        /// forwards filter, sort, startElement and pageSize. It then wraps the raw body with
+        /// nextToken and totalElements, so parsing waits until the PaginatedResponse reads the
+        /// body. The plain versions forward null for filter and sort and parse the whole body at
+        /// once.
+        /// </summary>
+        public PaginatedResponse<PureProtectionGroup> StartPaginationList(string filter, string sort, int? startElement, int? pageSize, bool includePending = false, string on = null)
+        {
+            RequestResult result = mvOperations.List(client.RestApiVersion, false, includePending, on, filter, sort, startElement, pageSize);
+            return new PaginatedResponse<PureProtectionGroup>(result.WebResponseBody, result.nextToken, result.totalElements);
+        }
+
+        /// <summary>
+        /// names is a single string, forwarded unchanged. Any joining of several names must be done
+        /// by the caller.
+        /// </summary>
+        public IList<PureProtectionGroup> ListNamedProtectionGroups(string names, bool includePendingDeletes = false)
+        {
+            return GetListResponseFromJson<PureProtectionGroup>(mvOperations.ListNamedProtectionGroups(client.RestApiVersion, false, names, includePendingDeletes, null, null).WebResponseBody, false);
+        }
+
+        public PaginatedResponse<PureProtectionGroup> StartPaginationListNamedProtectionGroups(string filter, string sort, int? startElement, int? pageSize, string names, bool includePendingDeletes = false)
+        {
+            RequestResult result = mvOperations.ListNamedProtectionGroups(client.RestApiVersion, false, names, includePendingDeletes, filter, sort, startElement, pageSize);
+            return new PaginatedResponse<PureProtectionGroup>(result.WebResponseBody, result.nextToken, result.totalElements);
+        }
+
+        public IList<PureProtectionGroup> ListPendingOnly()
+        {
+            return GetListResponseFromJson<PureProtectionGroup>(mvOperations.ListPendingOnly(client.RestApiVersion, false, null, null).WebResponseBody, false);
+        }
+
+        public PaginatedResponse<PureProtectionGroup> StartPaginationListPendingOnly(string filter, string sort, int? startElement, int? pageSize)
+        {
+            RequestResult result = mvOperations.ListPendingOnly(client.RestApiVersion, false, filter, sort, startElement, pageSize);
+            return new PaginatedResponse<PureProtectionGroup>(result.WebResponseBody, result.nextToken, result.totalElements);
+        }
+
+        public IList<PureProtectionGroup> ListSourceOnly()
+        {
+            return GetListResponseFromJson<PureProtectionGroup>(mvOperations.ListSourceOnly(client.RestApiVersion, false, null, null).WebResponseBody, false);
+        }
+
+        public PaginatedResponse<PureProtectionGroup> StartPaginationListSourceOnly(string filter, string sort, int? startElement, int? pageSize)
+        {
+            RequestResult result = mvOperations.ListSourceOnly(client.RestApiVersion, false, filter, sort, startElement, pageSize);
+            return new PaginatedResponse<PureProtectionGroup>(result.WebResponseBody, result.nextToken, result.totalElements);
+        }
+
+        public IList<PureProtectionGroup> ListTargetOnly()
+        {
+            return GetListResponseFromJson<PureProtectionGroup>(mvOperations.ListTargetOnly(client.RestApiVersion, false, null, null).WebResponseBody, false);
+        }
+
+        public PaginatedResponse<PureProtectionGroup> StartPaginationListTargetOnly(string filter, string sort, int? startElement, int? pageSize)
+        {
+            RequestResult result = mvOperations.ListTargetOnly(client.RestApiVersion, false, filter, sort, startElement, pageSize);
+            return new PaginatedResponse<PureProtectionGroup>(result.WebResponseBody, result.nextToken, result.totalElements);
+        }
+
+        public PureProtectionGroup Get(string name)
+        {
+            return GetResponseFromJson<PureProtectionGroup>(mvOperations.Get(client.RestApiVersion, false, name, null, null).WebResponseBody);
+        }
+
+        public PureProtectionGroup Create(string name)
+        {
+            return GetResponseFromJson<PureProtectionGroup>(mvOperations.Create(client.RestApiVersion, false, name, null, null).WebResponseBody);
+        }
+
+        /// <summary>
+        /// targets is optional and forwarded as null when omitted. The same holds for CreateOnHosts
+        /// and CreateOnVolumes.
+        /// </summary>
+        public PureProtectionGroup CreateOnHostGroups(string name, IList<string> hostGroups, IList<string> targets = null)
+        {
+            return GetResponseFromJson<PureProtectionGroup>(mvOperations.CreateOnHostGroups(client.RestApiVersion, false, name, hostGroups, targets, null, null).WebResponseBody);
+        }
+
+        public PureProtectionGroup CreateOnHosts(string name, IList<string> hosts, IList<string> targets = null)
+        {
+            return GetResponseFromJson<PureProtectionGroup>(mvOperations.CreateOnHosts(client.RestApiVersion, false, name, hosts, targets, null, null).WebResponseBody);
+        }
+
+        /// <summary>
+        /// overwrite defaults to false and is forwarded as given. Whether an existing group may be
+        /// replaced is left to the array.
+        /// </summary>
+        public PureProtectionGroup CreateFromProtectionGroupSnapshot(string name, string source, bool overwrite = false)
+        {
+            return GetResponseFromJson<PureProtectionGroup>(mvOperations.CreateFromProtectionGroupSnapshot(client.RestApiVersion, false, name, source, overwrite, null, null).WebResponseBody);
+        }
+
+        public PureProtectionGroup CreateOnVolumes(string name, IList<string> volumes, IList<string> targets = null)
+        {
+            return GetResponseFromJson<PureProtectionGroup>(mvOperations.CreateOnVolumes(client.RestApiVersion, false, name, volumes, targets, null, null).WebResponseBody);
+        }
+
+        /// <summary>
+        /// applyRetention, replicateNow and replicate all default to false, and suffix defaults to
+        /// null. Each is forwarded unchanged, so the defaults here decide what a bare call sends.
+        /// </summary>
+        public PureProtectionGroupSnapshot CreateSnapshot(string protectionGroupName, bool applyRetention = false, bool replicateNow = false, bool replicate = false, string suffix = null)
+        {
+            return GetResponseFromJson<PureProtectionGroupSnapshot>(mvOperations.CreateSnapshot(client.RestApiVersion, false, protectionGroupName, applyRetention, replicateNow, replicate, suffix).WebResponseBody);
+        }
+
+        /// <summary>
+        /// With several group names the response is read as a list, one snapshot per entry. The
+        /// single-name overload above reads one object instead.
+        /// </summary>
+        public IList<PureProtectionGroupSnapshot> CreateSnapshot(IList<string> protectionGroupNames, bool applyRetention = false, bool replicateNow = false, bool replicate = false, string suffix = null)
+        {
+            return GetListResponseFromJson<PureProtectionGroupSnapshot>(mvOperations.CreateSnapshot(client.RestApiVersion, false, protectionGroupNames, applyRetention, replicateNow, replicate, suffix).WebResponseBody, false);
+        }
+
+        /// <summary>
+        /// Snapshot creation has a paged form because the multi-group response is a list. The
+        /// create request itself is sent by this call, not deferred.
+        /// </summary>
+        public PaginatedResponse<PureProtectionGroupSnapshot> StartPaginationCreateSnapshot(string filter, string sort, int? startElement, int? pageSize, IList<string> protectionGroupNames, bool applyRetention = false, bool replicateNow = false, bool replicate = false, string suffix = null)
+        {
+            RequestResult result = mvOperations.CreateSnapshot(client.RestApiVersion, false, protectionGroupNames, applyRetention, replicateNow, replicate, suffix, filter, sort, startElement, pageSize);
+            return new PaginatedResponse<PureProtectionGroupSnapshot>(result.WebResponseBody, result.nextToken, result.totalElements);
+        }
+
+        public IList<PureProtectionGroupSnapshot> GetSnapshots(string protectionGroup)
+        {
+            return GetListResponseFromJson<PureProtectionGroupSnapshot>(mvOperations.GetSnapshots(client.RestApiVersion, false, protectionGroup, null, null).WebResponseBody, false);
+        }
+
+        public PaginatedResponse<PureProtectionGroupSnapshot> StartPaginationGetSnapshots(string filter, string sort, int? startElement, int? pageSize, string protectionGroup)
+        {
+            RequestResult result = mvOperations.GetSnapshots(client.RestApiVersion, false, protectionGroup, filter, sort, startElement, pageSize);
+            return new PaginatedResponse<PureProtectionGroupSnapshot>(result.WebResponseBody, result.nextToken, result.totalElements);
+        }
+
+        /// <summary>
+        /// The all-groups offload listing takes only on. The per-group form below also takes the
+        /// group name first.
+        /// </summary>
+        public IList<ProtectionGroupOffloadSnapshot> GetProtectionGroupsOffloadSnapshots(string on)
+        {
+            return GetListResponseFromJson<ProtectionGroupOffloadSnapshot>(mvOperations.GetProtectionGroupsOffloadSnapshots(client.RestApiVersion, false, on, null, null).WebResponseBody, false);
+        }
+
+        public PaginatedResponse<ProtectionGroupOffloadSnapshot> StartPaginationGetProtectionGroupsOffloadSnapshots(string filter, string sort, int? startElement, int? pageSize, string on)
+        {
+            RequestResult result = mvOperations.GetProtectionGroupsOffloadSnapshots(client.RestApiVersion, false, on, filter, sort, startElement, pageSize);
+            return new PaginatedResponse<ProtectionGroupOffloadSnapshot>(result.WebResponseBody, result.nextToken, result.totalElements);
+        }
+
+        /// <summary>
+        /// array defaults to false and is forwarded as given, and the per-group bandwidth calls use
+        /// the same default.
+        /// </summary>
+        public IList<ProtectionGroupReplicationBandwidth> GetAllProtectionGroupReplicationBandwidth(bool array = false)
+        {
+            return GetListResponseFromJson<ProtectionGroupReplicationBandwidth>(mvOperations.GetAllProtectionGroupReplicationBandwidth(client.RestApiVersion, false, array, null, null).WebResponseBody, false);
+        }
+
+        public PaginatedResponse<ProtectionGroupReplicationBandwidth> StartPaginationGetAllProtectionGroupReplicationBandwidth(string filter, string sort, int? startElement, int? pageSize, bool array = false)
+        {
+            RequestResult result = mvOperations.GetAllProtectionGroupReplicationBandwidth(client.RestApiVersion, false, array, filter, sort, startElement, pageSize);
+            return new PaginatedResponse<ProtectionGroupReplicationBandwidth>(result.WebResponseBody, result.nextToken, result.totalElements);
+        }
+
+
+
+        /// <summary>
+        /// The ByTimeRange variants add a historical string that defaults to null. Otherwise they
+        /// match the bandwidth calls above.
+        /// </summary>
+        public IList<ProtectionGroupReplicationBandwidth> GetAllProtectionGroupReplicationBandwidthByTimeRange(bool array = false, string historical = null)
+        {
+            return GetListResponseFromJson<ProtectionGroupReplicationBandwidth>(mvOperations.GetAllProtectionGroupReplicationBandwidthByTimeRange(client.RestApiVersion, false, array, historical, null, null).WebResponseBody, false);
+        }
+
+        public PaginatedResponse<ProtectionGroupReplicationBandwidth> StartPaginationGetAllProtectionGroupReplicationBandwidthByTimeRange(string filter, string sort, int? startElement, int? pageSize, bool array = false, string historical = null)
+        {
+            RequestResult result = mvOperations.GetAllProtectionGroupReplicationBandwidthByTimeRange(client.RestApiVersion, false, array, historical, filter, sort, startElement, pageSize);
+            return new PaginatedResponse<ProtectionGroupReplicationBandwidth>(result.WebResponseBody, result.nextToken, result.totalElements);
+        }
+
+        public IList<ProtectionGroupReplicationBandwidth> GetProtectionGroupReplicationBandwidth(string name, bool array = false)
+        {
+            return GetListResponseFromJson<ProtectionGroupReplicationBandwidth>(mvOperations.GetProtectionGroupReplicationBandwidth(client.RestApiVersion, false, name, array, null, null).WebResponseBody, false);
+        }
+
+        public PaginatedResponse<ProtectionGroupReplicationBandwidth> StartPaginationGetProtectionGroupReplicationBandwidth(string filter, string sort, int? startElement, int? pageSize, string name, bool array = false)
+        {
+            RequestResult result = mvOperations.GetProtectionGroupReplicationBandwidth(client.RestApiVersion, false, name, array, filter, sort, startElement, pageSize);
+            return new PaginatedResponse<ProtectionGroupReplicationBandwidth>(result.WebResponseBody, result.nextToken, result.totalElements);
+        }
+
+        public IList<ProtectionGroupReplicationBandwidth> GetProtectionGroupReplicationBandwidthByTimeRange(string name, bool array = false, string historical = null)
+        {
+            return GetListResponseFromJson<ProtectionGroupReplicationBandwidth>(mvOperations.GetProtectionGroupReplicationBandwidthByTimeRange(client.RestApiVersion, false, name, array, historical, null, null).WebResponseBody, false);
+        }
+
+        public PaginatedResponse<ProtectionGroupReplicationBandwidth> StartPaginationGetProtectionGroupReplicationBandwidthByTimeRange(string filter, string sort, int? startElement, int? pageSize, string name, bool array = false, string historical = null)
+        {
+            RequestResult result = mvOperations.GetProtectionGroupReplicationBandwidthByTimeRange(client.RestApiVersion, false, name, array, historical, filter, sort, startElement, pageSize);
+            return new PaginatedResponse<ProtectionGroupReplicationBandwidth>(result.WebResponseBody, result.nextToken, result.totalElements);
+        }
+
+        public IList<ProtectionGroupOffloadSnapshot> GetProtectionGroupOffloadSnapshots(string protectionGroup, string on)
+        {
+            return GetListResponseFromJson<ProtectionGroupOffloadSnapshot>(mvOperations.GetProtectionGroupOffloadSnapshots(client.RestApiVersion, false, protectionGroup, on, null, null).WebResponseBody, false);
+        }
+
+        public PaginatedResponse<ProtectionGroupOffloadSnapshot> StartPaginationGetProtectionGroupOffloadSnapshots(string filter, string sort, int? startElement, int? pageSize, string protectionGroup, string on)
+        {
+            RequestResult result = mvOperations.GetProtectionGroupOffloadSnapshots(client.RestApiVersion, false, protectionGroup, on, filter, sort, startElement, pageSize);
+            return new PaginatedResponse<ProtectionGroupOffloadSnapshot>(result.WebResponseBody, result.nextToken, result.totalElements);
+        }
+
+        public IList<PureVolumeSnapshot> GetChildSnapshots(string pGroupSnapshotName)
+        {
+            // Unlike every other list call here, this one passes
+            // client.Options.BackwardsCompatibility to the parser instead of false, so child
+            // snapshots can parse differently from other lists depending on client options. Keep
+            // the flag if this call is refactored to match the others.
+            return GetListResponseFromJson<PureVolumeSnapshot>(mvOperations.GetChildSnapshots(client.RestApiVersion, false, pGroupSnapshotName, null, null).WebResponseBody, client.Options.BackwardsCompatibility);
+        }
+
+        public PaginatedResponse<PureVolumeSnapshot> StartPaginationGetChildSnapshots(string filter, string sort, int? startElement, int? pageSize, string pGroupSnapshotName)
+        {
+            RequestResult result = mvOperations.GetChildSnapshots(client.RestApiVersion, false, pGroupSnapshotName, filter, sort, startElement, pageSize);
+            return new PaginatedResponse<PureVolumeSnapshot>(result.WebResponseBody, result.nextToken, result.totalElements);
+        }
+
+        public IList<PureSnapshotReplicationStatus> GetSnapshotReplicationStatus(string name)
+        {
+            return GetListResponseFromJson<PureSnapshotReplicationStatus>(mvOperations.GetSnapshotReplicationStatus(client.RestApiVersion, false, name, null, null).WebResponseBody, false);
+        }
+
+        public PaginatedResponse<PureSnapshotReplicationStatus> StartPaginationGetSnapshotReplicationStatus(string filter, string sort, int? startElement, int? pageSize, string name)
+        {
+            RequestResult result = mvOperations.GetSnapshotReplicationStatus(client.RestApiVersion, false, name, filter, sort, startElement, pageSize);
+            return new PaginatedResponse<PureSnapshotReplicationStatus>(result.WebResponseBody, result.nextToken, result.totalElements);
+        }
+
+        /// <summary>
+        /// Volume space metrics are read as a single object. The snapshot and total-snapshot space
+        /// metrics below are read as lists of the same type.
+        /// </summary>
+        public PureProtectionGroupSpaceMetrics GetVolumeSpaceMetrics(string protectionGroupName)
+        {
+            return GetResponseFromJson<PureProtectionGroupSpaceMetrics>(mvOperations.GetVolumeSpaceMetrics(client.RestApiVersion, false, protectionGroupName, null, null).WebResponseBody);
+        }
+
+        public IList<PureProtectionGroupSpaceMetrics> GetSnapshotSpaceMetrics(string protectionGroupName)
+        {
+            return GetListResponseFromJson<PureProtectionGroupSpaceMetrics>(mvOperations.GetSnapshotSpaceMetrics(client.RestApiVersion, false, protectionGroupName, null, null).WebResponseBody, false);
+        }
+
+        public PaginatedResponse<PureProtectionGroupSpaceMetrics> StartPaginationGetSnapshotSpaceMetrics(string filter, string sort, int? startElement, int? pageSize, string protectionGroupName)
+        {
+            RequestResult result = mvOperations.GetSnapshotSpaceMetrics(client.RestApiVersion, false, protectionGroupName, filter, sort, startElement, pageSize);
+            return new PaginatedResponse<PureProtectionGroupSpaceMetrics>(result.WebResponseBody, result.nextToken, result.totalElements);
+        }
+
+        public IList<PureProtectionGroupSpaceMetrics> GetTotalSnapshotSpaceMetrics(string protectionGroupName)
+        {
+            return GetListResponseFromJson<PureProtectionGroupSpaceMetrics>(mvOperations.GetTotalSnapshotSpaceMetrics(client.RestApiVersion, false, protectionGroupName, null, null).WebResponseBody, false);
+        }
+
+        public PaginatedResponse<PureProtectionGroupSpaceMetrics> StartPaginationGetTotalSnapshotSpaceMetrics(string filter, string sort, int? startElement, int? pageSize, string protectionGroupName)
+        {
+            RequestResult result = mvOperations.GetTotalSnapshotSpaceMetrics(client.RestApiVersion, false, protectionGroupName, filter, sort, startElement, pageSize);
+            return new PaginatedResponse<PureProtectionGroupSpaceMetrics>(result.WebResponseBody, result.nextToken, result.totalElements);
+        }
+
+        /// <summary>
+        /// With no on value, null is forwarded in its place. The two-argument overload passes the
+        /// caller's value in that position instead.
+        /// </summary>
+        public void Recover(string name)
+        {
+            mvOperations.Recover(client.RestApiVersion, false, name, null, null, null, null);
+        }
+
+        /// <summary>
+        /// Same call as the overload above, with on filled in. The three trailing arguments are
+        /// still null.
+        /// </summary>
+        public void Recover(string name, string on)
+        {
+            mvOperations.Recover(client.RestApiVersion, false, name, on, null, null, null);
+        }
         
         /// <summary>
-        /// Null lists are left out of the body. An empty list is not null, so it is still sent as
-        /// an empty array.
+        /// Add, Remove and Set exist for host groups, hosts, targets and volumes. Each returns the
+        /// group as parsed from the response, and all forward three trailing nulls.
         /// </summary>
-        [DataMember(Name = "hgrouplist", EmitDefaultValue = false)]
-        public IList<String> HostGroups { get; set; }
+        public PureProtectionGroup AddHostGroups(string protectionGroupName, IList<string> hostGroups)
+        {
+            return GetResponseFromJson<PureProtectionGroup>(mvOperations.AddHostGroups(client.RestApiVersion, false, protectionGroupName, hostGroups, null, null, null).WebResponseBody);
+        }
 
-        [DataMember(Name = "hostlist", EmitDefaultValue = false)]
-        public IList<String> Hosts { get; set; }
+        public PureProtectionGroup AddHosts(string protectionGroupName, IList<string> hosts)
+        {
+            return GetResponseFromJson<PureProtectionGroup>(mvOperations.AddHosts(client.RestApiVersion, false, protectionGroupName, hosts, null, null, null).WebResponseBody);
+        }
 
-        [DataMember(Name = "targetlist", EmitDefaultValue = false)]
-        public IList<String> Targets { get; set; }
+        public PureProtectionGroup AddTargets(string protectionGroupName, IList<string> targets)
+        {
+            return GetResponseFromJson<PureProtectionGroup>(mvOperations.AddTargets(client.RestApiVersion, false, protectionGroupName, targets, null, null, null).WebResponseBody);
+        }
 
-        [DataMember(Name = "vollist", EmitDefaultValue = false)]
-        public IList<String> Volumes { get; set; }
+        public PureProtectionGroup AddVolumes(string protectionGroupName, IList<string> volumes)
+        {
+            return GetResponseFromJson<PureProtectionGroup>(mvOperations.AddVolumes(client.RestApiVersion, false, protectionGroupName, volumes, null, null, null).WebResponseBody);
+        }
+
+        public PureProtectionGroup RemoveHostGroups(string protectionGroupName, IList<string> hostGroups)
+        {
+            return GetResponseFromJson<PureProtectionGroup>(mvOperations.RemoveHostGroups(client.RestApiVersion, false, protectionGroupName, hostGroups, null, null, null).WebResponseBody);
+        }
+
+        public PureProtectionGroup RemoveHosts(string protectionGroupName, IList<string> hosts)
+        {
+            return GetResponseFromJson<PureProtectionGroup>(mvOperations.RemoveHosts(client.RestApiVersion, false, protectionGroupName, hosts, null, null, null).WebResponseBody);
+        }
+
+        public PureProtectionGroup RemoveTargets(string protectionGroupName, IList<string> targets)
+        {
+            return GetResponseFromJson<PureProtectionGroup>(mvOperations.RemoveTargets(client.RestApiVersion, false, protectionGroupName, targets, null, null, null).WebResponseBody);
+        }
+
+        public PureProtectionGroup RemoveVolumes(string protectionGroupName, IList<string> volumes)
+        {
+            return GetResponseFromJson<PureProtectionGroup>(mvOperations.RemoveVolumes(client.RestApiVersion, false, protectionGroupName, volumes, null, null, null).WebResponseBody);
+        }
 
         /// <summary>
-        /// A null Source is left out of the body, so the field is sent only when it is set.
+        /// Set methods pass the whole list in one call, while Add and Remove pass only the names
+        /// given. The array decides what Set does to existing members.
         /// </summary>
-        [DataMember(Name = "source", EmitDefaultValue = false)]
-        public String Source { get; set; }
+        public PureProtectionGroup SetHostGroups(string protectionGroupName, IList<string> hostGroups)
+        {
+            return GetResponseFromJson<PureProtectionGroup>(mvOperations.SetHostGroups(client.RestApiVersion, false, protectionGroupName, hostGroups, null, null, null).WebResponseBody);
+        }
+
+        public PureProtectionGroup SetHosts(string protectionGroupName, IList<string> hosts)
+        {
+            return GetResponseFromJson<PureProtectionGroup>(mvOperations.SetHosts(client.RestApiVersion, false, protectionGroupName, hosts, null, null, null).WebResponseBody);
+        }
+
+        public PureProtectionGroup SetTargets(string protectionGroupName, IList<string> targets)
+        {
+            return GetResponseFromJson<PureProtectionGroup>(mvOperations.SetTargets(client.RestApiVersion, false, protectionGroupName, targets, null, null, null).WebResponseBody);
+        }
+
+        public PureProtectionGroup SetVolumes(string protectionGroupName, IList<string> volumes)
+        {
+            return GetResponseFromJson<PureProtectionGroup>(mvOperations.SetVolumes(client.RestApiVersion, false, protectionGroupName, volumes, null, null, null).WebResponseBody);
+        }
 
         /// <summary>
-        /// Since EmitDefaultValue is false, Overwrite false is never written. Only true reaches the
-        /// body, so false and "not set" look the same to the array.
+        /// AllowReplication and DisallowReplication return the whole group. EnableReplication and
+        /// DisableReplication return only its schedule, so the two pairs go to different calls and
+        /// are not interchangeable.
         /// </summary>
-        [DataMember(Name = "overwrite", EmitDefaultValue = false)]
-        public Boolean Overwrite { get; set; }
-    }
+        public PureProtectionGroup AllowReplication(string protectionGroupName)
+        {
+            return GetResponseFromJson<PureProtectionGroup>(mvOperations.AllowReplication(client.RestApiVersion, false, protectionGroupName, null, null, null).WebResponseBody);
+        }
 
-    /// <summary>
-    /// Same members and names as the 1.2 form. Any change to the body here has to be copied into
-    /// each version.
-    /// </summary>
-    [DataContract]
-    [PureRequest(RelativeUri = "/pgroup/{0}")]
-    public class CreateProtectionGroupRequestv1Dot3 : PureRequest
-    {
-        [PureRequestParam(Order = 0, ParameterName = "name")]
-        public String Name { get; set; }
+        public PureProtectionGroup DisallowReplication(string protectionGroupName)
+        {
+            return GetResponseFromJson<PureProtectionGroup>(mvOperations.DisallowReplication(client.RestApiVersion, false, protectionGroupName, null, null, null).WebResponseBody);
+        }
 
-        [DataMember(Name = "hgrouplist", EmitDefaultValue = false)]
-        public IList<String> HostGroups { get; set; }
+        /// <summary>
+        /// Enabling or disabling replication returns the group's schedule, not the group. Callers
+        /// that expect a PureProtectionGroup must read the schedule type instead.
+        /// </summary>
+        public PureProtectionGroupSchedule EnableReplication(string protectionGroupName)
+        {
+            return GetResponseFromJson<PureProtectionGroupSchedule>(mvOperations.EnableReplication(client.RestApiVersion, false, protectionGroupName, null, null, null).WebResponseBody);
+        }
 
-        [DataMember(Name = "hostlist", EmitDefaultValue = false)]
-        public IList<String> Hosts { get; set; }
+        public PureProtectionGroupSchedule DisableReplication(string protectionGroupName)
+        {
+            return GetResponseFromJson<PureProtectionGroupSchedule>(mvOperations.DisableReplication(client.RestApiVersion, false, protectionGroupName, null, null, null).WebResponseBody);
+        }
 
-        [DataMember(Name = "targetlist", EmitDefaultValue = false)]
-        public IList<String> Targets { get; set; }
+        /// <summary>
+        /// Enabling or disabling snapshots returns the retention settings, not the schedule that
+        /// the replication toggles return. The two pairs are easy to swap by mistake.
+        /// </summary>
+        public PureProtectionGroupRetention EnableSnapshot(string protectionGroupName)
+        {
+            return GetResponseFromJson<PureProtectionGroupRetention>(mvOperations.EnableSnapshot(client.RestApiVersion, false, protectionGroupName, null, null, null).WebResponseBody);
+        }
 
-        [DataMember(Name = "vollist", EmitDefaultValue = false)]
-        public IList<String> Volumes { get; set; }
+        public PureProtectionGroupRetention DisableSnapshot(string protectionGroupName)
+        {
+            return GetResponseFromJson<PureProtectionGroupRetention>(mvOperations.DisableSnapshot(client.RestApiVersion, false, protectionGroupName, null, null, null).WebResponseBody);
+        }
 
-        [DataMember(Name = "source", EmitDefaultValue = false)]
-        public String Source { get; set; }
+        /// <summary>
+        /// Each schedule setting is nullable and defaults to null. Every value, including null, is
+        /// forwarded as given after groupName.
+        /// </summary>
+        public PureProtectionGroupSchedule SetSchedule(string groupName, IList<Blackout> replicateBlackout = null, int? replicateAtSecondsOfDay = null, int? replicationFrequencyInSeconds = null, int? snapshotFrequencyInSeconds = null, int? preferredTimeOfDayToGenerateSnapshot = null)
+        {
+            return GetResponseFromJson<PureProtectionGroupSchedule>(mvOperations.SetSchedule(client.RestApiVersion, false, groupName, replicateBlackout, replicateAtSecondsOfDay, replicationFrequencyInSeconds, snapshotFrequencyInSeconds, preferredTimeOfDayToGenerateSnapshot, null, null, null).WebResponseBody);
+        }
 
-        [DataMember(Name = "overwrite", EmitDefaultValue = false)]
-        public Boolean Overwrite { get; set; }
-    }
+        /// <summary>
+        /// Source and target retention are separate parameters, each defaulting to null. They are
+        /// forwarded in the order source default, source per day, source days, then the same three
+        /// for targets, so reordering the arguments would swap meanings.
+        /// </summary>
+        public PureProtectionGroupRetention SetRetention(string groupName, int? defaultRetentionForAllSourceSnapshots = null, int? postDefaultSourceSnapshotsPerDay = null, int? postDefaultSourceSnapshotRetentionInDays = null, int? defaultRetentionForAllTargetSnapshots = null, int? postDefaultTargetSnapshotsPerDay = null, int? postDefaultTargetSnapshotRetentionInDays = null)
+        {
+            return GetResponseFromJson<PureProtectionGroupRetention>(mvOperations.SetRetention(client.RestApiVersion, false, groupName, defaultRetentionForAllSourceSnapshots, postDefaultSourceSnapshotsPerDay, postDefaultSourceSnapshotRetentionInDays, defaultRetentionForAllTargetSnapshots, postDefaultTargetSnapshotsPerDay, postDefaultTargetSnapshotRetentionInDays, null, null, null).WebResponseBody);
+        }
 
-    /// <summary>
-    /// The 1.4 form is the same as 1.2 and 1.3. Overwrite is only serialized when it is true.
-    /// </summary>
-    [DataContract]
-    [PureRequest(RelativeUri = "/pgroup/{0}")]
-    public class CreateProtectionGroupRequestv1Dot4 : PureRequest
-    {
-        [PureRequestParam(Order = 0, ParameterName = "name")]
-        public String Name { get; set; }
+        public PureProtectionGroupRetention GetRetention(string protectionGroupName)
+        {
+            return GetResponseFromJson<PureProtectionGroupRetention>(mvOperations.GetRetention(client.RestApiVersion, false, protectionGroupName, null, null, null).WebResponseBody);
+        }
 
-        [DataMember(Name = "hgrouplist", EmitDefaultValue = false)]
-        public IList<String> HostGroups { get; set; }
+        public IList<PureProtectionGroupRetention> ListRetention()
+        {
+            return GetListResponseFromJson<PureProtectionGroupRetention>(mvOperations.ListRetention(client.RestApiVersion, false, null, null).WebResponseBody, false);
+        }
 
-        [DataMember(Name = "hostlist", EmitDefaultValue = false)]
-        public IList<String> Hosts { get; set; }
+        public PaginatedResponse<PureProtectionGroupRetention> StartPaginationListRetention(string filter, string sort, int? startElement, int? pageSize)
+        {
+            RequestResult result = mvOperations.ListRetention(client.RestApiVersion, false, filter, sort, startElement, pageSize);
+            return new PaginatedResponse<PureProtectionGroupRetention>(result.WebResponseBody, result.nextToken, result.totalElements);
+        }
 
-        [DataMember(Name = "targetlist", EmitDefaultValue = false)]
-        public IList<String> Targets { get; set; }
+        public IList<PureProtectionGroupRetention> ListRetentionSourceOnly()
+        {
+            return GetListResponseFromJson<PureProtectionGroupRetention>(mvOperations.ListRetentionSourceOnly(client.RestApiVersion, false, null, null).WebResponseBody, false);
+        }
 
-        [DataMember(Name = "vollist", EmitDefaultValue = false)]
-        public IList<String> Volumes { get; set; }
+        public PaginatedResponse<PureProtectionGroupRetention> StartPaginationListRetentionSourceOnly(string filter, string sort, int? startElement, int? pageSize)
+        {
+            RequestResult result = mvOperations.ListRetentionSourceOnly(client.RestApiVersion, false, filter, sort, startElement, pageSize);
+            return new PaginatedResponse<PureProtectionGroupRetention>(result.WebResponseBody, result.nextToken, result.totalElements);
+        }
 
-        [DataMember(Name = "source", EmitDefaultValue = false)]
-        public String Source { get; set; }
+        public PureProtectionGroupSchedule GetSchedule(string protectionGroupName)
+        {
+            return GetResponseFromJson<PureProtectionGroupSchedule>(mvOperations.GetSchedule(client.RestApiVersion, false, protectionGroupName, null, null, null).WebResponseBody);
+        }
 
-        [DataMember(Name = "overwrite", EmitDefaultValue = false)]
-        public Boolean Overwrite { get; set; }
-    }
+        public IList<PureProtectionGroupSchedule> ListSchedule()
+        {
+            return GetListResponseFromJson<PureProtectionGroupSchedule>(mvOperations.ListSchedule(client.RestApiVersion, false, null, null).WebResponseBody, false);
+        }
 
-    /// <summary>
-    /// The 1.5 form is the same as the earlier ones. The lists are serialized only when they are
-    /// not null.
-    /// </summary>
-    [DataContract]
-    [PureRequest(RelativeUri = "/pgroup/{0}")]
-    public class CreateProtectionGroupRequestv1Dot5 : PureRequest
-    {
-        [PureRequestParam(Order = 0, ParameterName = "name")]
-        public String Name { get; set; }
+        public PaginatedResponse<PureProtectionGroupSchedule> StartPaginationListSchedule(string filter, string sort, int? startElement, int? pageSize)
+        {
+            RequestResult result = mvOperations.ListSchedule(client.RestApiVersion, false, filter, sort, startElement, pageSize);
+            return new PaginatedResponse<PureProtectionGroupSchedule>(result.WebResponseBody, result.nextToken, result.totalElements);
+        }
 
-        [DataMember(Name = "hgrouplist", EmitDefaultValue = false)]
-        public IList<String> HostGroups { get; set; }
+        public IList<PureProtectionGroupSchedule> ListScheduleSourceOnly()
+        {
+            return GetListResponseFromJson<PureProtectionGroupSchedule>(mvOperations.ListScheduleSourceOnly(client.RestApiVersion, false, null, null).WebResponseBody, false);
+        }
 
-        [DataMember(Name = "hostlist", EmitDefaultValue = false)]
-        public IList<String> Hosts { get; set; }
+        public PaginatedResponse<PureProtectionGroupSchedule> StartPaginationListScheduleSourceOnly(string filter, string sort, int? startElement, int? pageSize)
+        {
+            RequestResult result = mvOperations.ListScheduleSourceOnly(client.RestApiVersion, false, filter, sort, startElement, pageSize);
+            return new PaginatedResponse<PureProtectionGroupSchedule>(result.WebResponseBody, result.nextToken, result.totalElements);
+        }
 
-        [DataMember(Name = "targetlist", EmitDefaultValue = false)]
-        public IList<String> Targets { get; set; }
+        /// <summary>
+        /// eradicate defaults to false, so a bare Destroy sends a plain destroy request unless the
+        /// caller asks otherwise.
+        /// </summary>
+        public void Destroy(string name, bool eradicate = false)
+        {
+            mvOperations.Destroy(client.RestApiVersion, false, name, eradicate, null, null, null);
+        }
 
-        [DataMember(Name = "vollist", EmitDefaultValue = false)]
-        public IList<String> Volumes { get; set; }
+        /// <summary>
+        /// Takes an on value as well, and forwards to a different Destroy overload from the one
+        /// above.
+        /// </summary>
+        public void Destroy(string name, string on, bool eradicate = false)
+        {
+            mvOperations.Destroy(client.RestApiVersion, false, name, on, eradicate, null, null, null);
+        }
 
-        [DataMember(Name = "source", EmitDefaultValue = false)]
-        public String Source { get; set; }
+        /// <summary>
+        /// Here eradicate defaults to true, while both Destroy overloads default it to false. A
+        /// caller who leaves it out gets opposite defaults from the two methods.
+        /// </summary>
+        public void Eradicate(string name, string on, bool eradicate = true)
+        {
+            mvOperations.Eradicate(client.RestApiVersion, false, name, on, eradicate, null, null, null);
+        }
 
-        [DataMember(Name = "overwrite", EmitDefaultValue = false)]
-        public Boolean Overwrite { get; set; }
-    }
+        /// <summary>
+        /// This overload never takes an eradicate flag and forwards three trailing nulls, so it
+        /// goes to a different Eradicate overload from the one-argument-more version above.
+        /// </summary>
+        public void Eradicate(string name)
+        {
+            mvOperations.Eradicate(client.RestApiVersion, false, name, null, null, null);
+        }
 
-    /// <summary>
-    /// The 1.6 form has the same body. Name must still be set so that "/pgroup/{0}" can be filled
-    /// in.
-    /// </summary>
-    [DataContract]
-    [PureRequest(RelativeUri = "/pgroup/{0}")]
-    public class CreateProtectionGroupRequestv1Dot6 : PureRequest
-    {
-        [PureRequestParam(Order = 0, ParameterName = "name")]
-        public String Name { get; set; }
-
-        [DataMember(Name = "hgrouplist", EmitDefaultValue = false)]
-        public IList<String> HostGroups { get; set; }
-
-        [DataMember(Name = "hostlist", EmitDefaultValue = false)]
-        public IList<String> Hosts { get; set; }
-
-        [DataMember(Name = "targetlist", EmitDefaultValue = false)]
-        public IList<String> Targets { get; set; }
-
-        [DataMember(Name = "vollist", EmitDefaultValue = false)]
-        public IList<String> Volumes { get; set; }
-
-        [DataMember(Name = "source", EmitDefaultValue = false)]
-        public String Source { get; set; }
-
-        [DataMember(Name = "overwrite", EmitDefaultValue = false)]
-        public Boolean Overwrite { get; set; }
+        public void Rename(string name, string newName)
+        {
+            // Sends both names in one call and returns nothing, so a caller must call Get with
+            // newName to see the renamed group.
+            mvOperations.Rename(client.RestApiVersion, false, name, newName, null, null, null);
+        }
     }
 }
