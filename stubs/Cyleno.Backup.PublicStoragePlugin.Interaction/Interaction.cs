@@ -1,6 +1,6 @@
 // STAND-IN: the backup host's own API assembly (namespace Cyleno.Backup.PublicStoragePlugin.Interaction) is not in the
-// repository. This file takes its place so that the plug-in (005) builds and can be loaded. It holds only the types and
-// members that the 005 code uses, with the shapes that code forces: ids are classes with value equality whose ToString()
+// repository. This file takes its place so that the plug-in builds and can be loaded. It holds only the types and
+// members that the plug-in uses, with the shapes that code forces: ids are classes with value equality whose ToString()
 // is their Value, Credentials and SnapshotCreationSessionId are classes, StorageProtocols is [Flags]. Data objects keep
 // what they are built from and hand it back through get-only properties. Nothing here talks to a storage array.
 using System;
@@ -154,12 +154,12 @@ namespace Cyleno.Backup.PublicStoragePlugin.Interaction
         Iscsi = 2
     }
 
-    /// <summary>005 only passes it through and prints it.</summary>
+    /// <summary>The plug-in only passes it through and prints it.</summary>
     public enum SnapshotAccessMode
     {
     }
 
-    /// <summary>005 passes (IScsiTargetScope)1 for every export.</summary>
+    /// <summary>The plug-in passes (IScsiTargetScope)1 for every export.</summary>
     public enum IScsiTargetScope
     {
         Target = 1
@@ -271,7 +271,7 @@ namespace Cyleno.Backup.PublicStoragePlugin.Interaction
 
     public class StorageSystemInfo
     {
-        /// <summary>005 passes 32 and uint.MaxValue for the two limits; their meaning is not fixed by it.</summary>
+        /// <summary>The plug-in passes 32 and uint.MaxValue for the two limits; their meaning is not fixed by it.</summary>
         public StorageSystemInfo(string name, string osVersion, string model, StorageId id, uint limit1, uint limit2)
         {
             Name = name;
@@ -418,7 +418,7 @@ namespace Cyleno.Backup.PublicStoragePlugin.Interaction
         public IReadOnlyCollection<LunId> LunIds { get; }
     }
 
-    // NFS: 005 names these only in the IStorageClient methods that it does not support.
+    // NFS: the plug-in names these only in the IStorageClient methods that it does not support.
     public class NfsHost { }
     public class NfsShare { }
     public class NfsShareClone { }
@@ -654,7 +654,7 @@ namespace Cyleno.Backup.PublicStoragePlugin.Interaction
 
 namespace Cyleno.Backup.PublicStoragePlugin.Interaction.V2
 {
-    // 005 imports this namespace (PureNameParsing/NameParserUtils.cs) and uses nothing from it. A namespace reaches a
+    // The plug-in imports this namespace (PureNameParsing/NameParserUtils.cs) and uses nothing from it. A namespace reaches a
     // referencing assembly only through a type in it, hence this one (internal: nothing outside can use it).
     internal static class NamespaceHolder
     {

@@ -16,7 +16,7 @@ namespace HostExample
         {
             var options = new Dictionary<string, string>
             {
-                ["--plugin"] = "005_CylenoBackupStoragePluginGarbeLi/bin/Debug/net10.0/Cyleno.Backup.StoragePlugin.GarbeLio.dll",
+                ["--plugin"] = "Cyleno.Backup.StoragePlugin.GarbeLio/bin/Debug/net10.0/Cyleno.Backup.StoragePlugin.GarbeLio.dll",
                 ["--job"] = "HostExample", ["--session"] = Guid.NewGuid().ToString(), ["--volumes"] = "", ["--target"] = null,
             };
             var rest = new List<string>();

@@ -42,14 +42,14 @@ namespace GarbeLio.Tests
             Host = new PluginHost(PluginPath, Log, new Version(12, 0));
         }
 
-        /// <summary>The plug-in as 005's build leaves it, in the same configuration as these tests.</summary>
+        /// <summary>The plug-in as its build leaves it, in the same configuration as these tests.</summary>
         static string PluginPath
         {
             get
             {
                 var bin = new DirectoryInfo(AppContext.BaseDirectory.TrimEnd(Path.DirectorySeparatorChar));
                 var root = bin.Parent.Parent.Parent.Parent.Parent.FullName;
-                return Path.Combine(root, "005_CylenoBackupStoragePluginGarbeLi", "bin", bin.Parent.Name, bin.Name, "Cyleno.Backup.StoragePlugin.GarbeLio.dll");
+                return Path.Combine(root, "Cyleno.Backup.StoragePlugin.GarbeLio", "bin", bin.Parent.Name, bin.Name, "Cyleno.Backup.StoragePlugin.GarbeLio.dll");
             }
         }
 
