@@ -50,7 +50,7 @@ namespace GarbeLio.Rest
                 case "1.19":
                 {
                     return this.client.DoWebRequest(offline, 
-                                                    new BrowserTokenRequestv1Dot5(){OperationId = operationID},
+                                                    new BrowserTokenRequestv1Dot5(){OperationId = operationID, IgnoreCertificateError = ignoreCertificateErrors},
                                                     "GET");
                 }
                 default:

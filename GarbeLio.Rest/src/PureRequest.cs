@@ -20,6 +20,11 @@ namespace GarbeLio.Rest
             set;
         }
 
+        /// <summary>
+        /// When set, this request ignores certificate errors or not as it says, in place of the client's option.
+        /// </summary>
+        internal bool? IgnoreCertificateError { get; set; }
+
         private string ConvertToQuerystringValue(object value)
         {
             if (value is bool)

@@ -269,7 +269,7 @@ namespace GarbeLio.Rest
             httpWebRequest.ConnectionGroupName = connectionName;
             ServicePointManager.FindServicePoint(httpWebRequest.RequestUri).CloseConnectionGroup(connectionName);
 
-            if (Options.IgnoreCertificateError)
+            if (request.IgnoreCertificateError ?? Options.IgnoreCertificateError)
             {
                 httpWebRequest.ServerCertificateValidationCallback +=
                     (sender, cert, chain, error) => true;

@@ -43,6 +43,7 @@ namespace ArrayStandIn
             {
                 case "auth":
                     if (s.Length == 2 && s[1] == "session" && r.Method == "DELETE") { a.Sessions.Remove(r.SessionId); return O("username", sessionUser); }
+                    if (s.Length == 2 && s[1] == "browser_token" && r.Method == "GET") return O("browser_token", Guid.NewGuid().ToString("N"));
                     break;
                 case "admin":
                     if (s.Length == 2 && r.Method == "PUT")

@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using Cyleno.Backup.PublicStoragePlugin.Interaction;
 using Xunit;
@@ -28,6 +29,32 @@ namespace GarbeLio.Tests
             using var client = f.Client();
             Assert.Equal("array-a", client.GetStorageName());
             Assert.Equal(StorageProtocols.Fc | StorageProtocols.Iscsi, client.GetSupportedProtocols());
+        }
+    }
+
+    [CollectionDefinition(nameof(CertificateTests), DisableParallelization = true)]
+    public class CertificateTestsRunAlone { }
+
+    /// <summary>Runs alone, after the others: it takes the certificate setting away for a while.</summary>
+    [Collection(nameof(CertificateTests))]
+    public class CertificateTests : IClassFixture<StandInFixture>
+    {
+        readonly StandInFixture f;
+        public CertificateTests(StandInFixture f) => this.f = f;
+
+        [Fact]
+        public void CreateClientRefusesASelfSignedArrayCertificateUnlessTheSettingSaysSo()
+        {
+            Environment.SetEnvironmentVariable(StandInFixture.IgnoreCertificateSetting, null);
+            try
+            {
+                var refused = Assert.ThrowsAny<Exception>(() => f.Client());
+                Assert.Contains("certificate", refused.ToString());
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable(StandInFixture.IgnoreCertificateSetting, "true");
+            }
         }
     }
 }

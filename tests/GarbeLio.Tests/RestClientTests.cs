@@ -45,6 +45,14 @@ namespace GarbeLio.Tests
         }
 
         [Fact]
+        public void Rest1BrowserTokenFollowsTheCallersCertificateChoice()
+        {
+            using var client = Rest1();
+            var refused = Assert.Throws<PureRestException>(() => client.Internals.GetBrowserToken(false));
+            Assert.Contains("certificate", refused.Message);
+        }
+
+        [Fact]
         public void Rest1LogsInAgainWhenTheSessionExpires()
         {
             using var client = Rest1();

@@ -17,6 +17,10 @@ namespace GarbeLio.Tests
         static int next;
         public const string User = "pureuser", Password = "pureuser";
 
+        /// <summary>The REST clients' setting; the stand-in's certificate is self-signed, so the plug-in takes it only with this set.</summary>
+        public const string IgnoreCertificateSetting = "PureRest.IgnoreCertificateError";
+        static StandInFixture() => Environment.SetEnvironmentVariable(IgnoreCertificateSetting, "true");
+
         public string AddressA { get; }
         public string AddressB { get; }
         public StandIn StandIn { get; }

@@ -65,7 +65,6 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio.IPure
                     ClientVersion = assemblyName.Version.ToString(),
                     ClientEnvironment = new List<string>() { $"VBR {pureConnection.PluginEnvironment.VbrVersion.ToString()}" }
                 },
-                IgnoreCertificateError = true,
                 //By default the client retries 3 times to issue the REST requests in case of recoverable errors. Set number of retries with NoOfRetries parameter
                 NoOfRetries = 6,
                 //By default client has 30 seconds timeout for REST requests. This can be modified with HttpTimeoutInMilliseconds parameter
@@ -90,7 +89,6 @@ namespace Cyleno.Backup.StoragePlugin.GarbeLio.IPure
                     ClientVersion = assemblyName.Version.ToString(),
                     ClientEnvironment = new List<string>() { $"VBR {pureConnection.PluginEnvironment.VbrVersion.ToString()}" }
                 },
-                IgnoreCertificateError = true,
                 //By default the client retries 3 times to issue the REST requests in case of recoverable errors. Set number of retries with NoOfRetries parameter
                 NoOfRetries = 6,
                 //By default client has 30 seconds timeout for REST requests. This can be modified with HttpTimeoutInMilliseconds parameter
